@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace VimApi {
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:internalvim25")]
+    [GeneratedCode("wsdl", "2.0.50727.1432")]
+    public class EvacuateVsanNodeRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private HostMaintenanceSpec maintenanceSpecField;
+        
+        private int timeoutField;
+        
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        public HostMaintenanceSpec maintenanceSpec {
+            get {
+                return this.maintenanceSpecField;
+            }
+            set {
+                this.maintenanceSpecField = value;
+            }
+        }
+        
+        public int timeout {
+            get {
+                return this.timeoutField;
+            }
+            set {
+                this.timeoutField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+namespace VimApi {
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="urn:internalvim25")]
+    [GeneratedCode("wsdl", "2.0.50727.1432")]
+    public class RemoveDiskRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private HostScsiDisk[] diskField;
+        
+        private HostMaintenanceSpec maintenanceSpecField;
+        
+        private int timeoutField;
+        
+        private bool timeoutFieldSpecified;
+        
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("disk")]
+        public HostScsiDisk[] disk {
+            get {
+                return this.diskField;
+            }
+            set {
+                this.diskField = value;
+            }
+        }
+        
+        public HostMaintenanceSpec maintenanceSpec {
+            get {
+                return this.maintenanceSpecField;
+            }
+            set {
+                this.maintenanceSpecField = value;
+            }
+        }
+        
+        public int timeout {
+            get {
+                return this.timeoutField;
+            }
+            set {
+                this.timeoutField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool timeoutSpecified {
+            get {
+                return this.timeoutFieldSpecified;
+            }
+            set {
+                this.timeoutFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -26,13 +26,13 @@ namespace Telnetra {
         /// arrives in invokeArgs.Error and is not thrown here.
         /// </summary>
         private void OnResetCollectorOperationCompleted(object arg) {
-            // When br is null nothing is raised, and the outcome of the call, including any error,
+            // When ResetCollectorCompleted is null nothing is raised, and the outcome of the call, including any error,
             // is lost.
-            if ((this.br != null)) {
+            if ((this.ResetCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // ResetCollector returns nothing, so only the plain completion args are passed on,
                 // with no results array.
-                this.br(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,13 +78,13 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// Raised only when bs is set. Otherwise an error from DestroyCollectorAsync is lost the
+        /// Raised only when DestroyCollectorCompleted is set. Otherwise an error from DestroyCollectorAsync is lost the
         /// same way as for ResetCollector.
         /// </summary>
         private void OnDestroyCollectorOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.DestroyCollectorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyCollectorCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,12 +130,12 @@ namespace Telnetra {
         }
         
         private void OnQueryHostConnectionInfoOperationCompleted(object arg) {
-            // Raised only when bt is set. The typed args wrap the raw Results array so a handler
+            // Raised only when QueryHostConnectionInfoCompleted is set. The typed args wrap the raw Results array so a handler
             // can read the HostConnectInfo from it.
-            if ((this.bt != null)) {
+            if ((this.QueryHostConnectionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed on as-is. When Error is set it holds no usable value.
-                this.bt(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryHostConnectionInfoCompleted(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,11 +180,11 @@ namespace Telnetra {
         }
         
         private void OnUpdateSystemResourcesOperationCompleted(object arg) {
-            // Raised only when bu is set. There is no result to pass, so the plain
+            // Raised only when UpdateSystemResourcesCompleted is set. There is no result to pass, so the plain
             // AsyncCompletedEventArgs is used.
-            if ((this.bu != null)) {
+            if ((this.UpdateSystemResourcesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSystemResourcesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,10 +232,10 @@ namespace Telnetra {
         }
         
         private void OnReconnectHost_TaskOperationCompleted(object arg) {
-            // Raised only when bv is set.
-            if ((this.bv != null)) {
+            // Raised only when ReconnectHost_TaskCompleted is set.
+            if ((this.ReconnectHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new ReconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconnectHost_TaskCompleted(this, new ReconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,11 +277,11 @@ namespace Telnetra {
         }
         
         private void OnDisconnectHost_TaskOperationCompleted(object arg) {
-            // Raised only when bw is set. The typed args expose the returned reference from
+            // Raised only when DisconnectHost_TaskCompleted is set. The typed args expose the returned reference from
             // Results.
-            if ((this.bw != null)) {
+            if ((this.DisconnectHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new DisconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisconnectHost_TaskCompleted(this, new DisconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,10 +342,10 @@ namespace Telnetra {
         }
         
         private void OnEnterMaintenanceMode_TaskOperationCompleted(object arg) {
-            // Raised only when bx is set.
-            if ((this.bx != null)) {
+            // Raised only when EnterMaintenanceMode_TaskCompleted is set.
+            if ((this.EnterMaintenanceMode_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnterMaintenanceMode_TaskCompleted(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,10 +390,10 @@ namespace Telnetra {
         }
         
         private void OnExitMaintenanceMode_TaskOperationCompleted(object arg) {
-            // Raised only when bz is set.
-            if ((this.bz != null)) {
+            // Raised only when ExitMaintenanceMode_TaskCompleted is set.
+            if ((this.ExitMaintenanceMode_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExitMaintenanceMode_TaskCompleted(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -439,10 +439,10 @@ namespace Telnetra {
         }
         
         private void OnRebootHost_TaskOperationCompleted(object arg) {
-            // Raised only when ca is set.
-            if ((this.ca != null)) {
+            // Raised only when RebootHost_TaskCompleted is set.
+            if ((this.RebootHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RebootHost_TaskCompleted(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,10 +487,10 @@ namespace Telnetra {
         }
         
         private void OnShutdownHost_TaskOperationCompleted(object arg) {
-            // Raised only when cb is set.
-            if ((this.cb != null)) {
+            // Raised only when ShutdownHost_TaskCompleted is set.
+            if ((this.ShutdownHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ShutdownHost_TaskCompleted(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,10 +544,10 @@ namespace Telnetra {
         }
         
         private void OnPowerDownHostToStandBy_TaskOperationCompleted(object arg) {
-            // Raised only when cc is set.
-            if ((this.cc != null)) {
+            // Raised only when PowerDownHostToStandBy_TaskCompleted is set.
+            if ((this.PowerDownHostToStandBy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PowerDownHostToStandBy_TaskCompleted(this, new PowerDownHostToStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,10 +591,10 @@ namespace Telnetra {
         }
         
         private void OnPowerUpHostFromStandBy_TaskOperationCompleted(object arg) {
-            // Raised only when cd is set.
-            if ((this.cd != null)) {
+            // Raised only when PowerUpHostFromStandBy_TaskCompleted is set.
+            if ((this.PowerUpHostFromStandBy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PowerUpHostFromStandBy_TaskCompleted(this, new PowerUpHostFromStandBy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -658,11 +658,11 @@ namespace Telnetra {
         }
         
         private void OnQueryMemoryOverheadOperationCompleted(object arg) {
-            // Raised only when ce is set. The typed args carry Results so a handler can read the
+            // Raised only when QueryMemoryOverheadCompleted is set. The typed args carry Results so a handler can read the
             // long value.
-            if ((this.ce != null)) {
+            if ((this.QueryMemoryOverheadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryMemoryOverheadCompleted(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

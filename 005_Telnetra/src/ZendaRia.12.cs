@@ -65,15 +65,15 @@ namespace Telnetra {
         /// InvokeCompletedEventArgs built by the base class.
         /// </summary>
         private void OnQueryPerfProviderSummaryOperationCompleted(object arg) {
-            // When nothing is attached to ct, the completed call is dropped unseen, and any fault
+            // When nothing is attached to QueryPerfProviderSummaryCompleted, the completed call is dropped unseen, and any fault
             // or cancellation with it. An event-based caller that attaches no handler therefore
             // gets no error either.
-            if ((this.ct != null)) {
+            if ((this.QueryPerfProviderSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed over without being read. A caller must check Error and
                 // Cancelled before taking the result from the event args, because a failed call
                 // has no usable result.
-                this.ct(this, new QueryPerfProviderSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerfProviderSummaryCompleted(this, new QueryPerfProviderSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -140,13 +140,13 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// Same pattern as the other handlers, but with cu. When cu is null the metric list and any
+        /// Same pattern as the other handlers, but with QueryAvailablePerfMetricCompleted. When QueryAvailablePerfMetricCompleted is null the metric list and any
         /// error are both dropped.
         /// </summary>
         private void OnQueryAvailablePerfMetricOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.QueryAvailablePerfMetricCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new QueryAvailablePerfMetricCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailablePerfMetricCompleted(this, new QueryAvailablePerfMetricCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -193,9 +193,9 @@ namespace Telnetra {
         }
         
         private void OnQueryPerfCounterOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.QueryPerfCounterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new QueryPerfCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerfCounterCompleted(this, new QueryPerfCounterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -240,9 +240,9 @@ namespace Telnetra {
         }
         
         private void OnQueryPerfOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.QueryPerfCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new QueryPerfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerfCompleted(this, new QueryPerfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -287,9 +287,9 @@ namespace Telnetra {
         }
         
         private void OnQueryPerfCompositeOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.QueryPerfCompositeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new QueryPerfCompositeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryPerfCompositeCompleted(this, new QueryPerfCompositeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -334,11 +334,11 @@ namespace Telnetra {
         }
         
         private void OnCreatePerfIntervalOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.CreatePerfIntervalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation returns no value, so the plain AsyncCompletedEventArgs is
                 // enough. It carries only the error, the cancel state and the user state.
-                this.cy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePerfIntervalCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -380,12 +380,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// With cz unset, a failed removal started through RemovePerfIntervalAsync goes unnoticed.
+        /// With RemovePerfIntervalCompleted unset, a failed removal started through RemovePerfIntervalAsync goes unnoticed.
         /// </summary>
         private void OnRemovePerfIntervalOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.RemovePerfIntervalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemovePerfIntervalCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -427,9 +427,9 @@ namespace Telnetra {
         }
         
         private void OnUpdatePerfIntervalOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.UpdatePerfIntervalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePerfIntervalCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -474,9 +474,9 @@ namespace Telnetra {
         }
         
         private void OnUpdateConfigOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.UpdateConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -518,9 +518,9 @@ namespace Telnetra {
         }
         
         private void OnMoveIntoResourcePoolOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.MoveIntoResourcePoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoResourcePoolCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -563,9 +563,9 @@ namespace Telnetra {
         }
         
         private void OnUpdateChildResourceConfigurationOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.UpdateChildResourceConfigurationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateChildResourceConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -613,11 +613,11 @@ namespace Telnetra {
         }
         
         private void OnCreateResourcePoolOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.CreateResourcePoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The result is the reference to the created pool. It is only valid when Error is
                 // null and Cancelled is false.
-                this.de(this, new CreateResourcePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateResourcePoolCompleted(this, new CreateResourcePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -656,13 +656,13 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// Completion of DestroyChildrenAsync is reported only through df. The event args hold no
+        /// Completion of DestroyChildrenAsync is reported only through DestroyChildrenCompleted. The event args hold no
         /// result because the operation returns none.
         /// </summary>
         private void OnDestroyChildrenOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.DestroyChildrenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyChildrenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

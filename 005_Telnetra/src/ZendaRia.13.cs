@@ -85,14 +85,14 @@ namespace Telnetra {
         /// failures.
         /// </summary>
         private void OnFindByUuidOperationCompleted(object arg) {
-            // When dg is null, the reply is discarded without notice, and so is any error.
-            if ((this.dg != null)) {
+            // When FindByUuidCompleted is null, the reply is discarded without notice, and so is any error.
+            if ((this.FindByUuidCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for every call routed here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged, so the receiver can tell
                 // a failed or cancelled call from one that completed.
-                this.dg(this, new FindByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByUuidCompleted(this, new FindByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -143,12 +143,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// Fires for each finished FindByDatastorePathAsync call. A null dh drops the reply.
+        /// Fires for each finished FindByDatastorePathAsync call. A null FindByDatastorePathCompleted drops the reply.
         /// </summary>
         private void OnFindByDatastorePathOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.FindByDatastorePathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new FindByDatastorePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByDatastorePathCompleted(this, new FindByDatastorePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,12 +200,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null di discards the reply and any error.
+        /// A null FindByDnsNameCompleted discards the reply and any error.
         /// </summary>
         private void OnFindByDnsNameOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.FindByDnsNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new FindByDnsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByDnsNameCompleted(this, new FindByDnsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,12 +253,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null dj discards the reply and any error.
+        /// A null FindByIpCompleted discards the reply and any error.
         /// </summary>
         private void OnFindByIpOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.FindByIpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new FindByIpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByIpCompleted(this, new FindByIpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,12 +300,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null dk discards the reply and any error.
+        /// A null FindByInventoryPathCompleted discards the reply and any error.
         /// </summary>
         private void OnFindByInventoryPathOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.FindByInventoryPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new FindByInventoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByInventoryPathCompleted(this, new FindByInventoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,12 +350,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null dl discards the reply and any error.
+        /// A null FindChildCompleted discards the reply and any error.
         /// </summary>
         private void OnFindChildOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.FindChildCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new FindChildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindChildCompleted(this, new FindChildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,12 +398,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null dm discards the reply and any error.
+        /// A null CurrentTimeCompleted discards the reply and any error.
         /// </summary>
         private void OnCurrentTimeOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.CurrentTimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new CurrentTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CurrentTimeCompleted(this, new CurrentTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,12 +441,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null dn discards the reply and any error.
+        /// A null RetrieveServiceContentCompleted discards the reply and any error.
         /// </summary>
         private void OnRetrieveServiceContentOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.RetrieveServiceContentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new RetrieveServiceContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveServiceContentCompleted(this, new RetrieveServiceContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace Telnetra {
         /// The reply is an array of Event, handed over through the Results array.
         /// </summary>
         private void OnValidateMigrationOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.ValidateMigrationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new ValidateMigrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidateMigrationCompleted(this, new ValidateMigrationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -574,12 +574,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null dq discards the reply and any error.
+        /// A null QueryVMotionCompatibilityCompleted discards the reply and any error.
         /// </summary>
         private void OnQueryVMotionCompatibilityOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.QueryVMotionCompatibilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new QueryVMotionCompatibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVMotionCompatibilityCompleted(this, new QueryVMotionCompatibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,10 +626,10 @@ namespace Telnetra {
         /// error, the cancellation flag and the user state.
         /// </summary>
         private void OnUpdateServiceMessageOperationCompleted(object arg) {
-            // When dr is null, a failed update goes unnoticed.
-            if ((this.dr != null)) {
+            // When UpdateServiceMessageCompleted is null, a failed update goes unnoticed.
+            if ((this.UpdateServiceMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServiceMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -684,12 +684,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A null ds discards the session along with any error.
+        /// A null LoginCompleted discards the session along with any error.
         /// </summary>
         private void OnLoginOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.LoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -727,10 +727,10 @@ namespace Telnetra {
         /// Like UpdateServiceMessage, completion args for this void call carry no results.
         /// </summary>
         private void OnLogoutOperationCompleted(object arg) {
-            // When dt is null, the outcome of the logout, including any error, is discarded.
-            if ((this.dt != null)) {
+            // When LogoutCompleted is null, the outcome of the logout, including any error, is discarded.
+            if ((this.LogoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

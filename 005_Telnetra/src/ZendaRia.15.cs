@@ -710,6 +710,13 @@ namespace Telnetra {
             this.InvokeAsync("DefragmentAllDisks", new object[] {
                         _this}, this.DefragmentAllDisksOperationCompleted, userState);
         }
+        
+        private void OnDefragmentAllDisksOperationCompleted(object arg) {
+            if ((this.DefragmentAllDisksCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DefragmentAllDisksCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
 
     }
 }

@@ -44,13 +44,13 @@ namespace Telnetra
         {
             // If no handler is subscribed, the outcome is dropped, errors included, so a failed
             // call leaves no trace.
-            if ((this.EnableHyperThreadingCompletedEvent != null))
+            if ((this.EnableHyperThreadingCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failure is not thrown here. It travels in Error, and Cancelled is set after
                 // CancelAsync, so handlers must check both. This operation returns nothing, so the
                 // plain AsyncCompletedEventArgs carries no result.
-                this.EnableHyperThreadingCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -101,10 +101,10 @@ namespace Telnetra
 
         private void OnDisableHyperThreadingOperationCompleted(object arg)
         {
-            if ((this.DisableHyperThreadingCompletedEvent != null))
+            if ((this.DisableHyperThreadingCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DisableHyperThreadingCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -166,12 +166,12 @@ namespace Telnetra
 
         private void OnSearchDatastore_TaskOperationCompleted(object arg)
         {
-            if ((this.SearchDatastore_TaskCompletedEvent != null))
+            if ((this.SearchDatastore_TaskCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed whole to the typed args, which read the returned
                 // reference from it. Error and Cancelled are passed alongside it unchanged.
-                this.SearchDatastore_TaskCompletedEvent(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastore_TaskCompleted(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -229,10 +229,10 @@ namespace Telnetra
 
         private void OnSearchDatastoreSubFolders_TaskOperationCompleted(object arg)
         {
-            if ((this.SearchDatastoreSubFolders_TaskCompletedEvent != null))
+            if ((this.SearchDatastoreSubFolders_TaskCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchDatastoreSubFolders_TaskCompletedEvent(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastoreSubFolders_TaskCompleted(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -283,10 +283,10 @@ namespace Telnetra
 
         private void OnDeleteFileOperationCompleted(object arg)
         {
-            if ((this.DeleteFileCompletedEvent != null))
+            if ((this.DeleteFileCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteFileCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -337,10 +337,10 @@ namespace Telnetra
 
         private void OnUpdateLocalSwapDatastoreOperationCompleted(object arg)
         {
-            if ((this.UpdateLocalSwapDatastoreCompletedEvent != null))
+            if ((this.UpdateLocalSwapDatastoreCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateLocalSwapDatastoreCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateLocalSwapDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -392,10 +392,10 @@ namespace Telnetra
 
         private void OnQueryAvailableDisksForVmfsOperationCompleted(object arg)
         {
-            if ((this.QueryAvailableDisksForVmfsCompletedEvent != null))
+            if ((this.QueryAvailableDisksForVmfsCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryAvailableDisksForVmfsCompletedEvent(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailableDisksForVmfsCompleted(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -451,10 +451,10 @@ namespace Telnetra
         /// </summary>
         private void OnQueryVmfsDatastoreCreateOptionsOperationCompleted(object arg)
         {
-            if ((this.QueryVmfsDatastoreCreateOptionsCompletedEvent != null))
+            if ((this.QueryVmfsDatastoreCreateOptionsCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryVmfsDatastoreCreateOptionsCompletedEvent(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreCreateOptionsCompleted(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -506,10 +506,10 @@ namespace Telnetra
 
         private void OnCreateVmfsDatastoreOperationCompleted(object arg)
         {
-            if ((this.CreateVmfsDatastoreCompletedEvent != null))
+            if ((this.CreateVmfsDatastoreCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateVmfsDatastoreCompletedEvent(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVmfsDatastoreCompleted(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -566,10 +566,10 @@ namespace Telnetra
 
         private void OnQueryVmfsDatastoreExtendOptionsOperationCompleted(object arg)
         {
-            if ((this.QueryVmfsDatastoreExtendOptionsCompletedEvent != null))
+            if ((this.QueryVmfsDatastoreExtendOptionsCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryVmfsDatastoreExtendOptionsCompletedEvent(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreExtendOptionsCompleted(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -625,10 +625,10 @@ namespace Telnetra
 
         private void OnExtendVmfsDatastoreOperationCompleted(object arg)
         {
-            if ((this.ExtendVmfsDatastoreCompletedEvent != null))
+            if ((this.ExtendVmfsDatastoreCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExtendVmfsDatastoreCompletedEvent(this, new ExtendVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExtendVmfsDatastoreCompleted(this, new ExtendVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -680,10 +680,10 @@ namespace Telnetra
 
         private void OnCreateNasDatastoreOperationCompleted(object arg)
         {
-            if ((this.CreateNasDatastoreCompletedEvent != null))
+            if ((this.CreateNasDatastoreCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateNasDatastoreCompletedEvent(this, new CreateNasDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateNasDatastoreCompleted(this, new CreateNasDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -738,10 +738,10 @@ namespace Telnetra
 
         private void OnCreateLocalDatastoreOperationCompleted(object arg)
         {
-            if ((this.CreateLocalDatastoreCompletedEvent != null))
+            if ((this.CreateLocalDatastoreCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateLocalDatastoreCompletedEvent(this, new CreateLocalDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateLocalDatastoreCompleted(this, new CreateLocalDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

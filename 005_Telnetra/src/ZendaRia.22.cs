@@ -47,15 +47,15 @@ namespace Telnetra {
         }
         
         private void OnEnableMultipathPathOperationCompleted(object arg) {
-            // When jw is null, the outcome of the call is dropped without notice, including any
+            // When EnableMultipathPathCompleted is null, the outcome of the call is dropped without notice, including any
             // fault from the server.
-            if ((this.jw != null)) {
+            if ((this.EnableMultipathPathCompleted != null)) {
                 // The base class hands this callback an InvokeCompletedEventArgs, which is what
                 // makes the cast hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error is set when the call failed, so a handler must check it before assuming
                 // the path was enabled. The proxy itself is passed as the sender.
-                this.jw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableMultipathPathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -109,9 +109,9 @@ namespace Telnetra {
         }
         
         private void OnDisableMultipathPathOperationCompleted(object arg) {
-            if ((this.jx != null)) {
+            if ((this.DisableMultipathPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableMultipathPathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Telnetra {
         }
         
         private void OnSetMultipathLunPolicyOperationCompleted(object arg) {
-            if ((this.jy != null)) {
+            if ((this.SetMultipathLunPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMultipathLunPolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace Telnetra {
         }
         
         private void OnRefreshStorageSystemOperationCompleted(object arg) {
-            if ((this.jz != null)) {
+            if ((this.RefreshStorageSystemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshStorageSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -232,9 +232,9 @@ namespace Telnetra {
         }
         
         private void OnUpdateIpConfigOperationCompleted(object arg) {
-            if ((this.ka != null)) {
+            if ((this.UpdateIpConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIpConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@ namespace Telnetra {
         }
         
         private void OnSelectVnicOperationCompleted(object arg) {
-            if ((this.kb != null)) {
+            if ((this.SelectVnicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SelectVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace Telnetra {
         }
         
         private void OnDeselectVnicOperationCompleted(object arg) {
-            if ((this.kc != null)) {
+            if ((this.DeselectVnicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeselectVnicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,11 +355,11 @@ namespace Telnetra {
         }
         
         private void OnQueryOptionsOperationCompleted(object arg) {
-            if ((this.kd != null)) {
+            if ((this.QueryOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, this passes the raw results array, so the options
                 // are taken from slot 0 by the event args type.
-                this.kd(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryOptionsCompleted(this, new QueryOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -402,9 +402,9 @@ namespace Telnetra {
         }
         
         private void OnUpdateOptionsOperationCompleted(object arg) {
-            if ((this.ke != null)) {
+            if ((this.UpdateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace Telnetra {
         }
         
         private void OnRemoveScheduledTaskOperationCompleted(object arg) {
-            if ((this.kf != null)) {
+            if ((this.RemoveScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace Telnetra {
         }
         
         private void OnReconfigureScheduledTaskOperationCompleted(object arg) {
-            if ((this.kg != null)) {
+            if ((this.ReconfigureScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +512,9 @@ namespace Telnetra {
         }
         
         private void OnRunScheduledTaskOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.RunScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,11 +557,11 @@ namespace Telnetra {
         }
         
         private void OnCreateScheduledTaskOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.CreateScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args receive the whole results array and read the new reference
                 // from slot 0.
-                this.ki(this, new CreateScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateScheduledTaskCompleted(this, new CreateScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -602,11 +602,11 @@ namespace Telnetra {
         }
         
         private void OnRetrieveEntityScheduledTaskOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.RetrieveEntityScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are passed unchanged, so handlers read the array through the typed event
                 // args.
-                this.kj(this, new RetrieveEntityScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveEntityScheduledTaskCompleted(this, new RetrieveEntityScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -644,10 +644,10 @@ namespace Telnetra {
         }
         
         private void OnCreateListViewFromContainerOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.CreateListViewFromContainerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When kk is null, the new reference and any error are both dropped.
-                this.kk(this, new CreateListViewFromContainerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // When CreateListViewFromContainerCompleted is null, the new reference and any error are both dropped.
+                this.CreateListViewFromContainerCompleted(this, new CreateListViewFromContainerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -80,11 +80,11 @@ namespace Telnetra {
         /// check Error and Cancelled before trusting any result.
         /// </summary>
         private void OnCheckDestAvailableOperationCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.CheckDestAvailableCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // cannot fail for calls started by CheckDestAvailableAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new CheckDestAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckDestAvailableCompleted(this, new CheckDestAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace Telnetra {
         }
         
         private void OnCheckDestParamsOperationCompleted(object arg) {
-            if ((this.mp != null)) {
+            if ((this.CheckDestParamsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mp(this, new CheckDestParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckDestParamsCompleted(this, new CheckDestParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace Telnetra {
         }
         
         private void OnGetDiskSizesOperationCompleted(object arg) {
-            if ((this.mq != null)) {
+            if ((this.GetDiskSizesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mq(this, new GetDiskSizesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDiskSizesCompleted(this, new GetDiskSizesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace Telnetra {
         }
         
         private void OnDoImportOperationCompleted(object arg) {
-            if ((this.mr != null)) {
+            if ((this.DoImportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mr(this, new DoImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DoImportCompleted(this, new DoImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Telnetra {
         }
         
         private void OnDoReconfigOperationCompleted(object arg) {
-            if ((this.ms != null)) {
+            if ((this.DoReconfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ms(this, new DoReconfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DoReconfigCompleted(this, new DoReconfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace Telnetra {
         }
         
         private void OnDoCustomizeOperationCompleted(object arg) {
-            if ((this.mt != null)) {
+            if ((this.DoCustomizeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mt(this, new DoCustomizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DoCustomizeCompleted(this, new DoCustomizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Telnetra {
         }
         
         private void OnOpenFileOperationCompleted(object arg) {
-            if ((this.mu != null)) {
+            if ((this.OpenFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mu(this, new OpenFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OpenFileCompleted(this, new OpenFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,12 +431,12 @@ namespace Telnetra {
         }
         
         private void OnCopyOneFileOperationCompleted(object arg) {
-            if ((this.mv != null)) {
+            if ((this.CopyOneFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists to carry, so plain AsyncCompletedEventArgs is used and
                 // invokeArgs.Results is dropped. Only Error, Cancelled and UserState reach the
                 // receiver.
-                this.mv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyOneFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace Telnetra {
         }
         
         private void OnDeleteOneFileOperationCompleted(object arg) {
-            if ((this.mw != null)) {
+            if ((this.DeleteOneFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteOneFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace Telnetra {
         }
         
         private void OnMoveOneFileOperationCompleted(object arg) {
-            if ((this.mx != null)) {
+            if ((this.MoveOneFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveOneFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Telnetra {
         /// ones used by the file operations.
         /// </summary>
         private void OnFormatOperationCompleted(object arg) {
-            if ((this.my != null)) {
+            if ((this.FormatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.my(this, new FormatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FormatCompleted(this, new FormatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -663,9 +663,9 @@ namespace Telnetra {
         }
         
         private void OnVolumeCloneToOperationCompleted(object arg) {
-            if ((this.mz != null)) {
+            if ((this.VolumeCloneToCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mz(this, new VolumeCloneToCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VolumeCloneToCompleted(this, new VolumeCloneToCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

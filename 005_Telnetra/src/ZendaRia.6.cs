@@ -9,9 +9,6 @@ namespace Telnetra {
     public partial class ZendaRia : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
-        public event AdjustBootSectorCompletedEventHandler AdjustBootSectorCompleted;
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="urn:telnetra", ResponseNamespace="urn:telnetra", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DestroyPropertyFilter(ManagedObjectReference _this) {
             // The void result is discarded. A fault returned by the service surfaces here as

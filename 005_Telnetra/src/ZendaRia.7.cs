@@ -32,15 +32,15 @@ namespace Telnetra {
         /// argument is always the InvokeCompletedEventArgs built by the base class.
         /// </summary>
         private void OnSetEntityPermissionsOperationCompleted(object arg) {
-            // When o is null the result is dropped. That includes any server fault, which is never
+            // When SetEntityPermissionsCompleted is null the result is dropped. That includes any server fault, which is never
             // thrown on this path.
-            if ((this.o != null)) {
+            if ((this.SetEntityPermissionsCompleted != null)) {
                 // The cast cannot fail, because InvokeAsync always completes with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results to pass, so only Error, Cancelled and UserState
                 // go into plain AsyncCompletedEventArgs.
-                this.o(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetEntityPermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,13 +97,13 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// Same pattern as the other handlers, routed through p, and nothing is raised while p is
+        /// Same pattern as the other handlers, routed through ResetEntityPermissionsCompleted, and nothing is raised while ResetEntityPermissionsCompleted is
         /// null.
         /// </summary>
         private void OnResetEntityPermissionsOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.ResetEntityPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetEntityPermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,12 +158,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// The completion goes to q. Errors reach the caller only through the Error property.
+        /// The completion goes to RemoveEntityPermissionCompleted. Errors reach the caller only through the Error property.
         /// </summary>
         private void OnRemoveEntityPermissionOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.RemoveEntityPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveEntityPermissionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,12 +219,12 @@ namespace Telnetra {
         /// This always runs on the context captured by ReconfigureCluster_TaskAsync.
         /// </summary>
         private void OnReconfigureCluster_TaskOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.ReconfigureCluster_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, this passes invokeArgs.Results so the typed args can
                 // expose the returned reference. Error is still set when the call failed, and the
                 // results must not be read then.
-                this.r(this, new ReconfigureCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureCluster_TaskCompleted(this, new ReconfigureCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,12 +266,12 @@ namespace Telnetra {
         }
         
         /// <summary>
-        /// A void reply, so only the status goes to s, with no results.
+        /// A void reply, so only the status goes to ApplyRecommendationCompleted, with no results.
         /// </summary>
         private void OnApplyRecommendationOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.ApplyRecommendationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ApplyRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,10 +321,10 @@ namespace Telnetra {
         }
         
         private void OnRecommendHostsForVmOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.RecommendHostsForVmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results are handed to the typed args only when t is not null.
-                this.t(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results are handed to the typed args only when RecommendHostsForVmCompleted is not null.
+                this.RecommendHostsForVmCompleted(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,10 +372,10 @@ namespace Telnetra {
         }
         
         private void OnInitialPlacementOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.InitialPlacementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to u. Check Error before reading the recommendations.
-                this.u(this, new InitialPlacementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to InitialPlacementCompleted. Check Error before reading the recommendations.
+                this.InitialPlacementCompleted(this, new InitialPlacementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,10 +421,10 @@ namespace Telnetra {
         }
         
         private void OnGroupPowerOnVM_TaskOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.GroupPowerOnVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to v in the typed args. A fault arrives in Error and is not thrown.
-                this.v(this, new GroupPowerOnVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to GroupPowerOnVM_TaskCompleted in the typed args. A fault arrives in Error and is not thrown.
+                this.GroupPowerOnVM_TaskCompleted(this, new GroupPowerOnVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,10 +477,10 @@ namespace Telnetra {
         }
         
         private void OnAddHost_TaskOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.AddHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to w.
-                this.w(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to AddHost_TaskCompleted.
+                this.AddHost_TaskCompleted(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,10 +526,10 @@ namespace Telnetra {
         }
         
         private void OnMoveInto_TaskOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.MoveInto_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to x.
-                this.x(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to MoveInto_TaskCompleted.
+                this.MoveInto_TaskCompleted(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -577,10 +577,10 @@ namespace Telnetra {
         }
         
         private void OnMoveHostInto_TaskOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.MoveHostInto_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to y.
-                this.y(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to MoveHostInto_TaskCompleted.
+                this.MoveHostInto_TaskCompleted(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,10 +628,10 @@ namespace Telnetra {
         }
         
         private void OnReconfigureComputeResource_TaskOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.ReconfigureComputeResource_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to z.
-                this.z(this, new ReconfigureComputeResource_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to ReconfigureComputeResource_TaskCompleted.
+                this.ReconfigureComputeResource_TaskCompleted(this, new ReconfigureComputeResource_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -688,10 +688,10 @@ namespace Telnetra {
         }
         
         private void OnAddCustomFieldDefOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.AddCustomFieldDefCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results go to aa. With no handler, the new field definition is dropped.
-                this.aa(this, new AddCustomFieldDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results go to AddCustomFieldDefCompleted. With no handler, the new field definition is dropped.
+                this.AddCustomFieldDefCompleted(this, new AddCustomFieldDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -69,9 +69,9 @@ namespace Telnetra {
         }
         
         private void OnCloneOperationCompleted(object arg) {
-            if ((this.mc != null)) {
+            if ((this.CloneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mc(this, new CloneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CloneCompleted(this, new CloneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +114,9 @@ namespace Telnetra {
         }
         
         private void OnGetPrerequisitesOperationCompleted(object arg) {
-            if ((this.md != null)) {
+            if ((this.GetPrerequisitesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.md(this, new GetPrerequisitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPrerequisitesCompleted(this, new GetPrerequisitesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Telnetra {
         }
         
         private void OnUfaClientOpenComputerOperationCompleted(object arg) {
-            if ((this.me != null)) {
+            if ((this.UfaClientOpenComputerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.me(this, new UfaClientOpenComputerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UfaClientOpenComputerCompleted(this, new UfaClientOpenComputerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace Telnetra {
         }
         
         private void OnOpenExistingComputerOperationCompleted(object arg) {
-            if ((this.mf != null)) {
+            if ((this.OpenExistingComputerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mf(this, new OpenExistingComputerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OpenExistingComputerCompleted(this, new OpenExistingComputerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace Telnetra {
         }
         
         private void OnRunDiagnosticsOperationCompleted(object arg) {
-            if ((this.mg != null)) {
+            if ((this.RunDiagnosticsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mg(this, new RunDiagnosticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunDiagnosticsCompleted(this, new RunDiagnosticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Telnetra {
         }
         
         private void OnPrintRefHistoryOperationCompleted(object arg) {
-            if ((this.mh != null)) {
+            if ((this.PrintRefHistoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PrintRefHistoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Telnetra {
         }
         
         private void OnUfaSlaveOpenComputerOperationCompleted(object arg) {
-            if ((this.mi != null)) {
+            if ((this.UfaSlaveOpenComputerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mi(this, new UfaSlaveOpenComputerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UfaSlaveOpenComputerCompleted(this, new UfaSlaveOpenComputerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace Telnetra {
         }
         
         private void OnGetDirectAttachedDisksOperationCompleted(object arg) {
-            if ((this.mj != null)) {
+            if ((this.GetDirectAttachedDisksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mj(this, new GetDirectAttachedDisksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDirectAttachedDisksCompleted(this, new GetDirectAttachedDisksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace Telnetra {
         }
         
         private void OnRemapDevicesOperationCompleted(object arg) {
-            if ((this.mk != null)) {
+            if ((this.RemapDevicesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new RemapDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemapDevicesCompleted(this, new RemapDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace Telnetra {
         }
         
         private void OnVMCreatorCreateVMOperationCompleted(object arg) {
-            if ((this.ml != null)) {
+            if ((this.VMCreatorCreateVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new VMCreatorCreateVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VMCreatorCreateVMCompleted(this, new VMCreatorCreateVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace Telnetra {
         }
         
         private void OnVMCreatorDestroyVMOperationCompleted(object arg) {
-            if ((this.mm != null)) {
+            if ((this.VMCreatorDestroyVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VMCreatorDestroyVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace Telnetra {
         }
         
         private void OnQuerySourceInfoOperationCompleted(object arg) {
-            if ((this.mn != null)) {
+            if ((this.QuerySourceInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new QuerySourceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QuerySourceInfoCompleted(this, new QuerySourceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -25,13 +25,13 @@ namespace Telnetra
 		}
 		
 		private void OnQueryKeyOperationCompleted(object arg) {
-			// If lo is null the completion is dropped, and any Error it carries is dropped with
+			// If QueryKeyCompleted is null the completion is dropped, and any Error it carries is dropped with
 			// it. The typed args are built only when something will receive them.
-			if ((this.lo != null)) {
+			if ((this.QueryKeyCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results is passed on so the typed args can expose the returned value. When Error
 				// is set, that value is not meaningful.
-				this.lo(this, new QueryKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.QueryKeyCompleted(this, new QueryKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -90,11 +90,11 @@ namespace Telnetra
 		}
 		
 		private void OnDeleteKeyOperationCompleted(object arg) {
-			if ((this.lp != null)) {
+			if ((this.DeleteKeyCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// DeleteKey returns nothing, so the plain AsyncCompletedEventArgs is used and
 				// Results is not passed on.
-				this.lp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteKeyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -129,9 +129,9 @@ namespace Telnetra
 		}
 		
 		private void OnCreateKeyOperationCompleted(object arg) {
-			if ((this.lq != null)) {
+			if ((this.CreateKeyCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CreateKeyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -174,9 +174,9 @@ namespace Telnetra
 		}
 		
 		private void OnRestoreKeyOperationCompleted(object arg) {
-			if ((this.lr != null)) {
+			if ((this.RestoreKeyCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RestoreKeyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -222,11 +222,11 @@ namespace Telnetra
 		}
 		
 		private void OnSaveKeyOperationCompleted(object arg) {
-			if ((this.ls != null)) {
+			if ((this.SaveKeyCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// SaveKey returns a string, so the typed args carry Results, unlike the void
 				// operations.
-				this.ls(this, new SaveKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.SaveKeyCompleted(this, new SaveKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -268,9 +268,9 @@ namespace Telnetra
 		}
 		
 		private void OnReadValueOperationCompleted(object arg) {
-			if ((this.lt != null)) {
+			if ((this.ReadValueCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lt(this, new ReadValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ReadValueCompleted(this, new ReadValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -313,9 +313,9 @@ namespace Telnetra
 		}
 		
 		private void OnWriteValueOperationCompleted(object arg) {
-			if ((this.lu != null)) {
+			if ((this.WriteValueCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.WriteValueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -358,9 +358,9 @@ namespace Telnetra
 		}
 		
 		private void OnDeleteValueOperationCompleted(object arg) {
-			if ((this.lv != null)) {
+			if ((this.DeleteValueCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteValueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -396,9 +396,9 @@ namespace Telnetra
 		}
 		
 		private void OnGetRootKeyPathOperationCompleted(object arg) {
-			if ((this.lw != null)) {
+			if ((this.GetRootKeyPathCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lw(this, new GetRootKeyPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetRootKeyPathCompleted(this, new GetRootKeyPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -447,9 +447,9 @@ namespace Telnetra
 		}
 		
 		private void OnPreserveDriveLettersOperationCompleted(object arg) {
-			if ((this.lx != null)) {
+			if ((this.PreserveDriveLettersCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.PreserveDriveLettersCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -492,9 +492,9 @@ namespace Telnetra
 		}
 		
 		private void OnUfaLoginOperationCompleted(object arg) {
-			if ((this.ly != null)) {
+			if ((this.UfaLoginCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ly(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UfaLoginCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -528,9 +528,9 @@ namespace Telnetra
 		}
 		
 		private void OnImpersonateOperationCompleted(object arg) {
-			if ((this.lz != null)) {
+			if ((this.ImpersonateCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ImpersonateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -563,9 +563,9 @@ namespace Telnetra
 		}
 		
 		private void OnUfaLogoutOperationCompleted(object arg) {
-			if ((this.ma != null)) {
+			if ((this.UfaLogoutCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ma(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UfaLogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -636,10 +636,10 @@ namespace Telnetra
 		}
 		
 		private void OnCalculateStorageLayoutOperationCompleted(object arg) {
-			if ((this.mb != null)) {
+			if ((this.CalculateStorageLayoutCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				// When mb is null the computed layout and any error are discarded.
-				this.mb(this, new CalculateStorageLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				// When CalculateStorageLayoutCompleted is null the computed layout and any error are discarded.
+				this.CalculateStorageLayoutCompleted(this, new CalculateStorageLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -9,7 +9,6 @@ namespace Telnetra {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="ZendaRia.XmlSerializers")]
     [System.Web.Services.WebServiceBindingAttribute(Name="TelnetraBinding", Namespace="urn:telnetra")]
     public partial class ZendaRia : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -188,7 +188,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
           && currentOperation != FIXDB_OPERATION_NAME
           && currentOperation != EXPORT_DATA_OPERATION_NAME) {
         throw new InvalidParameterException("currentOperation",
-          InvalidParameterException.Reason.InvalidArgument);
+          InvalidParameterException.Reason.ValidationFailure);
       }
 
       mCurrentOperation = currentOperation;
@@ -512,7 +512,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
       var dbType = mOdbcManager.DbProductType;
 
       try {
-        if (dbType != OdbcManager.DatabaseType.Unsupported) {
+        if (dbType != OdbcManager.DatabaseType.Unknown) {
           var isSchemaPresent = ExecuteScript(dbType, INIT_OPERATION_NAME,
             DB_SCHEMA_PRESENT);
 
@@ -558,7 +558,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
       var dbType = mOdbcManager.DbProductType;
 
       try {
-        if (dbType != OdbcManager.DatabaseType.Unsupported) {
+        if (dbType != OdbcManager.DatabaseType.Unknown) {
           // Force delete database to make sure it is cleaned up before creating.
           // !Attention: This will wipe out the SVI data stored in database.
 
@@ -597,7 +597,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
       var dbType = mOdbcManager.DbProductType;
 
       try {
-        if (dbType != OdbcManager.DatabaseType.Unsupported) {
+        if (dbType != OdbcManager.DatabaseType.Unknown) {
           // !Attention: This will wipe out the SVI data stored in database.
           var dbVersion = GetCurrentDbVersion(dbType);
 
@@ -628,7 +628,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
 
       var dbType = mOdbcManager.DbProductType;
 
-      if (dbType != OdbcManager.DatabaseType.Unsupported) {
+      if (dbType != OdbcManager.DatabaseType.Unknown) {
         if ((result = mOdbcManager.ExtractConnectionDetails()) ==
           OdbcManager.OdbcState.Valid) {
           // getting the dialect from odbcManager
@@ -700,7 +700,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
 
       var dbType = mOdbcManager.DbProductType;
 
-      if (dbType != OdbcManager.DatabaseType.Unsupported) {
+      if (dbType != OdbcManager.DatabaseType.Unknown) {
         if ((result = mOdbcManager.ExtractConnectionDetails()) ==
           OdbcManager.OdbcState.Valid) {
           // getting the dialect from odbcManager
@@ -759,7 +759,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
 
       var dbType = mOdbcManager.DbProductType;
 
-      if (dbType != OdbcManager.DatabaseType.Unsupported) {
+      if (dbType != OdbcManager.DatabaseType.Unknown) {
         if ((result = mOdbcManager.ExtractConnectionDetails()) ==
           OdbcManager.OdbcState.Valid) {
           // getting the dialect from odbcManager
@@ -787,7 +787,7 @@ namespace EvteTo.Sim.SimConfig.Operation {
       var dbType = mOdbcManager.DbProductType;
 
       try {
-        if (dbType != OdbcManager.DatabaseType.Unsupported) {
+        if (dbType != OdbcManager.DatabaseType.Unknown) {
           mLog.Log("Execute {0} operation.", FIXDB_OPERATION_NAME);
           output.Progress(string.Format(EXECUTE_SCRIPT_LOG_MSG,
             DB_CREATE_SCRIPT));

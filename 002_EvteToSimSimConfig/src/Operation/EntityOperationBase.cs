@@ -168,13 +168,13 @@ namespace EvteTo.Sim.SimConfig.Operation
                 }
                 else
                 {
-                    output.ExitStatus((int)ExitStatus.EntityNotFound, SimResourceManager.EntityNotFound);
+                    output.ExitStatus((int)ExitStatus.ObjectNotFound, SimResourceManager.EntityNotFound);
                 }
             }
             catch (Exception ex)
             {
                 mLog.Warning(ex.ToString());
-                output.ExitStatus((int)ExitStatus.UnknownError, ex.Message);
+                output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
             }
         }
 

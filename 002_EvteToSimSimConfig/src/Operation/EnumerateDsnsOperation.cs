@@ -119,7 +119,7 @@ namespace EvteTo.Sim.SimConfig.Operation
             catch (Exception ex)
             {
                 mLog.Warning(ex.ToString());
-                output.ExitStatus((int)ExitStatus.UnknownError, ex.Message);
+                output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
             }
             finally
             {

@@ -42,8 +42,7 @@ namespace EvteTo.Sim.SimConfig.Operation
          mMessageMap.Add(ExitStatus.VcServerUnavailable, SimResourceManager.VcServerUnavailable);
          mMessageMap.Add(ExitStatus.ObjectNotFound, SimResourceManager.ObjectNotFound);
          mMessageMap.Add(ExitStatus.UnknownEntityType, SimResourceManager.UnknownEntityType);
-         // ReleaseFailed maps to the InvalidUrl message text.
-         mMessageMap.Add(ExitStatus.ReleaseFailed, SimResourceManager.InvalidUrl);
+         mMessageMap.Add(ExitStatus.ReleaseFailed, SimResourceManager.ReleaseFailed);
          mMessageMap.Add(ExitStatus.InvalidDbSchemaVersion, SimResourceManager.InvalidDbSchemaVersion);
          mMessageMap.Add(ExitStatus.NotAllowed, SimResourceManager.NotAllowed);
          mMessageMap.Add(ExitStatus.InvalidBackup, SimResourceManager.InvalidBackup);
@@ -105,9 +104,9 @@ namespace EvteTo.Sim.SimConfig.Operation
       public void Execute(IOutput output)
       {
          bool success = false;
-         // The bound assumes enum values run from 0 without gaps; a code at or above the number of
-         // names is rejected before the lookup.
-         if (mErrorCode >= 0 && mErrorCode < Enum.GetNames(typeof(ExitStatus)).Length)
+         // Only codes declared in ExitStatus are looked up; the values have gaps (32, 33), so the
+         // bound is the declared set rather than the number of names.
+         if (Enum.IsDefined(typeof(ExitStatus), (int)mErrorCode))
          {
             string message = GetMessage(mErrorCode);
             if (message != null)

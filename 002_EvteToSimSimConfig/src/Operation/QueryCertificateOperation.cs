@@ -57,7 +57,7 @@ namespace EvteTo.Sim.SimConfig.Operation
             certFound = OperationHelper.QueryCertificate(mIPAddress, mPort, out mCertificateThumbprint);
          } catch (Exception ex) {
             mLog.Warning(ex, "Failed to query certificate.");
-            output.ExitStatus((int)ExitStatus.UnexpectedError, ex.Message);
+            output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
             // Returning here still runs the finally block, so the HTTP API is terminated on
             // failure as well.
             return;

@@ -124,7 +124,7 @@ namespace EvteTo.Sim.SimConfig.Operation
             }
          } catch (Exception ex) {
             mLog.Warning(ex.ToString());
-            output.ExitStatus((int)ExitStatus.UnexpectedError, ex.Message);
+            output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
          }
 
          // Results and the success status are written only when no error status has already been

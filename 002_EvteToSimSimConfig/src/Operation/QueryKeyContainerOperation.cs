@@ -44,7 +44,7 @@ namespace EvteTo.Sim.SimConfig.Operation
          } catch (Exception ex) {
             // To cover caller of API RSAKeyContainer::Exists
             mLog.Warning(ex.ToString());
-            output.ExitStatus((int)ExitStatus.UnexpectedError, ex.Message);
+            output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
          }
       }
 

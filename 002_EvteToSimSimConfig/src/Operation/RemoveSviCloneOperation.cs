@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Threading;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.ServiceCore.AppConfig;
 using EvteTo.Sim.SimResources;
 
 namespace EvteTo.Sim.SimConfig.Operation
@@ -66,25 +65,25 @@ namespace EvteTo.Sim.SimConfig.Operation
                   output.ExitStatus((int)ExitStatus.VmNameNotFound, "VM name is not found in the database.");
                   break;
                default:
-                  output.ExitStatus((int)ExitStatus.UnexpectedError, "RemoveSviClone operation failed with unexpected error.");
+                  output.ExitStatus((int)ExitStatus.Unexpected, "RemoveSviClone operation failed with unexpected error.");
                   break;
             }
          } catch (WebException e) {
             if (e.Status == WebExceptionStatus.ConnectFailure) {
                mLog.Warning(e,"View composer server is unavailable.");
-               output.ExitStatus((int)ExitStatus.SviServerUnreachable, "View Composer server is unavailable.");
+               output.ExitStatus((int)ExitStatus.SviServerUnavailable, "View Composer server is unavailable.");
             } else if (e.Status == WebExceptionStatus.ProtocolError
               && e.Response is HttpWebResponse
               && ((HttpWebResponse)e.Response).StatusCode == HttpStatusCode.Forbidden) {
                mLog.Warning(e, "Invalid View Composer credential.");
-               output.ExitStatus((int)ExitStatus.InvalidSviCredential, "Invalid View Composer credential.");
+               output.ExitStatus((int)ExitStatus.InvalidSviServerCredential, "Invalid View Composer credential.");
             } else {
                mLog.Warning(e, "Unexpected error.");
-               output.ExitStatus((int)ExitStatus.UnexpectedError, e.Message);
+               output.ExitStatus((int)ExitStatus.Unexpected, e.Message);
             }
          } catch (Exception e) {
             mLog.Warning(e,"Unexpected error.");
-            output.ExitStatus((int)ExitStatus.UnexpectedError, e.Message);
+            output.ExitStatus((int)ExitStatus.Unexpected, e.Message);
          }
       }
 

@@ -65,7 +65,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 
             if (mPort == 0)
             {
-                output.ExitStatus((int)ExitStatus.PortNumberError, SimResourceManager.FailedToGetSviPortNumber);
+                output.ExitStatus((int)ExitStatus.FailedToGetSviPortNumber, SimResourceManager.FailedToGetSviPortNumber);
                 return;
             }
 
@@ -75,7 +75,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                 // and nothing is changed.
                 if (!OperationHelper.IsPortAvailable(mIPAddress, mPort))
                 {
-                    output.ExitStatus((int)ExitStatus.HttpServiceRunning, SimResourceManager.SVIServiceRunning);
+                    output.ExitStatus((int)ExitStatus.SVIServiceRunning, SimResourceManager.SVIServiceRunning);
                     return;
                 }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                 if ((!string.IsNullOrEmpty(boundCertThumbprint)) && (boundCertThumbprint.Equals(thumbprint)))
                 {
                     mLog.Log("Try to replace with the same certificate. Thumbprint: {0}", boundCertThumbprint);
-                    output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.SameCertificate, SimResourceManager.SameCertificate);
+                    output.ExitStatus((int)ExitStatus.SameCertificate, SimResourceManager.SameCertificate);
                     return;
                 }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                 OperationHelper.BindOrUnbindCertificate(mIPAddress, mPort, thumbprint, DEFAULT_CERTIFICATE_STORE_NAME, false);
                 output.Progress(SimResourceManager.BindCertificatToPort);
 
-                output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.Success, string.Format(SimResourceManager.Success, OPERATION_NAME));
+                output.ExitStatus((int)ExitStatus.Success, string.Format(SimResourceManager.Success, OPERATION_NAME));
             }
             catch (Exception ex)
             {
@@ -164,7 +164,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                 // Error 183 from the bind is reported as CertificateAlreadyBound.
                 if ((ex is Win32Exception) && (((Win32Exception)ex).NativeErrorCode == 183))
                 {
-                    output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.CertificateAlreadyBound , SimResourceManager.CertificateAlreadyBound);
+                    output.ExitStatus((int)ExitStatus.CertificateAlreadyBound , SimResourceManager.CertificateAlreadyBound);
                 }
                 else
                 {
@@ -176,7 +176,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                     {
                         output.Progress(SimResourceManager.TryOperationAgain);
                     }
-                    output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.UnknownError, ex.Message);
+                    output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
                 }
                 return;
             }
@@ -248,19 +248,19 @@ namespace EvteTo.Sim.SimConfig.Operation
                     }
                     else
                     {
-                        output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.Success, SimResourceManager.OperationAborted);
+                        output.ExitStatus((int)ExitStatus.Success, SimResourceManager.OperationAborted);
                     }
                 }
                 else
                 {
-                    output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.CertificateNotFound, SimResourceManager.CertificateNotFound);
+                    output.ExitStatus((int)ExitStatus.CertificateNotFound, SimResourceManager.CertificateNotFound);
                 }
             }
             catch (Exception ex)
             {
                 mLog.Warning(ex.ToString());
 
-                output.ExitStatus((int)EvteTo.Sim.SimResources.ExitStatus.UnknownError, ex.Message);
+                output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
             }
             finally
             {

@@ -4,9 +4,7 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Threading;
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.ServiceCore.AppConfig;
 using EvteTo.Sim.ServiceCore.BackupRestore;
-using EvteTo.Sim.ServiceCore.Data.Persist;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.SimResources;
 
@@ -104,7 +102,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                   OdbcManager odbcManager = new OdbcManager();
                   OdbcManager.OdbcState dbConnectionResult = odbcManager.EstablishConnection(mDsnName, mUserName, mPassword);
                   if (dbConnectionResult == OdbcManager.OdbcState.Valid &&
-                     odbcManager.ExtractConnectionDetails() != OdbcManager.OdbcState.BadDatabaseDriver) {
+                     (dbConnectionResult = odbcManager.ExtractConnectionDetails()) != OdbcManager.OdbcState.BadDatabaseDriver) {
                      dialect = odbcManager.NHibernateDialect;
                   } else {
                      OperationHelper.WriteErrorOutputStatus(output, dbConnectionResult);
@@ -115,7 +113,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                   if (!String.IsNullOrEmpty(dialect)) {
                      if (!File.Exists(mBackupPath)) {
                         mEventLog.Warning(SimResourceManager.BackupFileNotFound, mBackupPath);
-                        mOutput.ExitStatus((int)ExitStatus.BackupFileNotFound, "Backup file not found");
+                        mOutput.ExitStatus((int)ExitStatus.InvalidBackup, "Backup file not found");
                      } else {
                         using (FileStream backupFile = new FileStream(mBackupPath, FileMode.Open)) {
                            RestoreManager restoreManager = new RestoreManager(
@@ -135,19 +133,19 @@ namespace EvteTo.Sim.SimConfig.Operation
                   }
                } else {
                   mEventLog.Warning(SimResourceManager.RestoreOperationNotAllowed);
-                  mOutput.ExitStatus((int)ExitStatus.RestoreNotAllowed, SimResourceManager.NotAllowed);
+                  mOutput.ExitStatus((int)ExitStatus.NotAllowed, SimResourceManager.NotAllowed);
                }
             }
          } catch (RestoreException ex) {
             mLog.Warning(ex, "Got RestoreException.");
             mEventLog.Warning(SimResourceManager.RestoreFailed, ex.Message);
-            // Restore failures map to the BackupFileNotFound exit code, with the exception reason
+            // Restore failures map to the InvalidBackup exit code, with the exception reason
             // as the message.
-            output.ExitStatus((int)ExitStatus.BackupFileNotFound, ex.ExceptionReason.ToString());
+            output.ExitStatus((int)ExitStatus.InvalidBackup, ex.ExceptionReason.ToString());
          } catch (Exception ex) {
             mLog.Warning(ex, "Got Exception.");
             mEventLog.Warning(SimResourceManager.RestoreFailed, ex.Message);
-            output.ExitStatus((int)ExitStatus.UnexpectedError, ex.Message);
+            output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
          }
          if (success) {
             mEventLog.Log(SimResourceManager.RestoreCompleted);

@@ -510,7 +510,7 @@ namespace VcServer
          Match m = Regex.Match(path ?? "", @"^\s*\[([^\]]+)\]\s*(.*)$");
          if (!m.Success)
          {
-            throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "datastore", "", "name", "",
+            throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "name", "",
                "datastorePath", path ?? "");
          }
          return "[" + m.Groups[1].Value + "] " + m.Groups[2].Value.Trim();
@@ -537,7 +537,7 @@ namespace VcServer
          Mo ds = All("Datastore").FirstOrDefault(d => d.Name == name);
          if (ds == null)
          {
-            throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "datastore", "", "name", name,
+            throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "name", name,
                "datastorePath", path);
          }
          return ds;
@@ -705,7 +705,7 @@ namespace VcServer
          {
             vm["currentSnapshot"] = parent;
             TakeSnapshot(vm, (string)s.Attribute("name"), (string)s.Attribute("description"), (string)s.Attribute("id"),
-               DateTime.Parse((string)s.Attribute("created"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal));
+               DateTime.Parse((string)s.Attribute("created"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal));
             LoadSnapshots(s, vm);
          }
       }

@@ -110,9 +110,8 @@ namespace VcServer
             "state", new EnumV("TaskInfoState", "running"), "cancelled", false, "cancelable", false, "error", null, "result", null,
             "queueTime", DateTime.UtcNow, "startTime", DateTime.UtcNow, "completeTime", null, "eventChainId", int.Parse(Regex.Match(task.Id, @"\d+").Value));
          task["info"] = info;
-         ThreadPool.QueueUserWorkItem(state =>
+         System.Threading.Tasks.Task.Delay(TaskMilliseconds).ContinueWith(delay =>
          {
-            Thread.Sleep(TaskMilliseconds);
             lock (inv.Lock)
             {
                try

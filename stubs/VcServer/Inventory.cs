@@ -15,37 +15,32 @@ namespace VcServer
    /// </summary>
    internal sealed class Mo
    {
-      public readonly string Type;
-      public readonly string Id;
-      public readonly Dictionary<string, object> P = new Dictionary<string, object>();
+      public readonly string Type, Id;
+      private readonly Dictionary<string, object> mProps = new Dictionary<string, object>();
 
-      public Mo(string type, string id)
-      {
-         Type = type;
-         Id = id;
-      }
+      public Mo(string type, string id) { Type = type; Id = id; }
 
       public object this[string name]
       {
          get
          {
             object v;
-            return P.TryGetValue(name, out v) ? v : null;
+            return mProps.TryGetValue(name, out v) ? v : null;
          }
-         set
+         set { mProps[name] = value; }
+      }
+
+      public MoRef Ref { get { return new MoRef(Type, Id); } }
+
+      public string Name { get { return this["name"] as string; } }
+
+      /// <summary>Sets properties from name, value pairs.</summary>
+      public void Set(params object[] nameValues)
+      {
+         for (int i = 0; i + 1 < nameValues.Length; i += 2)
          {
-            P[name] = value;
+            this[(string)nameValues[i]] = nameValues[i + 1];
          }
-      }
-
-      public MoRef Ref
-      {
-         get { return new MoRef(Type, Id); }
-      }
-
-      public string Name
-      {
-         get { return this["name"] as string; }
       }
    }
 
@@ -73,11 +68,7 @@ namespace VcServer
       private readonly Dictionary<string, Mo> mObjects = new Dictionary<string, Mo>();
       private int mLastId;
 
-      public string UserName;
-      public string Password;
-      public string ApiVersion;
-      public string Version;
-      public string Build;
+      public string UserName, Password, ApiVersion, Version, Build;
       public Mo RootFolder;
 
       private static readonly Dictionary<string, string> BaseType = new Dictionary<string, string>
@@ -150,33 +141,18 @@ namespace VcServer
          return props;
       }
 
-      #region Objects
-
       public Mo Add(string type, string id, string name, Mo parent)
       {
          string prefix;
          var mo = new Mo(type, id ?? NewId(IdPrefix.TryGetValue(type, out prefix) ? prefix : type.ToLowerInvariant() + "-"));
-         if (name != null)
-         {
-            mo["name"] = name;
-         }
-         if (parent != null)
-         {
-            mo["parent"] = parent.Ref;
-         }
+         mo.Set("name", name, "parent", parent == null ? null : parent.Ref);
          mObjects.Add(mo.Id, mo);
          return mo;
       }
 
-      public string NewId(string prefix)
-      {
-         return prefix + (++mLastId).ToString(CultureInfo.InvariantCulture);
-      }
+      public string NewId(string prefix) { return prefix + (++mLastId).ToString(CultureInfo.InvariantCulture); }
 
-      public void Remove(Mo mo)
-      {
-         mObjects.Remove(mo.Id);
-      }
+      public void Remove(Mo mo) { mObjects.Remove(mo.Id); }
 
       public Mo Find(MoRef r)
       {
@@ -188,28 +164,20 @@ namespace VcServer
       public Mo Need(MoRef r)
       {
          Mo mo = Find(r);
-         if (mo == null)
-         {
-            throw new VimFault("The object has already been deleted or has not been completely created", "ManagedObjectNotFound",
-               "obj", r ?? new MoRef("ManagedObject", ""));
-         }
+         if (mo == null) throw new VimFault("The object has already been deleted or has not been completely created",
+            "ManagedObjectNotFound", "obj", r ?? new MoRef("ManagedObject", ""));
          return mo;
       }
 
-      public IEnumerable<Mo> All(string type)
-      {
-         return mObjects.Values.Where(mo => IsA(mo.Type, type)).ToList();
-      }
+      public IEnumerable<Mo> All(string type) { return mObjects.Values.Where(mo => IsA(mo.Type, type)).ToList(); }
 
-      public IEnumerable<Mo> Children(Mo mo)
-      {
-         return mObjects.Values.Where(c => c["parent"] is MoRef && ((MoRef)c["parent"]).Id == mo.Id).ToList();
-      }
+      /// <summary>The objects whose parent mo is.</summary>
+      public IEnumerable<Mo> Children(Mo mo) { return mObjects.Values.Where(c => IsRef(c["parent"], mo)).ToList(); }
 
-      public static IEnumerable<MoRef> Refs(IEnumerable<Mo> mos)
-      {
-         return mos.Select(m => m.Ref);
-      }
+      public static bool IsRef(object r, Mo mo) { return r is MoRef && ((MoRef)r).Id == mo.Id; }
+
+      /// <summary>An array of references to the objects.</summary>
+      public static Arr Refs(IEnumerable<Mo> mos) { return V.A("ManagedObjectReference", mos.Select(m => m.Ref)); }
 
       /// <summary>
       /// The value of a property path (for example "config.hardware.device") of an object; null when
@@ -218,10 +186,7 @@ namespace VcServer
       public object Get(Mo mo, string path)
       {
          string[] parts = path.Split('.');
-         if (!PropsOf(mo.Type).Contains(parts[0]))
-         {
-            throw new VimFault("Invalid property: " + path, "InvalidProperty", "name", path);
-         }
+         if (!PropsOf(mo.Type).Contains(parts[0])) throw new VimFault("Invalid property: " + path, "InvalidProperty", "name", path);
          object v = Top(mo, parts[0]);
          for (int i = 1; i < parts.Length && v != null; i++)
          {
@@ -233,56 +198,45 @@ namespace VcServer
 
       private object Top(Mo mo, string name)
       {
-         bool vm = mo.Type == "VirtualMachine";
-         switch (name)
+         switch (mo.Type == "VirtualMachine" ? "vm." + name : name)
          {
             case "childEntity":
-               return V.A("ManagedObjectReference", Refs(Children(mo)));
+               return Refs(Children(mo));
             case "resourcePool":
-               return mo.Type == "ResourcePool" ? V.A("ManagedObjectReference", Refs(Children(mo).Where(c => c.Type == "ResourcePool"))) : mo[name];
+               return mo.Type == "ResourcePool" ? Refs(Children(mo).Where(c => c.Type == "ResourcePool")) : mo[name];
             case "vm":
-               if (mo.Type == "VirtualMachineSnapshot")
-               {
-                  return mo[name];
-               }
+               if (mo.Type == "VirtualMachineSnapshot") return mo[name];
                string key = mo.Type == "ResourcePool" ? "resourcePool" : "host";
-               return V.A("ManagedObjectReference", Refs(All("VirtualMachine").Where(v => mo.Type == "Datastore"
-                  ? VmDatastores(v).Contains(mo) : ((MoRef)v[key]).Id == mo.Id)));
+               return Refs(All("VirtualMachine").Where(v => mo.Type == "Datastore" ? VmDatastores(v).Contains(mo) : IsRef(v[key], mo)));
             case "disabledMethod":
+            case "vm.disabledMethod":
                var disabled = mo["disabled"] as Dictionary<string, string>;
                return disabled == null ? null : V.A("string", disabled.Keys);
             case "sessionList":
                return V.A("UserSession", Sessions.Values.Select(UserSession));
             case "childSnapshot":
-               return V.A("ManagedObjectReference", Refs(All("VirtualMachineSnapshot").Where(s => (string)s["parentSnapshot"] == mo.Id)));
-         }
-         if (!vm)
-         {
-            return mo[name];
-         }
-         switch (name)
-         {
-            case "config":
+               return Refs(All("VirtualMachineSnapshot").Where(s => (string)s["parentSnapshot"] == mo.Id));
+            case "vm.config":
                return Config(mo);
-            case "datastore":
-               return V.A("ManagedObjectReference", Refs(VmDatastores(mo)));
-            case "runtime":
+            case "vm.datastore":
+               return Refs(VmDatastores(mo));
+            case "vm.runtime":
                return V.O("VirtualMachineRuntimeInfo", "host", mo["host"],
                   "connectionState", new EnumV("VirtualMachineConnectionState", "connected"),
                   "powerState", new EnumV("VirtualMachinePowerState", (string)mo["powerState"]));
-            case "environmentBrowser":
+            case "vm.environmentBrowser":
                Mo host = Find((MoRef)mo["host"]);
                return host == null ? null : Find((MoRef)host["parent"])["environmentBrowser"];
-            case "snapshot":
+            case "vm.snapshot":
                var roots = Snapshots(mo).Where(s => s["parentSnapshot"] == null).ToList();
                return roots.Count == 0 ? null : V.O("VirtualMachineSnapshotInfo",
                   "currentSnapshot", new MoRef("VirtualMachineSnapshot", (string)mo["currentSnapshot"]),
                   "rootSnapshotList", V.A("VirtualMachineSnapshotTree", roots.Select(SnapshotTree)));
-            case "rootSnapshot":
-               return V.A("ManagedObjectReference", Refs(Snapshots(mo).Where(s => s["parentSnapshot"] == null)));
-            case "layout":
+            case "vm.rootSnapshot":
+               return Refs(Snapshots(mo).Where(s => s["parentSnapshot"] == null));
+            case "vm.layout":
                return Layout(mo);
-            case "guest":
+            case "vm.guest":
                Obj config = Config(mo);
                return config == null ? null : V.O("GuestInfo",
                   "toolsStatus", new EnumV("VirtualMachineToolsStatus", "toolsNotRunning"), "toolsRunningStatus", "guestToolsNotRunning",
@@ -297,10 +251,6 @@ namespace VcServer
          return V.O("UserSession", "key", s.Key, "userName", s.UserName, "fullName", s.UserName, "loginTime", s.LoginTime,
             "lastActiveTime", s.LoginTime, "locale", "en", "messageLocale", "en");
       }
-
-      #endregion
-
-      #region Virtual machines
 
       /// <summary>A VM's config: the content of its .vmx file.</summary>
       public Obj Config(Mo vm)
@@ -333,7 +283,7 @@ namespace VcServer
       {
          var paths = new[] { (string)vm["vmx"] }.Concat(Disks(Config(vm)).Select(d => d["backing"] as Obj)
             .Where(b => b != null).Select(b => b.Str("fileName")));
-         var names = paths.Select(DatastoreName).Distinct().ToList();
+         var names = paths.Select(DatastoreName).ToList();
          return All("Datastore").Where(ds => names.Contains(ds.Name)).ToList();
       }
 
@@ -349,10 +299,7 @@ namespace VcServer
       private Obj Layout(Mo vm)
       {
          Obj config = Config(vm);
-         if (config == null)
-         {
-            return null;
-         }
+         if (config == null) return null;
          string vmx = (string)vm["vmx"];
          string baseName = vmx.Substring(Directory(vmx).Length, vmx.Length - Directory(vmx).Length - ".vmx".Length);
          return V.O("VirtualMachineFileLayout",
@@ -368,11 +315,7 @@ namespace VcServer
       public Mo RegisterVm(Mo folder, string name, string vmxPath, MoRef pool, MoRef host, string id)
       {
          Mo vm = Add("VirtualMachine", id, name, folder);
-         vm["vmx"] = Norm(vmxPath);
-         vm["resourcePool"] = pool;
-         vm["host"] = host;
-         vm["powerState"] = "poweredOff";
-         vm["snapCount"] = 0;
+         vm.Set("vmx", Norm(vmxPath), "resourcePool", pool, "host", host, "powerState", "poweredOff", "snapCount", 0);
          Config(vm)["name"] = name;
          return vm;
       }
@@ -387,24 +330,18 @@ namespace VcServer
          int number = (int)vm["snapCount"] + 1;
          vm["snapCount"] = number;
          Mo ss = Add("VirtualMachineSnapshot", id, name, null);
-         ss["vm"] = vm.Ref;
-         ss["description"] = description ?? "";
-         ss["createTime"] = created;
-         ss["state"] = vm["powerState"];
-         ss["parentSnapshot"] = vm["currentSnapshot"];
-         ss["number"] = number;
-         ss["config"] = V.Copy(config);
          string vmx = (string)vm["vmx"];
-         ss["vmsn"] = vmx.Substring(0, vmx.Length - ".vmx".Length) + "-Snapshot" + number + ".vmsn";
+         ss.Set("vm", vm.Ref, "description", description ?? "", "createTime", created, "state", vm["powerState"],
+            "parentSnapshot", vm["currentSnapshot"], "number", number, "config", V.Copy(config),
+            "vmsn", vmx.Substring(0, vmx.Length - ".vmx".Length) + "-Snapshot" + number + ".vmsn");
          AddFile((string)ss["vmsn"], null);
          foreach (Obj disk in Disks(config))
          {
             var parent = (Obj)disk["backing"];
             var backing = (Obj)V.Copy(parent);
             string file = Norm(parent.Str("fileName"));
-            backing["fileName"] = FreeDelta(Directory(vmx), Regex.Replace(file.Substring(Directory(file).Length), @"(-\d{6})?\.vmdk$", ""));
-            backing["uuid"] = Guid.NewGuid().ToString();
-            backing["parent"] = parent;
+            backing.Set("fileName", FreeDelta(Directory(vmx), Regex.Replace(file.Substring(Directory(file).Length), @"(-\d{6})?\.vmdk$", "")),
+               "uuid", Guid.NewGuid().ToString(), "parent", parent);
             disk["backing"] = backing;
             AddFile(backing.Str("fileName"), disk["capacityInKB"]);
          }
@@ -416,10 +353,7 @@ namespace VcServer
       public string FreeDelta(string dir, string stem)
       {
          int n = 1;
-         while (Files.ContainsKey(dir + stem + "-" + n.ToString("D6") + ".vmdk"))
-         {
-            n++;
-         }
+         while (Files.ContainsKey(dir + stem + "-" + n.ToString("D6") + ".vmdk")) n++;
          return dir + stem + "-" + n.ToString("D6") + ".vmdk";
       }
 
@@ -427,10 +361,7 @@ namespace VcServer
       {
          var device = V.P(type, "key", key, "deviceInfo", V.O("Description", "label", label, "summary", label),
             "backing", backing, "controllerKey", controllerKey, "unitNumber", unit);
-         for (int i = 0; i + 1 < more.Length; i += 2)
-         {
-            device[(string)more[i]] = more[i + 1];
-         }
+         device.Set(more);
          return device;
       }
 
@@ -469,50 +400,30 @@ namespace VcServer
       public static Obj ConfigOption(string key)
       {
          int hw = MaxHardwareVersion;
-         if (key != null && !(key.StartsWith("vmx-") && int.TryParse(key.Substring(4), out hw)) || hw < 4 || hw > MaxHardwareVersion)
-         {
-            return null;
-         }
+         if (key != null && !(key.StartsWith("vmx-") && int.TryParse(key.Substring(4), out hw)) || hw < 4 || hw > MaxHardwareVersion) return null;
          string[] controllers = { "VirtualIDEController", "VirtualPS2Controller", "VirtualPCIController", "VirtualSIOController",
                                   "VirtualLsiLogicController", "VirtualBusLogicController" };
          return V.O("VirtualMachineConfigOption", "version", "vmx-" + hw.ToString("D2"), "description", "Hardware version " + hw,
             "guestOSDescriptor", V.A("GuestOsDescriptor", GuestOs.Select(g => V.O("GuestOsDescriptor", "id", g[0], "family", g[1],
-               "fullName", g[2], "supportedMaxCPUs", 8, "supportedMinMemMB", 512, "supportedMaxMemMB", 262144,
-               "recommendedMemMB", 2048, "recommendedColorDepth", 32,
-               "supportedDiskControllerList", V.A("string", new object[] { "VirtualLsiLogicController", "VirtualBusLogicController", "VirtualIDEController" }),
-               "recommendedSCSIController", "VirtualLsiLogicController", "recommendedDiskController", "VirtualLsiLogicController",
-               "supportedNumDisks", 60, "recommendedDiskSizeMB", 32768))),
+               "fullName", g[2], "supportedMaxCPUs", 8, "supportedMinMemMB", 512, "supportedMaxMemMB", 262144, "recommendedMemMB", 2048,
+               "recommendedDiskController", "VirtualLsiLogicController", "supportedNumDisks", 60))),
             "guestOSDefaultIndex", GuestOs.Length - 1,
             "hardwareOptions", V.O("VirtualHardwareOption", "hwVersion", hw,
                "virtualDeviceOption", V.A("VirtualDeviceOption", controllers.Select(c => V.P(c + "Option", "type", c,
                   "autoAssignController", false, "plugAndPlay", false, "hotRemoveSupported", false,
                   "devices", V.O("IntOption", "min", 0, "max", c.Contains("Logic") ? 15 : 2, "defaultValue", 0))))),
             "capabilities", V.O("VirtualMachineCapability", "snapshotOperationsSupported", true, "multipleSnapshotsSupported", true,
-               "snapshotConfigSupported", true, "poweredOffSnapshotsSupported", true, "memorySnapshotsSupported", true,
-               "revertToSnapshotSupported", true, "quiescedSnapshotsSupported", true, "disableSnapshotsSupported", false,
-               "lockSnapshotsSupported", false, "consolePreferencesSupported", true, "cpuFeatureMaskSupported", true,
-               "s1AcpiManagementSupported", true, "settingScreenResolutionSupported", true, "toolsAutoUpdateSupported", false,
-               "vmNpivWwnSupported", true, "npivWwnOnNonRdmVmSupported", true, "vmNpivWwnDisableSupported", true,
-               "vmNpivWwnUpdateSupported", true, "swapPlacementSupported", true, "toolsSyncTimeSupported", true,
-               "virtualMmuUsageSupported", true, "diskSharesSupported", true, "bootOptionsSupported", true,
-               "bootRetryOptionsSupported", true, "settingVideoRamSizeSupported", true),
+               "poweredOffSnapshotsSupported", true, "consolePreferencesSupported", true, "cpuFeatureMaskSupported", true,
+               "swapPlacementSupported", true, "toolsSyncTimeSupported", true, "bootOptionsSupported", true),
             "defaultDevice", V.A("VirtualDevice", DefaultDevices()),
             "supportedMonitorType", V.A("string", new object[] { "release", "debug", "stats" }));
       }
-
-      #endregion
-
-      #region Files
 
       /// <summary>"[ds]dir/x" and "[ds] dir/x" name the same file; this is its key.</summary>
       public static string Norm(string path)
       {
          Match m = Regex.Match(path ?? "", @"^\s*\[([^\]]+)\]\s*(.*)$");
-         if (!m.Success)
-         {
-            throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "name", "",
-               "datastorePath", path ?? "");
-         }
+         if (!m.Success) throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "name", "", "datastorePath", path ?? "");
          return "[" + m.Groups[1].Value + "] " + m.Groups[2].Value.Trim();
       }
 
@@ -535,11 +446,7 @@ namespace VcServer
       {
          string name = DatastoreName(path);
          Mo ds = All("Datastore").FirstOrDefault(d => d.Name == name);
-         if (ds == null)
-         {
-            throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "name", name,
-               "datastorePath", path);
-         }
+         if (ds == null) throw new VimFault("Invalid datastore path '" + path + "'.", "InvalidDatastorePath", "name", name, "datastorePath", path);
          return ds;
       }
 
@@ -550,22 +457,21 @@ namespace VcServer
          DatastoreOf(norm);
          for (int slash = norm.IndexOf('/'); slash >= 0; slash = norm.IndexOf('/', slash + 1))
          {
-            if (!Files.ContainsKey(norm.Substring(0, slash + 1)))
-            {
-               Files[norm.Substring(0, slash + 1)] = null;
-            }
+            Files[norm.Substring(0, slash + 1)] = null;
          }
          Files[norm] = content;
       }
 
-      public static VimFault FileNotFound(string path)
+      /// <summary>Writes a VM's files: its .vmx (the config), .vmsd and .nvram; returns the .vmx path.</summary>
+      public string AddVmFiles(Obj config, string dir, string name)
       {
-         return new VimFault("File " + path + " was not found", "FileNotFound", "file", path);
+         AddFile(dir + name + ".vmx", config);
+         AddFile(dir + name + ".vmsd", null);
+         AddFile(dir + name + ".nvram", null);
+         return dir + name + ".vmx";
       }
 
-      #endregion
-
-      #region Loading
+      public static VimFault FileNotFound(string path) { return new VimFault("File " + path + " was not found", "FileNotFound", "file", path); }
 
       /// <summary>
       /// Loads inventory.xml: the login the server takes, and one or more datacenters with their
@@ -590,10 +496,7 @@ namespace VcServer
          }
          inv.RootFolder = inv.Add("Folder", "group-d1", "Datacenters", null);
          inv.RootFolder["childType"] = V.A("string", new object[] { "Folder", "Datacenter" });
-         foreach (XElement dc in root.Elements("datacenter"))
-         {
-            inv.LoadDatacenter(dc);
-         }
+         root.Elements("datacenter").ToList().ForEach(inv.LoadDatacenter);
          inv.mLastId = inv.mObjects.Keys.Select(id => Regex.Match(id, @"\d+$")).Where(m => m.Success)
             .Select(m => int.Parse(m.Value)).DefaultIfEmpty(0).Max();
          return inv;
@@ -626,30 +529,25 @@ namespace VcServer
                "maxFileSize", 62L << 40, "vmfs", V.O("HostVmfsVolume", "type", "VMFS", "name", name, "capacity", capacity,
                "blockSizeMb", 1, "maxBlocks", 63963136, "majorVersion", 5, "version", "5.61", "uuid", Guid.NewGuid().ToString(),
                "vmfsUpgradable", false));
-            ds["host"] = V.A("DatastoreHostMount", null);
             Mo browser = Add("HostDatastoreBrowser", "datastoreBrowser-" + ds.Id, null, null);
             browser["datastore"] = ds.Ref;
-            ds["browser"] = browser.Ref;
+            ds.Set("host", V.A("DatastoreHostMount", null), "browser", browser.Ref);
             Files["[" + name + "] "] = null;
             datastores.Add(ds);
          }
-         dc["datastore"] = V.A("ManagedObjectReference", Refs(datastores));
+         dc["datastore"] = Refs(datastores);
          foreach (XElement h in e.Elements("host"))
          {
             Mo cr = Add("ComputeResource", (string)h.Attribute("computeResource"), (string)h.Attribute("name"), hostFolder);
             Mo host = Add("HostSystem", (string)h.Attribute("id"), (string)h.Attribute("name"), cr);
             Mo pool = Add("ResourcePool", (string)h.Attribute("resourcePool"), "Resources", cr);
             Mo env = Add("EnvironmentBrowser", "envbrowser-" + cr.Id, null, null);
-            cr["host"] = V.A("ManagedObjectReference", new object[] { host.Ref });
-            cr["resourcePool"] = pool.Ref;
-            cr["environmentBrowser"] = env.Ref;
-            cr["datastore"] = dc["datastore"];
-            host["datastore"] = dc["datastore"];
-            host["config"] = V.O("HostConfigInfo", "host", host.Ref, "product", V.O("AboutInfo", "name", "ESX host (stand-in)",
+            cr.Set("host", Refs(new[] { host }), "resourcePool", pool.Ref, "environmentBrowser", env.Ref, "datastore", dc["datastore"]);
+            pool["owner"] = cr.Ref;
+            host.Set("datastore", dc["datastore"], "config", V.O("HostConfigInfo", "host", host.Ref, "product", V.O("AboutInfo", "name", "ESX host (stand-in)",
                "fullName", "ESX host (stand-in) " + (string)h.Attribute("version"), "vendor", "stand-in",
                "version", (string)h.Attribute("version"), "build", Build, "osType", "vmnix-x86", "productLineId", "embeddedEsx",
-               "apiType", "HostAgent", "apiVersion", ApiVersion));
-            pool["owner"] = cr.Ref;
+               "apiType", "HostAgent", "apiVersion", ApiVersion)));
             foreach (Mo ds in datastores)
             {
                var mounts = (Arr)ds["host"];
@@ -658,10 +556,7 @@ namespace VcServer
                ((Obj)ds["summary"])["multipleHostAccess"] = mounts.Count > 1;
             }
          }
-         foreach (XElement v in e.Elements("vm"))
-         {
-            LoadVm(v, vmFolder);
-         }
+         e.Elements("vm").ToList().ForEach(v => LoadVm(v, vmFolder));
       }
 
       private void LoadVm(XElement e, Mo folder)
@@ -687,9 +582,7 @@ namespace VcServer
             "hardware", V.O("VirtualHardware", "numCPU", (int)e.Attribute("cpus"), "numCoresPerSocket", 1,
                "memoryMB", (int)e.Attribute("memoryMB"), "device", V.A("VirtualDevice", devices)),
             "extraConfig", V.A("OptionValue", null));
-         AddFile(dir + name + ".vmx", config);
-         AddFile(dir + name + ".vmsd", null);
-         AddFile(dir + name + ".nvram", null);
+         AddVmFiles(config, dir, name);
          AddFile(dir + name + ".vmdk", diskKb);
          Mo host = Need(new MoRef("HostSystem", (string)e.Attribute("host")));
          Mo vm = RegisterVm(folder, name, dir + name + ".vmx", ((Mo)Find((MoRef)host["parent"]))["resourcePool"] as MoRef,
@@ -709,7 +602,5 @@ namespace VcServer
             LoadSnapshots(s, vm);
          }
       }
-
-      #endregion
    }
 }

@@ -20,25 +20,14 @@ namespace VcServer
       /// <summary>Set by Login: the session key the response's cookie carries.</summary>
       public string NewSessionKey;
 
-      public object this[string name]
-      {
-         get { return Args[name]; }
-      }
+      public object this[string name] { get { return Args[name]; } }
 
-      public string Str(string name)
-      {
-         return Args.Str(name);
-      }
+      public string Str(string name) { return Args.Str(name); }
 
-      public Mo Need(string name)
-      {
-         return Inv.Need(Args[name] as MoRef);
-      }
+      /// <summary>The object an argument names, or the ManagedObjectNotFound fault.</summary>
+      public Mo Need(string name) { return Inv.Need(Args[name] as MoRef); }
 
-      public Mo This
-      {
-         get { return Need("_this"); }
-      }
+      public Mo This { get { return Need("_this"); } }
    }
 
    internal static class Operations
@@ -94,8 +83,6 @@ namespace VcServer
          { "ConfigureDigest_Task", ConfigureDigest },
       };
 
-      #region Tasks
-
       /// <summary>
       /// Makes a Task on entity that runs for TaskMilliseconds and then does work under the inventory
       /// lock: its result, or its fault, ends in the task's info.
@@ -108,7 +95,8 @@ namespace VcServer
          var info = V.O("TaskInfo", "key", task.Id, "task", task.Ref, "name", name,
             "descriptionId", entity.Type + "." + name, "entity", entity.Ref, "entityName", entity.Name ?? entity.Id,
             "state", new EnumV("TaskInfoState", "running"), "cancelled", false, "cancelable", false, "error", null, "result", null,
-            "queueTime", DateTime.UtcNow, "startTime", DateTime.UtcNow, "completeTime", null, "eventChainId", int.Parse(Regex.Match(task.Id, @"\d+").Value));
+            "queueTime", DateTime.UtcNow, "startTime", DateTime.UtcNow, "completeTime", null,
+            "eventChainId", int.Parse(Regex.Match(task.Id, @"\d+").Value));
          task["info"] = info;
          System.Threading.Tasks.Task.Delay(TaskMilliseconds).ContinueWith(delay =>
          {
@@ -117,14 +105,13 @@ namespace VcServer
                try
                {
                   object result = work();
-                  info["result"] = result == null ? null : new Any(result);
-                  info["state"] = new EnumV("TaskInfoState", "success");
+                  info.Set("result", result == null ? null : new Any(result), "state", new EnumV("TaskInfoState", "success"));
                }
                catch (Exception e)
                {
                   var fault = e as VimFault ?? new VimFault(e.Message, "SystemError", "reason", e.ToString());
-                  info["error"] = V.O("LocalizedMethodFault", "fault", fault.Fault, "localizedMessage", fault.Message);
-                  info["state"] = new EnumV("TaskInfoState", "error");
+                  info.Set("error", V.O("LocalizedMethodFault", "fault", fault.Fault, "localizedMessage", fault.Message),
+                     "state", new EnumV("TaskInfoState", "error"));
                }
                info["completeTime"] = DateTime.UtcNow;
             }
@@ -140,10 +127,7 @@ namespace VcServer
             lock (c.Inv.Lock)
             {
                Obj updates = c.Inv.CheckForUpdates(c.Session, c.Str("version"));
-               if (updates != null)
-               {
-                  return updates;
-               }
+               if (updates != null) return updates;
             }
             Thread.Sleep(100);
          }
@@ -158,10 +142,6 @@ namespace VcServer
          old.ForEach(c.Inv.DropTask);
          return unresolved;
       }
-
-      #endregion
-
-      #region Service instance, sessions, search index
 
       private static object ServiceContent(Call c)
       {
@@ -180,9 +160,7 @@ namespace VcServer
       private static object Login(Call c)
       {
          if (c.Str("userName") != c.Inv.UserName || c.Str("password") != c.Inv.Password)
-         {
             throw new VimFault("Cannot complete login due to an incorrect user name or password.", "InvalidLogin");
-         }
          var session = new Session { Key = Guid.NewGuid().ToString(), UserName = c.Str("userName"), LoginTime = DateTime.UtcNow };
          c.Inv.Sessions[session.Key] = session;
          c.NewSessionKey = session.Key;
@@ -201,10 +179,7 @@ namespace VcServer
          foreach (string name in c.Str("inventoryPath").Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
          {
             mo = ChildNamed(c.Inv, mo, name.Replace("%2f", "/").Replace("%2F", "/").Replace("%25", "%"));
-            if (mo == null)
-            {
-               return null;
-            }
+            if (mo == null) return null;
          }
          return mo.Ref;
       }
@@ -221,10 +196,7 @@ namespace VcServer
       private static object FindByUuid(Call c)
       {
          Mo dc = c["datacenter"] == null ? null : c.Need("datacenter");
-         if (!V.Flag(c["vmSearch"]))
-         {
-            return null;
-         }
+         if (!V.Flag(c["vmSearch"])) return null;
          string key = V.Flag(c["instanceUuid"]) ? "instanceUuid" : "uuid";
          Mo vm = c.Inv.All("VirtualMachine").FirstOrDefault(v => c.Inv.Config(v) != null
             && string.Equals(c.Inv.Config(v).Str(key), c.Str("uuid"), StringComparison.OrdinalIgnoreCase)
@@ -232,25 +204,18 @@ namespace VcServer
          return vm == null ? null : vm.Ref;
       }
 
-      #endregion
-
-      #region Folders, methods, tags
-
-      private static VimFault DuplicateName(Inventory inv, Mo folder, string name, Mo except)
+      /// <summary>The DuplicateName fault when the folder holds another entity of that name.</summary>
+      private static void CheckName(Inventory inv, Mo folder, string name, Mo except)
       {
          Mo same = ChildNamed(inv, folder, name);
-         return same == null || same == except ? null
-            : new VimFault("The name '" + name + "' already exists.", "DuplicateName", "name", name, "object", same.Ref);
+         if (same != null && same != except)
+            throw new VimFault("The name '" + name + "' already exists.", "DuplicateName", "name", name, "object", same.Ref);
       }
 
       private static object CreateFolder(Call c)
       {
          Mo parent = c.This;
-         VimFault duplicate = DuplicateName(c.Inv, parent, c.Str("name"), null);
-         if (duplicate != null)
-         {
-            throw duplicate;
-         }
+         CheckName(c.Inv, parent, c.Str("name"), null);
          Mo folder = c.Inv.Add("Folder", null, c.Str("name"), parent);
          folder["childType"] = V.Copy(parent["childType"]);
          return folder.Ref;
@@ -263,11 +228,7 @@ namespace VcServer
          {
             foreach (Mo mo in V.Many(c["list"]).Select(r => c.Inv.Need(r as MoRef)))
             {
-               VimFault duplicate = DuplicateName(c.Inv, folder, mo.Name, mo);
-               if (duplicate != null)
-               {
-                  throw duplicate;
-               }
+               CheckName(c.Inv, folder, mo.Name, mo);
                mo["parent"] = folder.Ref;
             }
             return null;
@@ -277,10 +238,7 @@ namespace VcServer
       private static Dictionary<string, string> Disabled(Mo mo)
       {
          var disabled = mo["disabled"] as Dictionary<string, string>;
-         if (disabled == null)
-         {
-            mo["disabled"] = disabled = new Dictionary<string, string>();
-         }
+         if (disabled == null) mo["disabled"] = disabled = new Dictionary<string, string>();
          return disabled;
       }
 
@@ -291,10 +249,7 @@ namespace VcServer
             foreach (string method in V.Many(c["method"]).Select(V.Text))
             {
                string source;
-               if (Disabled(mo).TryGetValue(method, out source) && source == c.Str("sourceId"))
-               {
-                  Disabled(mo).Remove(method);
-               }
+               if (Disabled(mo).TryGetValue(method, out source) && source == c.Str("sourceId")) Disabled(mo).Remove(method);
             }
          }
          return null;
@@ -308,9 +263,7 @@ namespace VcServer
             {
                string source;
                if (Disabled(mo).TryGetValue(request.Str("method"), out source) && source != c.Str("sourceId"))
-               {
                   throw new VimFault("Method " + request.Str("method") + " is already disabled.", "MethodAlreadyDisabledFault", "sourceId", source);
-               }
                Disabled(mo)[request.Str("method")] = c.Str("sourceId");
             }
          }
@@ -329,31 +282,15 @@ namespace VcServer
          return null;
       }
 
-      #endregion
-
-      #region Virtual machines
-
       /// <summary>A copy of a VM's config for a new VM name in dir, with new uuids and file paths.</summary>
       private static Obj NewConfig(Obj source, string name, string dir)
       {
          var config = (Obj)V.Copy(source);
-         config["changeVersion"] = DateTime.UtcNow.ToString("o");
-         config["modified"] = DateTime.UtcNow;
-         config["name"] = name;
-         config["uuid"] = Guid.NewGuid().ToString();
-         config["instanceUuid"] = Guid.NewGuid().ToString();
-         config["files"] = V.O("VirtualMachineFileInfo", "vmPathName", dir + name + ".vmx", "snapshotDirectory", dir,
-            "suspendDirectory", dir, "logDirectory", dir);
+         config.Set("changeVersion", DateTime.UtcNow.ToString("o"), "modified", DateTime.UtcNow, "name", name,
+            "uuid", Guid.NewGuid().ToString(), "instanceUuid", Guid.NewGuid().ToString(),
+            "files", V.O("VirtualMachineFileInfo", "vmPathName", dir + name + ".vmx", "snapshotDirectory", dir,
+               "suspendDirectory", dir, "logDirectory", dir));
          return config;
-      }
-
-      /// <summary>Writes a new VM's files: its .vmx (the config), .vmsd and .nvram.</summary>
-      private static string AddVmFiles(Inventory inv, Obj config, string dir, string name)
-      {
-         inv.AddFile(dir + name + ".vmx", config);
-         inv.AddFile(dir + name + ".vmsd", null);
-         inv.AddFile(dir + name + ".nvram", null);
-         return dir + name + ".vmx";
       }
 
       private static object CloneVm(Call c)
@@ -365,11 +302,7 @@ namespace VcServer
          string name = c.Str("name");
          return StartTask(c, vm, () =>
          {
-            VimFault duplicate = DuplicateName(inv, folder, name, null);
-            if (duplicate != null)
-            {
-               throw duplicate;
-            }
+            CheckName(inv, folder, name, null);
             var location = spec["location"] as Obj ?? V.O("VirtualMachineRelocateSpec");
             Obj source = spec["snapshot"] == null ? inv.Config(vm) : (Obj)inv.Need(spec["snapshot"] as MoRef)["config"];
             Mo ds = location["datastore"] == null ? inv.DatastoreOf((string)vm["vmx"]) : inv.Need(location["datastore"] as MoRef);
@@ -393,30 +326,23 @@ namespace VcServer
                if (moveType == "createNewChildDiskBacking" || moveType == "moveChildMostDiskBacking")
                {
                   backing = (Obj)V.Copy(original);
-                  backing["fileName"] = inv.FreeDelta(diskDir, stem);
-                  backing["uuid"] = Guid.NewGuid().ToString();
-                  backing["parent"] = moveType == "createNewChildDiskBacking" ? V.Copy(original) : V.Copy(original["parent"]);
+                  backing.Set("fileName", inv.FreeDelta(diskDir, stem), "uuid", Guid.NewGuid().ToString(),
+                     "parent", V.Copy(moveType == "createNewChildDiskBacking" ? original : original["parent"]));
                }
                else
                {
                   backing = Inventory.DiskBacking(diskDir + stem + ".vmdk", diskDs.Ref,
                      location.Str("transform") == "sparse" || (wanted != null && V.Flag(wanted["thinProvisioned"])));
                }
-               if (wanted != null && wanted["deltaDiskFormat"] != null)
-               {
-                  backing["deltaDiskFormat"] = wanted.Str("deltaDiskFormat");
-               }
+               if (wanted != null && wanted["deltaDiskFormat"] != null) backing["deltaDiskFormat"] = wanted.Str("deltaDiskFormat");
                disk["backing"] = backing;
                inv.AddFile(backing.Str("fileName"), disk["capacityInKB"]);
             }
             config["template"] = V.Flag(spec["template"]);
-            string vmx = AddVmFiles(inv, config, dir, name);
+            string vmx = inv.AddVmFiles(config, dir, name);
             Mo clone = inv.RegisterVm(folder, name, vmx, location["pool"] as MoRef ?? (MoRef)vm["resourcePool"],
                location["host"] as MoRef ?? (MoRef)vm["host"], null);
-            if (V.Flag(spec["powerOn"]))
-            {
-               clone["powerState"] = "poweredOn";
-            }
+            if (V.Flag(spec["powerOn"])) clone["powerState"] = "poweredOn";
             return clone.Ref;
          });
       }
@@ -435,22 +361,17 @@ namespace VcServer
          {
             string dir = Inventory.Norm(c.Str("dsPath")).TrimEnd('/') + "/";
             inv.DatastoreOf(dir);
-            if (inv.Files.ContainsKey(dir + name + ".vmx") && !V.Flag(c["overwrite"]))
-            {
-               throw new VimFault("File " + dir + name + ".vmx already exists", "FileAlreadyExists", "file", dir + name + ".vmx");
-            }
+            if (inv.Files.ContainsKey(dir + name + ".vmx") && !V.Flag(c["overwrite"])) throw FileAlreadyExists(dir + name + ".vmx");
             Obj config = NewConfig((Obj)snapshot["config"], name, dir);
             foreach (Obj disk in Inventory.Disks(config))
             {
                var parent = (Obj)disk["backing"];
                var backing = (Obj)V.Copy(parent);
-               backing["fileName"] = inv.FreeDelta(dir, name);
-               backing["uuid"] = Guid.NewGuid().ToString();
-               backing["parent"] = parent;
+               backing.Set("fileName", inv.FreeDelta(dir, name), "uuid", Guid.NewGuid().ToString(), "parent", parent);
                disk["backing"] = backing;
                inv.AddFile(backing.Str("fileName"), disk["capacityInKB"]);
             }
-            return AddVmFiles(inv, config, dir, name);
+            return inv.AddVmFiles(config, dir, name);
          });
       }
 
@@ -462,28 +383,13 @@ namespace VcServer
          {
             string vmx = Inventory.Norm(c.Str("path"));
             object content;
-            if (!inv.Files.TryGetValue(vmx, out content))
-            {
-               throw Inventory.FileNotFound(c.Str("path"));
-            }
-            if (!(content is Obj))
-            {
-               throw new VimFault("Invalid argument: path", "InvalidArgument", "invalidProperty", "path");
-            }
+            if (!inv.Files.TryGetValue(vmx, out content)) throw Inventory.FileNotFound(c.Str("path"));
+            if (!(content is Obj)) throw InvalidArgument("path");
             if (inv.All("VirtualMachine").Any(v => (string)v["vmx"] == vmx))
-            {
                throw new VimFault("The specified key, name, or identifier '" + vmx + "' already exists.", "AlreadyExists", "name", vmx);
-            }
             string name = c.Str("name") ?? ((Obj)content).Str("name");
-            VimFault duplicate = DuplicateName(inv, folder, name, null);
-            if (duplicate != null)
-            {
-               throw duplicate;
-            }
-            if (c["pool"] == null)
-            {
-               throw new VimFault("Invalid argument: pool", "InvalidArgument", "invalidProperty", "pool");
-            }
+            CheckName(inv, folder, name, null);
+            if (c["pool"] == null) throw InvalidArgument("pool");
             Mo pool = c.Need("pool");
             MoRef host = c["host"] as MoRef ?? V.Many(inv.Need(pool["owner"] as MoRef)["host"]).Cast<MoRef>().First();
             ((Obj)content)["template"] = V.Flag(c["asTemplate"]);
@@ -491,19 +397,28 @@ namespace VcServer
          });
       }
 
-      private static int Int(object value)
+      private static int Int(object value) { return int.Parse(V.Text(value)); }
+
+      private static VimFault InvalidArgument(string property)
       {
-         return int.Parse(V.Text(value));
+         return new VimFault("A specified parameter was not correct: " + property, "InvalidArgument", "invalidProperty", property);
+      }
+
+      private static VimFault FileAlreadyExists(string file)
+      {
+         return new VimFault("Cannot complete the operation because the file or folder " + file + " already exists", "FileAlreadyExists", "file", file);
+      }
+
+      private static VimFault InvalidState()
+      {
+         return new VimFault("The operation is not allowed in the current state.", "InvalidState");
       }
 
       /// <summary>Applies a VirtualMachineConfigSpec to the VM's config (its .vmx file).</summary>
       private static void Reconfigure(Inventory inv, Mo vm, Obj spec)
       {
          Obj config = inv.Config(vm);
-         if (config == null)
-         {
-            throw new VimFault("The operation is not allowed in the current state.", "InvalidState");
-         }
+         if (config == null) throw InvalidState();
          var hardware = (Obj)config["hardware"];
          foreach (var field in spec.Fields)
          {
@@ -521,18 +436,14 @@ namespace VcServer
                   hardware["memoryMB"] = Int(field.Value);
                   break;
                case "guestId":
-                  config["guestId"] = V.Text(field.Value);
-                  config["guestFullName"] = Inventory.GuestFullName(V.Text(field.Value));
+                  config.Set("guestId", V.Text(field.Value), "guestFullName", Inventory.GuestFullName(V.Text(field.Value)));
                   break;
                case "extraConfig":
                   var options = (Arr)config["extraConfig"];
                   foreach (Obj option in V.Many(field.Value).OfType<Obj>())
                   {
                      options.RemoveAll(o => ((Obj)o).Str("key") == option.Str("key"));
-                     if (!string.IsNullOrEmpty(option.Str("value")))
-                     {
-                        options.Add(V.O("OptionValue", "key", option.Str("key"), "value", new Any(option.Str("value"))));
-                     }
+                     if (!string.IsNullOrEmpty(option.Str("value"))) options.Add(V.O("OptionValue", "key", option.Str("key"), "value", new Any(option.Str("value"))));
                   }
                   break;
                case "deviceChange":
@@ -543,8 +454,7 @@ namespace VcServer
                   break;
             }
          }
-         config["changeVersion"] = DateTime.UtcNow.ToString("o");
-         config["modified"] = DateTime.UtcNow;
+         config.Set("changeVersion", DateTime.UtcNow.ToString("o"), "modified", DateTime.UtcNow);
       }
 
       /// <summary>
@@ -586,19 +496,11 @@ namespace VcServer
                      if (fileOperation == "create")
                      {
                         if (string.IsNullOrEmpty(file) || file.TrimEnd().EndsWith("]"))
-                        {
                            file = Inventory.Directory((string)vm["vmx"]) + vm.Name + "_" + (key - 2000) + ".vmdk";
-                        }
-                        if (inv.Files.ContainsKey(Inventory.Norm(file)))
-                        {
-                           throw new VimFault("File " + file + " already exists", "FileAlreadyExists", "file", file);
-                        }
+                        if (inv.Files.ContainsKey(Inventory.Norm(file))) throw FileAlreadyExists(file);
                         inv.AddFile(file, device["capacityInKB"]);
                      }
-                     else if (!inv.Files.ContainsKey(Inventory.Norm(file)))
-                     {
-                        throw Inventory.FileNotFound(file);
-                     }
+                     else if (!inv.Files.ContainsKey(Inventory.Norm(file))) throw Inventory.FileNotFound(file);
                      backing["fileName"] = Inventory.Norm(file);
                   }
                   devices.Add(device);
@@ -606,11 +508,8 @@ namespace VcServer
                case "remove":
                case "edit":
                   Obj old = find(Int(device["key"]));
-                  if (old == null)
-                  {
-                     throw new VimFault("Invalid configuration for device '" + device.Str("key") + "'.", "InvalidDeviceSpec",
-                        "property", "virtualDeviceSpec.device.key", "deviceIndex", 0);
-                  }
+                  if (old == null) throw new VimFault("Invalid configuration for device '" + device.Str("key") + "'.", "InvalidDeviceSpec",
+                     "property", "virtualDeviceSpec.device.key", "deviceIndex", 0);
                   int at = devices.IndexOf(old);
                   devices.RemoveAt(at);
                   if (change.Str("operation") == "edit")
@@ -622,10 +521,7 @@ namespace VcServer
                   {
                      ((Arr)controller["device"]).RemoveAll(k => Int(k) == Int(old["key"]));
                   }
-                  if (fileOperation == "destroy" && old["backing"] is Obj)
-                  {
-                     inv.Files.Remove(Inventory.Norm(((Obj)old["backing"]).Str("fileName")));
-                  }
+                  if (fileOperation == "destroy" && old["backing"] is Obj) inv.Files.Remove(Inventory.Norm(((Obj)old["backing"]).Str("fileName")));
                   break;
             }
          }
@@ -636,15 +532,9 @@ namespace VcServer
          Mo vm = c.This;
          return StartTask(c, vm, () =>
          {
-            if (c.Inv.Config(vm) == null)
-            {
-               throw new VimFault("The operation is not allowed in the current state.", "InvalidState");
-            }
+            if (c.Inv.Config(vm) == null) throw InvalidState();
             Mo snapshot = c.Inv.TakeSnapshot(vm, c.Str("name"), c.Str("description"), null, DateTime.UtcNow);
-            if (!V.Flag(c["memory"]))
-            {
-               snapshot["state"] = "poweredOff";
-            }
+            if (!V.Flag(c["memory"])) snapshot["state"] = "poweredOff";
             return snapshot.Ref;
          });
       }
@@ -660,15 +550,9 @@ namespace VcServer
          Mo vm = c.This;
          return StartTask(c, vm, () =>
          {
-            if ((string)vm["powerState"] == state)
-            {
-               throw InvalidPowerState(state, state);
-            }
+            if ((string)vm["powerState"] == state) throw InvalidPowerState(state, state);
             vm["powerState"] = state;
-            if (c["host"] != null)
-            {
-               vm["host"] = c.Need("host").Ref;
-            }
+            if (c["host"] != null) vm["host"] = c.Need("host").Ref;
             return null;
          });
       }
@@ -678,20 +562,12 @@ namespace VcServer
          Mo vm = c.This;
          return StartTask(c, vm, () =>
          {
-            if ((string)vm["powerState"] != "poweredOff")
-            {
-               throw InvalidPowerState("poweredOff", (string)vm["powerState"]);
-            }
+            if ((string)vm["powerState"] != "poweredOff") throw InvalidPowerState("poweredOff", (string)vm["powerState"]);
             Obj target = Inventory.ConfigOption(c.Str("version"));
-            if (target == null)
-            {
-               throw new VimFault("A specified parameter was not correct: version", "InvalidArgument", "invalidProperty", "version");
-            }
+            if (target == null) throw InvalidArgument("version");
             Obj config = c.Inv.Config(vm);
             if (string.CompareOrdinal(target.Str("version"), config.Str("version")) <= 0)
-            {
                throw new VimFault("Virtual machine compatibility is already up-to-date.", "AlreadyUpgraded");
-            }
             config["version"] = target.Str("version");
             return null;
          });
@@ -709,32 +585,20 @@ namespace VcServer
             inv.Remove(mo);
             return;
          }
-         if (mo.Type != "VirtualMachine")
-         {
-            throw new VimFault("The operation is not supported on the object.", "NotSupported");
-         }
-         if ((string)mo["powerState"] == "poweredOn")
-         {
-            throw InvalidPowerState("poweredOff", "poweredOn");
-         }
+         if (mo.Type != "VirtualMachine") throw new VimFault("The operation is not supported on the object.", "NotSupported");
+         if ((string)mo["powerState"] == "poweredOn") throw InvalidPowerState("poweredOff", "poweredOn");
          string dir = Inventory.Directory((string)mo["vmx"]);
          var files = Inventory.Disks(inv.Config(mo)).Select(d => Inventory.Norm(((Obj)d["backing"]).Str("fileName")))
             .Concat(inv.Files.Keys.Where(k => k.StartsWith(dir))).ToList();
          files.ForEach(f => inv.Files.Remove(f));
-         foreach (Mo snapshot in inv.Snapshots(mo))
-         {
-            inv.Remove(snapshot);
-         }
+         inv.Snapshots(mo).ToList().ForEach(inv.Remove);
          inv.Remove(mo);
       }
 
       private static object NfcRandomAccessOpenDisk(Call c)
       {
          Mo vm = c.Need("vm");
-         if (!Inventory.Disks(c.Inv.Config(vm)).Any(d => V.Text(d["key"]) == c.Str("diskDeviceKey")))
-         {
-            throw new VimFault("A specified parameter was not correct: diskDeviceKey", "InvalidArgument", "invalidProperty", "diskDeviceKey");
-         }
+         if (!Inventory.Disks(c.Inv.Config(vm)).Any(d => V.Text(d["key"]) == c.Str("diskDeviceKey"))) throw InvalidArgument("diskDeviceKey");
          Mo host = c.Inv.Need(c["hostForAccess"] as MoRef ?? (MoRef)vm["host"]);
          return V.O("HostServiceTicket", "host", host.Name, "port", 902, "service", "nfc", "serviceVersion", "1.0",
             "sessionId", Guid.NewGuid().ToString());
@@ -763,29 +627,15 @@ namespace VcServer
          });
       }
 
-      #endregion
-
-      #region Datastore files
-
       private static object MakeDirectory(Call c)
       {
          Inventory inv = c.Inv;
-         if (c["datacenter"] != null)
-         {
-            c.Need("datacenter");
-         }
+         if (c["datacenter"] != null) c.Need("datacenter");
          string dir = Inventory.Norm(c.Str("name")).TrimEnd('/') + "/";
          inv.DatastoreOf(dir);
-         if (inv.Files.ContainsKey(dir))
-         {
-            throw new VimFault("Cannot complete the operation because the file or folder " + c.Str("name") + " already exists",
-               "FileAlreadyExists", "file", c.Str("name"));
-         }
+         if (inv.Files.ContainsKey(dir)) throw FileAlreadyExists(c.Str("name"));
          string parent = Inventory.Directory(dir);
-         if (!inv.Files.ContainsKey(parent) && !V.Flag(c["createParentDirectories"]))
-         {
-            throw Inventory.FileNotFound(parent);
-         }
+         if (!inv.Files.ContainsKey(parent) && !V.Flag(c["createParentDirectories"])) throw Inventory.FileNotFound(parent);
          inv.AddFile(dir, null);
          return null;
       }
@@ -821,10 +671,7 @@ namespace VcServer
             string dir = Inventory.Norm(c.Str("datastorePath")).TrimEnd('/');
             dir = dir.EndsWith("]") || dir.EndsWith("] ") ? dir.TrimEnd() + " " : dir + "/";
             Mo ds = inv.DatastoreOf(dir);
-            if (!inv.Files.ContainsKey(dir))
-            {
-               throw Inventory.FileNotFound(c.Str("datastorePath"));
-            }
+            if (!inv.Files.ContainsKey(dir)) throw Inventory.FileNotFound(c.Str("datastorePath"));
             var patterns = V.Many(spec["matchPattern"]).Select(p => "^" + Regex.Escape(V.Text(p)).Replace(@"\*", ".*").Replace(@"\?", ".") + "$").ToList();
             var queries = V.Many(spec["query"]).OfType<Obj>().ToList();
             bool controllerType = queries.Any(q => q.Type == "VmDiskFileQuery" && q["details"] is Obj && V.Flag(((Obj)q["details"])["controllerType"]));
@@ -842,11 +689,7 @@ namespace VcServer
                   continue;
                }
                var info = new Obj(kind, kind != "FileInfo", "path", name);
-               if (kind == "VmDiskFileInfo")
-               {
-                  info["capacityKb"] = inv.Files[path];
-                  info["controllerType"] = controllerType ? ControllerType(inv, path) : null;
-               }
+               if (kind == "VmDiskFileInfo") info.Set("capacityKb", inv.Files[path], "controllerType", controllerType ? ControllerType(inv, path) : null);
                found.Add(info);
             }
             return V.O("HostDatastoreBrowserSearchResults", "datastore", ds.Ref, "folderPath", dir, "file", found);
@@ -862,18 +705,9 @@ namespace VcServer
             string source = Inventory.Norm(c.Str("sourcePath"));
             string destination = Inventory.Norm(c.Str("destinationPath"));
             object content;
-            if (source.EndsWith("/") || !inv.Files.TryGetValue(source, out content))
-            {
-               throw Inventory.FileNotFound(c.Str("sourcePath"));
-            }
-            if (inv.Files.ContainsKey(destination) && !V.Flag(c["force"]))
-            {
-               throw new VimFault("File " + destination + " already exists", "FileAlreadyExists", "file", c.Str("destinationPath"));
-            }
-            if (!inv.Files.ContainsKey(Inventory.Directory(destination)))
-            {
-               throw Inventory.FileNotFound(Inventory.Directory(destination));
-            }
+            if (source.EndsWith("/") || !inv.Files.TryGetValue(source, out content)) throw Inventory.FileNotFound(c.Str("sourcePath"));
+            if (inv.Files.ContainsKey(destination) && !V.Flag(c["force"])) throw FileAlreadyExists(c.Str("destinationPath"));
+            if (!inv.Files.ContainsKey(Inventory.Directory(destination))) throw Inventory.FileNotFound(Inventory.Directory(destination));
             inv.AddFile(destination, V.Copy(content));
             return null;
          });
@@ -887,15 +721,10 @@ namespace VcServer
          {
             string path = Inventory.Norm(c.Str("datastorePath")).TrimEnd('/');
             var doomed = inv.Files.Keys.Where(k => k == path || k.StartsWith(path + "/")).ToList();
-            if (doomed.Count == 0)
-            {
-               throw Inventory.FileNotFound(c.Str("datastorePath"));
-            }
+            if (doomed.Count == 0) throw Inventory.FileNotFound(c.Str("datastorePath"));
             doomed.ForEach(k => inv.Files.Remove(k));
             return null;
          });
       }
-
-      #endregion
    }
 }

@@ -27,15 +27,10 @@ namespace VcServer
          {
             foreach (Obj s in V.Many(selectSet).OfType<Obj>().Where(s => s.Type == "TraversalSpec"))
             {
-               if (!string.IsNullOrEmpty(s.Str("name")) && !named.ContainsKey(s.Str("name")))
-               {
-                  named[s.Str("name")] = s;
-                  Gather(s["selectSet"]);
-               }
-               else if (string.IsNullOrEmpty(s.Str("name")))
-               {
-                  Gather(s["selectSet"]);
-               }
+               string name = s.Str("name") ?? "";
+               if (name.Length > 0 && named.ContainsKey(name)) continue;
+               if (name.Length > 0) named[name] = s;
+               Gather(s["selectSet"]);
             }
          }
          var objectSets = V.Many(spec["objectSet"]).OfType<Obj>().ToList();
@@ -46,17 +41,11 @@ namespace VcServer
          var walked = new HashSet<System.Tuple<string, Obj>>();
          void Walk(Mo mo, bool skip, object selectSet)
          {
-            if (!skip && seen.Add(mo.Id))
-            {
-               found.Add(mo);
-            }
+            if (!skip && seen.Add(mo.Id)) found.Add(mo);
             foreach (Obj selection in V.Many(selectSet).OfType<Obj>())
             {
                Obj ts = selection;
-               if (selection.Type != "TraversalSpec" && !named.TryGetValue(selection.Str("name") ?? "", out ts))
-               {
-                  continue;
-               }
+               if (selection.Type != "TraversalSpec" && !named.TryGetValue(selection.Str("name") ?? "", out ts)) continue;
                if (IsA(mo.Type, ts.Str("type")) && walked.Add(System.Tuple.Create(mo.Id, ts)))
                {
                   foreach (Mo next in V.Many(Get(mo, ts.Str("path"))).Select(r => Find(r as MoRef)).Where(n => n != null))
@@ -93,12 +82,10 @@ namespace VcServer
             foreach (Mo mo in Collect(spec))
             {
                List<string> paths = Paths(mo, spec["propSet"]);
-               if (paths != null)
-               {
-                  var props = paths.Select(p => new KeyValuePair<string, object>(p, Get(mo, p))).Where(p => p.Value != null)
-                     .Select(p => V.O("DynamicProperty", "name", p.Key, "val", new Any(p.Value)));
-                  result.Add(V.O("ObjectContent", "obj", mo.Ref, "propSet", V.A("DynamicProperty", props)));
-               }
+               if (paths == null) continue;
+               var props = paths.Select(p => new KeyValuePair<string, object>(p, Get(mo, p))).Where(p => p.Value != null)
+                  .Select(p => V.O("DynamicProperty", "name", p.Key, "val", new Any(p.Value)));
+               result.Add(V.O("ObjectContent", "obj", mo.Ref, "propSet", V.A("DynamicProperty", props)));
             }
          }
          return result;
@@ -108,9 +95,7 @@ namespace VcServer
       {
          Collect(spec);
          Mo filter = Add("PropertyFilter", NewId("session[" + session.Key + "]filter-"), null, null);
-         filter["session"] = session.Key;
-         filter["spec"] = spec;
-         filter["seen"] = new Dictionary<string, Seen>();
+         filter.Set("session", session.Key, "spec", spec, "seen", new Dictionary<string, Seen>());
          return filter;
       }
 
@@ -129,19 +114,13 @@ namespace VcServer
       public Obj CheckForUpdates(Session session, string version)
       {
          bool restart = string.IsNullOrEmpty(version);
-         if (!restart && version != session.Version.ToString())
-         {
-            throw new VimFault("The version is not valid.", "InvalidCollectorVersion");
-         }
+         if (!restart && version != session.Version.ToString()) throw new VimFault("The version is not valid.", "InvalidCollectorVersion");
          var filterSet = V.A("PropertyFilterUpdate", null);
          foreach (Mo filter in All("PropertyFilter").Where(f => (string)f["session"] == session.Key))
          {
             var spec = (Obj)filter["spec"];
             var seen = (Dictionary<string, Seen>)filter["seen"];
-            if (restart)
-            {
-               seen.Clear();
-            }
+            if (restart) seen.Clear();
             List<Mo> now;
             try
             {
@@ -149,16 +128,13 @@ namespace VcServer
             }
             catch (VimFault)
             {
-               now = new List<Mo>();
+               now = new List<Mo>(); // its list view is gone
             }
             var objectSet = V.A("ObjectUpdate", null);
             foreach (Mo mo in now)
             {
                List<string> paths = Paths(mo, spec["propSet"]);
-               if (paths == null)
-               {
-                  continue;
-               }
+               if (paths == null) continue;
                Seen old;
                seen.TryGetValue(mo.Id, out old);
                var current = new Seen { Ref = mo.Ref };
@@ -168,10 +144,7 @@ namespace VcServer
                   object value = Get(mo, path);
                   current.Values[path] = Xml(value);
                   string was;
-                  if ((old == null && value == null) || (old != null && old.Values.TryGetValue(path, out was) && was == current.Values[path]))
-                  {
-                     continue;
-                  }
+                  if ((old == null && value == null) || (old != null && old.Values.TryGetValue(path, out was) && was == current.Values[path])) continue;
                   changes.Add(V.O("PropertyChange", "name", path, "op", new EnumV("PropertyChangeOp", "assign"),
                      "val", value == null ? null : new Any(value)));
                }
@@ -187,15 +160,9 @@ namespace VcServer
                objectSet.Add(V.O("ObjectUpdate", "kind", new EnumV("ObjectUpdateKind", "leave"), "obj", seen[gone].Ref));
                seen.Remove(gone);
             }
-            if (objectSet.Count > 0)
-            {
-               filterSet.Add(V.O("PropertyFilterUpdate", "filter", filter.Ref, "objectSet", objectSet));
-            }
+            if (objectSet.Count > 0) filterSet.Add(V.O("PropertyFilterUpdate", "filter", filter.Ref, "objectSet", objectSet));
          }
-         if (filterSet.Count == 0)
-         {
-            return null;
-         }
+         if (filterSet.Count == 0) return null;
          session.Version++;
          return V.O("UpdateSet", "version", session.Version.ToString(), "filterSet", filterSet, "truncated", false);
       }
@@ -203,8 +170,7 @@ namespace VcServer
       public Mo CreateListView(Session session, object objects)
       {
          Mo view = Add("ListView", NewId("session[" + session.Key + "]view-"), null, null);
-         view["session"] = session.Key;
-         view["view"] = V.A("ManagedObjectReference", null);
+         view.Set("session", session.Key, "view", V.A("ManagedObjectReference", null));
          ModifyListView(view, objects, null);
          return view;
       }
@@ -217,14 +183,8 @@ namespace VcServer
          foreach (MoRef r in V.Many(add).OfType<MoRef>())
          {
             Mo mo = Find(r);
-            if (mo == null)
-            {
-               unresolved.Add(r);
-            }
-            else if (!list.Cast<MoRef>().Any(x => x.Id == mo.Id))
-            {
-               list.Add(mo.Ref);
-            }
+            if (mo == null) unresolved.Add(r);
+            else if (!list.Cast<MoRef>().Any(x => x.Id == mo.Id)) list.Add(mo.Ref);
          }
          foreach (MoRef r in V.Many(remove).OfType<MoRef>())
          {
@@ -237,10 +197,7 @@ namespace VcServer
       public void DestroyView(Mo view)
       {
          Remove(view);
-         foreach (MoRef r in ((Arr)view["view"]).Cast<MoRef>())
-         {
-            DropTask(r);
-         }
+         ((Arr)view["view"]).Cast<MoRef>().ToList().ForEach(DropTask);
       }
 
       /// <summary>A finished task goes away once no list view holds it any more.</summary>
@@ -249,10 +206,7 @@ namespace VcServer
          Mo task = Find(r);
          if (task != null && task.Type == "Task"
             && new[] { "success", "error" }.Contains(((EnumV)((Obj)task["info"])["state"]).Value)
-            && !All("ListView").Any(v => ((Arr)v["view"]).Cast<MoRef>().Any(x => x.Id == task.Id)))
-         {
-            Remove(task);
-         }
+            && !All("ListView").Any(v => ((Arr)v["view"]).Cast<MoRef>().Any(x => x.Id == task.Id))) Remove(task);
       }
 
       /// <summary>Logout: the session's filters and views go with it.</summary>
@@ -261,14 +215,7 @@ namespace VcServer
          Sessions.Remove(session.Key);
          foreach (Mo mo in All("PropertyFilter").Concat(All("ListView")).Where(m => (string)m["session"] == session.Key))
          {
-            if (mo.Type == "ListView")
-            {
-               DestroyView(mo);
-            }
-            else
-            {
-               Remove(mo);
-            }
+            if (mo.Type == "ListView") DestroyView(mo); else Remove(mo);
          }
       }
    }

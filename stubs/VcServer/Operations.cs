@@ -59,7 +59,7 @@ namespace VcServer
          { "FindByInventoryPath", FindByInventoryPath },
          { "FindByUuid", FindByUuid },
          { "FindChild", c => { Mo child = ChildNamed(c.Inv, c.Need("entity"), c.Str("name")); return child == null ? null : child.Ref; } },
-         { "QueryConfigOption", c => { Mo browser = c.This; return Inventory.ConfigOption(c.Str("key")); } },
+         { "QueryConfigOption", c => { c.Need("_this"); return Inventory.ConfigOption(c.Str("key")); } },
          { "CreateFolder", CreateFolder },
          { "MoveIntoFolder_Task", MoveIntoFolder },
          { "EnableMethods", EnableMethods },
@@ -73,7 +73,8 @@ namespace VcServer
          { "PowerOnVM_Task", c => PowerTask(c, "poweredOn") },
          { "PowerOffVM_Task", c => PowerTask(c, "poweredOff") },
          { "UpgradeVM_Task", UpgradeVm },
-         { "Reload", c => { Mo vm = c.This; return null; } },
+         // A VM's config is the content of its .vmx file: Reload has nothing else to read again.
+         { "Reload", c => { c.Need("_this"); return null; } },
          { "Destroy_Task", c => { Mo entity = c.This; return StartTask(c, entity, () => { Destroy(c.Inv, entity); return null; }); } },
          { "MakeDirectory", MakeDirectory },
          { "SearchDatastore_Task", SearchDatastore },

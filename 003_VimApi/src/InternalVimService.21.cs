@@ -74,14 +74,14 @@ namespace VimApi {
         
         /// <summary>
         /// Runs once the async call has finished, and arg is always an InvokeCompletedEventArgs.
-        /// When cc is null the outcome is dropped, including any error in e.Error, so nothing
+        /// When RefreshDatastoreStorageInfoCompleted is null the outcome is dropped, including any error in e.Error, so nothing
         /// reports a failure. Void operations build plain AsyncCompletedEventArgs because there is
         /// no result to carry.
         /// </summary>
         private void OnRefreshDatastoreStorageInfoOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.RefreshDatastoreStorageInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RefreshDatastoreStorageInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -137,11 +137,11 @@ namespace VimApi {
         }
         
         private void OnUpdateVirtualMachineFiles_TaskOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.UpdateVirtualMachineFiles_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the raw e.Results array travels with the event args
                 // so the result can be read from them.
-                this.cd(this, new UpdateVirtualMachineFiles_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateVirtualMachineFiles_TaskCompleted(this, new UpdateVirtualMachineFiles_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace VimApi {
         }
         
         private void OnRenameDatastoreOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.RenameDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RenameDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace VimApi {
         }
         
         private void OnDestroyDatastoreOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.DestroyDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DestroyDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace VimApi {
         }
         
         private void OnReplaceEmbeddedFilePaths_TaskOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.ReplaceEmbeddedFilePaths_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new ReplaceEmbeddedFilePaths_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReplaceEmbeddedFilePaths_TaskCompleted(this, new ReplaceEmbeddedFilePaths_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace VimApi {
         }
         
         private void OnDatastoreEnterMaintenanceModeOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.DatastoreEnterMaintenanceModeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new DatastoreEnterMaintenanceModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DatastoreEnterMaintenanceModeCompleted(this, new DatastoreEnterMaintenanceModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace VimApi {
         }
         
         private void OnDatastoreExitMaintenanceMode_TaskOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.DatastoreExitMaintenanceMode_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new DatastoreExitMaintenanceMode_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DatastoreExitMaintenanceMode_TaskCompleted(this, new DatastoreExitMaintenanceMode_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace VimApi {
         }
         
         private void OnIsDatastoreNativeCloneCapableOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.IsDatastoreNativeCloneCapableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new IsDatastoreNativeCloneCapableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.IsDatastoreNativeCloneCapableCompleted(this, new IsDatastoreNativeCloneCapableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace VimApi {
         }
         
         private void OnDatastoreCleanupLocks_TaskOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.DatastoreCleanupLocks_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new DatastoreCleanupLocks_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DatastoreCleanupLocks_TaskCompleted(this, new DatastoreCleanupLocks_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace VimApi {
         }
         
         private void OnCreateDirectoryOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.CreateDirectoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new CreateDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateDirectoryCompleted(this, new CreateDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace VimApi {
         }
         
         private void OnDeleteDirectoryOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.DeleteDirectoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DeleteDirectoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -661,9 +661,9 @@ namespace VimApi {
         }
         
         private void OnQueryDescriptionsOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.QueryDescriptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new QueryDescriptionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.QueryDescriptionsCompleted(this, new QueryDescriptionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -25,16 +25,16 @@ namespace VimApi {
         }
         
         private void OnBrowseDiagnosticLogOperationCompleted(object arg) {
-            // Nothing is raised unless co is non-null. A completion that arrives with nothing
+            // Nothing is raised unless BrowseDiagnosticLogCompleted is non-null. A completion that arrives with nothing
             // attached is dropped, along with any Error it carries, so a failed call can pass
             // unseen.
-            if ((this.co != null)) {
+            if ((this.BrowseDiagnosticLogCompleted != null)) {
                 // arg is always the InvokeCompletedEventArgs built by InvokeAsync for this
                 // operation, so this cast does not fail for callbacks created here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread; a failed or cancelled call still raises the
                 // event, and callers must check Error and Cancelled before reading the result.
-                this.co(this, new VimApi.BrowseDiagnosticLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BrowseDiagnosticLogCompleted(this, new VimApi.BrowseDiagnosticLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -96,10 +96,10 @@ namespace VimApi {
         }
         
         private void OnGenerateLogBundles_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless cp is non-null.
-            if ((this.cp != null)) {
+            // Nothing is raised unless GenerateLogBundles_TaskCompleted is non-null.
+            if ((this.GenerateLogBundles_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new VimApi.GenerateLogBundles_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GenerateLogBundles_TaskCompleted(this, new VimApi.GenerateLogBundles_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,10 +148,10 @@ namespace VimApi {
         }
         
         private void OnFetchDVPortKeysOperationCompleted(object arg) {
-            // Nothing is raised unless cq is non-null.
-            if ((this.cq != null)) {
+            // Nothing is raised unless FetchDVPortKeysCompleted is non-null.
+            if ((this.FetchDVPortKeysCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new VimApi.FetchDVPortKeysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchDVPortKeysCompleted(this, new VimApi.FetchDVPortKeysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -196,10 +196,10 @@ namespace VimApi {
         }
         
         private void OnFetchDVPortsOperationCompleted(object arg) {
-            // Nothing is raised unless cr is non-null.
-            if ((this.cr != null)) {
+            // Nothing is raised unless FetchDVPortsCompleted is non-null.
+            if ((this.FetchDVPortsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new VimApi.FetchDVPortsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchDVPortsCompleted(this, new VimApi.FetchDVPortsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,10 +241,10 @@ namespace VimApi {
         }
         
         private void OnQueryUsedVlanIdInDvsOperationCompleted(object arg) {
-            // Nothing is raised unless ct is non-null.
-            if ((this.ct != null)) {
+            // Nothing is raised unless QueryUsedVlanIdInDvsCompleted is non-null.
+            if ((this.QueryUsedVlanIdInDvsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new VimApi.QueryUsedVlanIdInDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryUsedVlanIdInDvsCompleted(this, new VimApi.QueryUsedVlanIdInDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -288,10 +288,10 @@ namespace VimApi {
         }
         
         private void OnReconfigureDvs_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless cu is non-null.
-            if ((this.cu != null)) {
+            // Nothing is raised unless ReconfigureDvs_TaskCompleted is non-null.
+            if ((this.ReconfigureDvs_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new VimApi.ReconfigureDvs_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureDvs_TaskCompleted(this, new VimApi.ReconfigureDvs_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,10 +338,10 @@ namespace VimApi {
         }
         
         private void OnPerformDvsProductSpecOperation_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless cv is non-null.
-            if ((this.cv != null)) {
+            // Nothing is raised unless PerformDvsProductSpecOperation_TaskCompleted is non-null.
+            if ((this.PerformDvsProductSpecOperation_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new VimApi.PerformDvsProductSpecOperation_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PerformDvsProductSpecOperation_TaskCompleted(this, new VimApi.PerformDvsProductSpecOperation_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,10 +386,10 @@ namespace VimApi {
         }
         
         private void OnMergeDvs_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless cw is non-null.
-            if ((this.cw != null)) {
+            // Nothing is raised unless MergeDvs_TaskCompleted is non-null.
+            if ((this.MergeDvs_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new VimApi.MergeDvs_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MergeDvs_TaskCompleted(this, new VimApi.MergeDvs_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,10 +433,10 @@ namespace VimApi {
         }
         
         private void OnAddDVPortgroup_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless cx is non-null.
-            if ((this.cx != null)) {
+            // Nothing is raised unless AddDVPortgroup_TaskCompleted is non-null.
+            if ((this.AddDVPortgroup_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new VimApi.AddDVPortgroup_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDVPortgroup_TaskCompleted(this, new VimApi.AddDVPortgroup_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,10 +484,10 @@ namespace VimApi {
         }
         
         private void OnMoveDVPort_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless cy is non-null.
-            if ((this.cy != null)) {
+            // Nothing is raised unless MoveDVPort_TaskCompleted is non-null.
+            if ((this.MoveDVPort_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new VimApi.MoveDVPort_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveDVPort_TaskCompleted(this, new VimApi.MoveDVPort_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,12 +531,12 @@ namespace VimApi {
         }
         
         private void OnUpdateDvsCapabilityOperationCompleted(object arg) {
-            // Nothing is raised unless cz is non-null.
-            if ((this.cz != null)) {
+            // Nothing is raised unless UpdateDvsCapabilityCompleted is non-null.
+            if ((this.UpdateDvsCapabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no result to carry, a plain AsyncCompletedEventArgs is raised; Error and
                 // Cancelled are the only outcome handlers can read.
-                this.cz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDvsCapabilityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -579,10 +579,10 @@ namespace VimApi {
         }
         
         private void OnReconfigureDVPort_TaskOperationCompleted(object arg) {
-            // Nothing is raised unless da is non-null.
-            if ((this.da != null)) {
+            // Nothing is raised unless ReconfigureDVPort_TaskCompleted is non-null.
+            if ((this.ReconfigureDVPort_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new VimApi.ReconfigureDVPort_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureDVPort_TaskCompleted(this, new VimApi.ReconfigureDVPort_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,12 +626,12 @@ namespace VimApi {
         }
         
         private void OnRefreshDVPortStateOperationCompleted(object arg) {
-            // Nothing is raised unless db is non-null.
-            if ((this.db != null)) {
+            // Nothing is raised unless RefreshDVPortStateCompleted is non-null.
+            if ((this.RefreshDVPortStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Handlers get only Error, Cancelled and UserState; a null db means the
+                // Handlers get only Error, Cancelled and UserState; a null RefreshDVPortStateCompleted means the
                 // completion, including any error, is dropped.
-                this.db(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshDVPortStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

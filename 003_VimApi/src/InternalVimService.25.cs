@@ -7,12 +7,6 @@ namespace VimApi {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnsetCustomValueOperationCompleted(object arg) {

@@ -13,13 +13,13 @@ namespace VimApi {
         /// The cast assumes that argument type.
         /// </summary>
         private void OnQueryExtensionIpAllocationUsageOperationCompleted(object arg) {
-            // When es is null nothing is raised, and the results, the error and the user state of
+            // When QueryExtensionIpAllocationUsageCompleted is null nothing is raised, and the results, the error and the user state of
             // the finished call are dropped without an exception.
-            if ((this.es != null)) {
+            if ((this.QueryExtensionIpAllocationUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged, so a subscriber has to check
                 // them before it uses the result.
-                this.es(this, new QueryExtensionIpAllocationUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryExtensionIpAllocationUsageCompleted(this, new QueryExtensionIpAllocationUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,10 +98,10 @@ namespace VimApi {
         }
         
         private void OnMove_TaskOperationCompleted(object arg) {
-            // When et is null the outcome of the call, including any error, is discarded.
-            if ((this.et != null)) {
+            // When Move_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.Move_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new Move_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Move_TaskCompleted(this, new Move_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,10 +168,10 @@ namespace VimApi {
         }
         
         private void OnMoveDatastoreFile_TaskOperationCompleted(object arg) {
-            // When eu is null the outcome of the call, including any error, is discarded.
-            if ((this.eu != null)) {
+            // When MoveDatastoreFile_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.MoveDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new MoveDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveDatastoreFile_TaskCompleted(this, new MoveDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,10 +232,10 @@ namespace VimApi {
         }
         
         private void OnCopy_TaskOperationCompleted(object arg) {
-            // When ev is null the outcome of the call, including any error, is discarded.
-            if ((this.ev != null)) {
+            // When Copy_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.Copy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new Copy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Copy_TaskCompleted(this, new Copy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,10 +298,10 @@ namespace VimApi {
         }
         
         private void OnCopyDatastoreFile_TaskOperationCompleted(object arg) {
-            // When ew is null the outcome of the call, including any error, is discarded.
-            if ((this.ew != null)) {
+            // When CopyDatastoreFile_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.CopyDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new CopyDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyDatastoreFile_TaskCompleted(this, new CopyDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,10 +352,10 @@ namespace VimApi {
         }
         
         private void OnDelete_TaskOperationCompleted(object arg) {
-            // When ex is null the outcome of the call, including any error, is discarded.
-            if ((this.ex != null)) {
+            // When Delete_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.Delete_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new Delete_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Delete_TaskCompleted(this, new Delete_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,10 +402,10 @@ namespace VimApi {
         }
         
         private void OnDeleteDatastoreFile_TaskOperationCompleted(object arg) {
-            // When ey is null the outcome of the call, including any error, is discarded.
-            if ((this.ey != null)) {
+            // When DeleteDatastoreFile_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.DeleteDatastoreFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new DeleteDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDatastoreFile_TaskCompleted(this, new DeleteDatastoreFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,12 +461,12 @@ namespace VimApi {
         }
         
         private void OnMakeDirectoryOperationCompleted(object arg) {
-            // When ez is null any error from the call is discarded.
-            if ((this.ez != null)) {
+            // When MakeDirectoryCompleted is null any error from the call is discarded.
+            if ((this.MakeDirectoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The plain AsyncCompletedEventArgs carries no results because the operation
                 // returns nothing. Only the error, cancellation and user state are forwarded.
-                this.ez(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MakeDirectoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,12 +514,12 @@ namespace VimApi {
         }
         
         private void OnChangeOwnerOperationCompleted(object arg) {
-            // When fa is null any error from the call is discarded.
-            if ((this.fa != null)) {
+            // When ChangeOwnerCompleted is null any error from the call is discarded.
+            if ((this.ChangeOwnerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no return value, only the error, cancellation and user state reach the
                 // subscriber.
-                this.fa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeOwnerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,10 +564,10 @@ namespace VimApi {
         }
         
         private void OnCreateFolderOperationCompleted(object arg) {
-            // When fb is null the outcome of the call, including any error, is discarded.
-            if ((this.fb != null)) {
+            // When CreateFolderCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.CreateFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFolderCompleted(this, new CreateFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,10 +616,10 @@ namespace VimApi {
         }
         
         private void OnMoveIntoFolder_TaskOperationCompleted(object arg) {
-            // When fc is null the outcome of the call, including any error, is discarded.
-            if ((this.fc != null)) {
+            // When MoveIntoFolder_TaskCompleted is null the outcome of the call, including any error, is discarded.
+            if ((this.MoveIntoFolder_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoFolder_TaskCompleted(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

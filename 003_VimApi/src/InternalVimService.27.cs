@@ -25,15 +25,15 @@ namespace VimApi {
         }
         
         private void OnCreateVM_TaskOperationCompleted(object arg) {
-            // When fd is null the completion is dropped here, including any Error it carries. A
+            // When CreateVM_TaskCompleted is null the completion is dropped here, including any Error it carries. A
             // failed call made with nothing attached leaves no trace.
-            if ((this.fd != null)) {
+            if ((this.CreateVM_TaskCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, which is why
                 // this cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. The receiver
                 // has to check Error and Cancelled before relying on Results.
-                this.fd(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVM_TaskCompleted(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,10 +112,10 @@ namespace VimApi {
         }
         
         private void OnRegisterVM_TaskOperationCompleted(object arg) {
-            // When fe is null the registration result and any Error are discarded.
-            if ((this.fe != null)) {
+            // When RegisterVM_TaskCompleted is null the registration result and any Error are discarded.
+            if ((this.RegisterVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterVM_TaskCompleted(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,10 +161,10 @@ namespace VimApi {
         }
         
         private void OnCreateClusterOperationCompleted(object arg) {
-            // When ff is null the created cluster reference and any Error are discarded.
-            if ((this.ff != null)) {
+            // When CreateClusterCompleted is null the created cluster reference and any Error are discarded.
+            if ((this.CreateClusterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateClusterCompleted(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,10 +211,10 @@ namespace VimApi {
         }
         
         private void OnCreateClusterExOperationCompleted(object arg) {
-            // When fg is null the result and any Error are discarded.
-            if ((this.fg != null)) {
+            // When CreateClusterExCompleted is null the result and any Error are discarded.
+            if ((this.CreateClusterExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new CreateClusterExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateClusterExCompleted(this, new CreateClusterExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,10 +268,10 @@ namespace VimApi {
         }
         
         private void OnAddStandaloneHost_TaskOperationCompleted(object arg) {
-            // When fh is null the result and any Error are discarded.
-            if ((this.fh != null)) {
+            // When AddStandaloneHost_TaskCompleted is null the result and any Error are discarded.
+            if ((this.AddStandaloneHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStandaloneHost_TaskCompleted(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,10 +327,10 @@ namespace VimApi {
         }
         
         private void OnAddStandaloneHostWithAdminDisabled_TaskOperationCompleted(object arg) {
-            // When fi is null the result and any Error are discarded.
-            if ((this.fi != null)) {
+            // When AddStandaloneHostWithAdminDisabled_TaskCompleted is null the result and any Error are discarded.
+            if ((this.AddStandaloneHostWithAdminDisabled_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new AddStandaloneHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddStandaloneHostWithAdminDisabled_TaskCompleted(this, new AddStandaloneHostWithAdminDisabled_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,10 +372,10 @@ namespace VimApi {
         }
         
         private void OnCreateDatacenterOperationCompleted(object arg) {
-            // When fj is null the result and any Error are discarded.
-            if ((this.fj != null)) {
+            // When CreateDatacenterCompleted is null the result and any Error are discarded.
+            if ((this.CreateDatacenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new CreateDatacenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateDatacenterCompleted(this, new CreateDatacenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace VimApi {
         }
         
         private void OnUnregisterAndDestroy_TaskOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.UnregisterAndDestroy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new UnregisterAndDestroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnregisterAndDestroy_TaskCompleted(this, new UnregisterAndDestroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,10 +460,10 @@ namespace VimApi {
         }
         
         private void OnCreateDVS_TaskOperationCompleted(object arg) {
-            // When fl is null the result and any Error are discarded.
-            if ((this.fl != null)) {
+            // When CreateDVS_TaskCompleted is null the result and any Error are discarded.
+            if ((this.CreateDVS_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new CreateDVS_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateDVS_TaskCompleted(this, new CreateDVS_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,10 +505,10 @@ namespace VimApi {
         }
         
         private void OnCreateStoragePodOperationCompleted(object arg) {
-            // When fm is null the result and any Error are discarded.
-            if ((this.fm != null)) {
+            // When CreateStoragePodCompleted is null the result and any Error are discarded.
+            if ((this.CreateStoragePodCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new CreateStoragePodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateStoragePodCompleted(this, new CreateStoragePodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,10 +553,10 @@ namespace VimApi {
         }
         
         private void OnHbrEnableReplication_TaskOperationCompleted(object arg) {
-            // When fn is null the result and any Error are discarded.
-            if ((this.fn != null)) {
+            // When HbrEnableReplication_TaskCompleted is null the result and any Error are discarded.
+            if ((this.HbrEnableReplication_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new HbrEnableReplication_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HbrEnableReplication_TaskCompleted(this, new HbrEnableReplication_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,10 +597,10 @@ namespace VimApi {
         }
         
         private void OnHbrDisableReplication_TaskOperationCompleted(object arg) {
-            // When fo is null the result and any Error are discarded.
-            if ((this.fo != null)) {
+            // When HbrDisableReplication_TaskCompleted is null the result and any Error are discarded.
+            if ((this.HbrDisableReplication_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new HbrDisableReplication_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HbrDisableReplication_TaskCompleted(this, new HbrDisableReplication_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -53,14 +53,14 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs through the context captured by InvokeAsync. Nothing is raised while ic is null, so
+        /// Runs through the context captured by InvokeAsync. Nothing is raised while QueryIoFilterIssuesCompleted is null, so
         /// the call's outcome, including any Error, is dropped without notice. The result array
         /// goes to the args unopened; Error, Cancelled and UserState pass through unchanged.
         /// </summary>
         private void OnQueryIoFilterIssuesOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.QueryIoFilterIssuesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new QueryIoFilterIssuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryIoFilterIssuesCompleted(this, new QueryIoFilterIssuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace VimApi {
         }
         
         private void OnQueryIoFilterInfoOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.QueryIoFilterInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new QueryIoFilterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryIoFilterInfoCompleted(this, new QueryIoFilterInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace VimApi {
         }
         
         private void OnResolveInstallationErrorsOnHost_TaskOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.ResolveInstallationErrorsOnHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new ResolveInstallationErrorsOnHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResolveInstallationErrorsOnHost_TaskCompleted(this, new ResolveInstallationErrorsOnHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace VimApi {
         }
         
         private void OnResolveInstallationErrorsOnCluster_TaskOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.ResolveInstallationErrorsOnCluster_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new ResolveInstallationErrorsOnCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResolveInstallationErrorsOnCluster_TaskCompleted(this, new ResolveInstallationErrorsOnCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace VimApi {
         }
         
         private void OnQueryDisksUsingFilterOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.QueryDisksUsingFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ii(this, new QueryDisksUsingFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDisksUsingFilterCompleted(this, new QueryDisksUsingFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -309,11 +309,11 @@ namespace VimApi {
         }
         
         private void OnUpdateIoFilterPolicyOperationCompleted(object arg) {
-            if ((this.ij != null)) {
+            if ((this.UpdateIoFilterPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Only Error, Cancelled and UserState reach ij. The operation returns nothing, so
+                // Only Error, Cancelled and UserState reach UpdateIoFilterPolicyCompleted. The operation returns nothing, so
                 // no result is carried.
-                this.ij(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIoFilterPolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace VimApi {
         }
         
         private void OnQueryIpPoolsOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.QueryIpPoolsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ik(this, new QueryIpPoolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryIpPoolsCompleted(this, new QueryIpPoolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace VimApi {
         }
         
         private void OnCreateIpPoolOperationCompleted(object arg) {
-            if ((this.il != null)) {
+            if ((this.CreateIpPoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.il(this, new CreateIpPoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateIpPoolCompleted(this, new CreateIpPoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace VimApi {
         }
         
         private void OnUpdateIpPoolOperationCompleted(object arg) {
-            if ((this.im != null)) {
+            if ((this.UpdateIpPoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.im(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateIpPoolCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,13 +509,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// io is raised with plain AsyncCompletedEventArgs because there is no result; only Error
+        /// DestroyIpPoolCompleted is raised with plain AsyncCompletedEventArgs because there is no result; only Error
         /// shows whether the pool was removed.
         /// </summary>
         private void OnDestroyIpPoolOperationCompleted(object arg) {
-            if ((this.io != null)) {
+            if ((this.DestroyIpPoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.io(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyIpPoolCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,13 +571,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while iq is null, so an address handed out by the server goes unseen
+        /// Nothing is raised while AllocateIpv4AddressCompleted is null, so an address handed out by the server goes unseen
         /// if no handler is set.
         /// </summary>
         private void OnAllocateIpv4AddressOperationCompleted(object arg) {
-            if ((this.iq != null)) {
+            if ((this.AllocateIpv4AddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iq(this, new AllocateIpv4AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AllocateIpv4AddressCompleted(this, new AllocateIpv4AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,13 +633,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Nothing is raised while ir is null, so an address handed out by the server goes unseen
+        /// Nothing is raised while AllocateIpv6AddressCompleted is null, so an address handed out by the server goes unseen
         /// if no handler is set.
         /// </summary>
         private void OnAllocateIpv6AddressOperationCompleted(object arg) {
-            if ((this.ir != null)) {
+            if ((this.AllocateIpv6AddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ir(this, new AllocateIpv6AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AllocateIpv6AddressCompleted(this, new AllocateIpv6AddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -32,12 +32,12 @@ namespace VimApi {
         private void OnReleaseIpAllocationOperationCompleted(object arg) {
             // When this field is null, the outcome of the call is discarded, including any Error.
             // A caller using only the Async form then never learns that the release failed.
-            if ((this.it != null)) {
+            if ((this.ReleaseIpAllocationCompleted != null)) {
                 // The cast holds because InvokeAsync always completes with
                 // InvokeCompletedEventArgs. For this void operation only Error, Cancelled and
                 // UserState are passed on; Results carries nothing needed.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.it(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReleaseIpAllocationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,11 +103,11 @@ namespace VimApi {
         }
         
         private void OnQueryIPAllocationsOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.QueryIPAllocationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, this passes the raw Results array on, so the
                 // returned allocations reach the handler together with Error and Cancelled.
-                this.iu(this, new QueryIPAllocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryIPAllocationsCompleted(this, new QueryIPAllocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -162,9 +162,9 @@ namespace VimApi {
         /// the handler.
         /// </summary>
         private void OnUpdateAssignedLicenseOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.UpdateAssignedLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iv(this, new UpdateAssignedLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAssignedLicenseCompleted(this, new UpdateAssignedLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -207,9 +207,9 @@ namespace VimApi {
         /// here drops any failure of the removal silently.
         /// </summary>
         private void OnRemoveAssignedLicenseOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.RemoveAssignedLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAssignedLicenseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -247,9 +247,9 @@ namespace VimApi {
         }
 
         private void OnQueryAssignedLicensesOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.QueryAssignedLicensesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new QueryAssignedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAssignedLicensesCompleted(this, new QueryAssignedLicensesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -292,9 +292,9 @@ namespace VimApi {
         }
 
         private void OnIsFeatureAvailableOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.IsFeatureAvailableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new IsFeatureAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsFeatureAvailableCompleted(this, new IsFeatureAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -337,9 +337,9 @@ namespace VimApi {
         }
 
         private void OnUpdateFeatureInUseOperationCompleted(object arg) {
-            if ((this.iz != null)) {
+            if ((this.UpdateFeatureInUseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateFeatureInUseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -412,11 +412,11 @@ namespace VimApi {
         }
 
         private void OnRegisterEntityOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.RegisterEntityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Registration returns nothing, so only Error, Cancelled and UserState reach the
                 // handler. Without a handler a failed registration goes unnoticed.
-                this.ja(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterEntityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -451,9 +451,9 @@ namespace VimApi {
         }
 
         private void OnUnregisterEntityOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.UnregisterEntityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnregisterEntityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -493,9 +493,9 @@ namespace VimApi {
         }
 
         private void OnUpdateUsageOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.UpdateUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateUsageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -531,9 +531,9 @@ namespace VimApi {
         }
 
         private void OnUploadLicenseFileOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.UploadLicenseFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UploadLicenseFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -581,9 +581,9 @@ namespace VimApi {
         }
 
         private void OnQueryAssignedLicensesExOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.QueryAssignedLicensesExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.je(this, new QueryAssignedLicensesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAssignedLicensesExCompleted(this, new QueryAssignedLicensesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -67,13 +67,13 @@ namespace VimApi {
         }
         
         private void OnDestroyNetworkOperationCompleted(object arg) {
-            // When kg is null nothing is raised, and the outcome is dropped, including any Error
+            // When DestroyNetworkCompleted is null nothing is raised, and the outcome is dropped, including any Error
             // from the service.
-            if ((this.kg != null)) {
+            if ((this.DestroyNetworkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // DestroyNetwork returns nothing, so the plain AsyncCompletedEventArgs is used and
                 // invokeArgs.Results is never read.
-                this.kg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyNetworkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -113,13 +113,13 @@ namespace VimApi {
         }
         
         private void OnFetchRelocatedMACAddressOperationCompleted(object arg) {
-            // As with the other completion methods, a null kh means the outcome and any error are
+            // As with the other completion methods, a null FetchRelocatedMACAddressCompleted means the outcome and any error are
             // discarded.
-            if ((this.kh != null)) {
+            if ((this.FetchRelocatedMACAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed on as it is, together with Error, Cancelled and
                 // the caller's UserState.
-                this.kh(this, new FetchRelocatedMACAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchRelocatedMACAddressCompleted(this, new FetchRelocatedMACAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,12 +165,12 @@ namespace VimApi {
         }
         
         private void OnCheckIfMACAddressInUseOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.CheckIfMACAddressInUseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // CheckIfMACAddressInUse returns a string array, so its Results go to the typed
                 // CheckIfMACAddressInUseCompletedEventArgs rather than the plain args used for
                 // DestroyNetwork.
-                this.ki(this, new CheckIfMACAddressInUseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckIfMACAddressInUseCompleted(this, new CheckIfMACAddressInUseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace VimApi {
         }
         
         private void OnReclaimMACOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.ReclaimMACCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new ReclaimMACCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReclaimMACCompleted(this, new ReclaimMACCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace VimApi {
         }
         
         private void OnNfcRandomAccessOpenDiskOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.NfcRandomAccessOpenDiskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new NfcRandomAccessOpenDiskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NfcRandomAccessOpenDiskCompleted(this, new NfcRandomAccessOpenDiskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace VimApi {
         }
         
         private void OnNfcRandomAccessOpenReadonlyOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.NfcRandomAccessOpenReadonlyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new NfcRandomAccessOpenReadonlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NfcRandomAccessOpenReadonlyCompleted(this, new NfcRandomAccessOpenReadonlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace VimApi {
         }
         
         private void OnNfcGetVmFilesOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.NfcGetVmFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new NfcGetVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NfcGetVmFilesCompleted(this, new NfcGetVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace VimApi {
         }
         
         private void OnNfcPutVmFilesOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.NfcPutVmFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new NfcPutVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NfcPutVmFilesCompleted(this, new NfcPutVmFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace VimApi {
         }
         
         private void OnNfcFileManagementOperationCompleted(object arg) {
-            if ((this.ko != null)) {
+            if ((this.NfcFileManagementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new NfcFileManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NfcFileManagementCompleted(this, new NfcFileManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace VimApi {
         }
         
         private void OnNfcSystemManagementOperationCompleted(object arg) {
-            if ((this.kp != null)) {
+            if ((this.NfcSystemManagementCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kp(this, new NfcSystemManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NfcSystemManagementCompleted(this, new NfcSystemManagementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace VimApi {
         }
         
         private void OnLookupVmOverheadMemoryOperationCompleted(object arg) {
-            if ((this.kq != null)) {
+            if ((this.LookupVmOverheadMemoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kq(this, new LookupVmOverheadMemoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LookupVmOverheadMemoryCompleted(this, new LookupVmOverheadMemoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,12 +616,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If kr is null, the downloaded bytes and any error are dropped.
+        /// If DownloadScriptCompleted is null, the downloaded bytes and any error are dropped.
         /// </summary>
         private void OnDownloadScriptOperationCompleted(object arg) {
-            if ((this.kr != null)) {
+            if ((this.DownloadScriptCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr(this, new DownloadScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadScriptCompleted(this, new DownloadScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

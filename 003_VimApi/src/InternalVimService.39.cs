@@ -50,15 +50,15 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnUpdateChildResourceConfigurationOperationCompleted(object arg) {
-            // When me is null no event is raised, and the outcome of the call, including any
+            // When UpdateChildResourceConfigurationCompleted is null no event is raised, and the outcome of the call, including any
             // error, is dropped without notice.
-            if ((this.me != null)) {
+            if ((this.UpdateChildResourceConfigurationCompleted != null)) {
                 // The framework always hands InvokeCompletedEventArgs to this callback, so the
                 // cast holds for calls started by the Async method above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so plain AsyncCompletedEventArgs is enough and
                 // no result array is passed on.
-                this.me(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateChildResourceConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,12 +117,12 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnCreateResourcePoolOperationCompleted(object arg) {
-            // Without a handler on mf, the created reference and any error are both discarded.
-            if ((this.mf != null)) {
+            // Without a handler on CreateResourcePoolCompleted, the created reference and any error are both discarded.
+            if ((this.CreateResourcePoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike void operations, the result array is handed on here so the returned
                 // reference can be read from the completion arguments.
-                this.mf(this, new CreateResourcePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateResourcePoolCompleted(this, new CreateResourcePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,10 +163,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnDestroyChildrenOperationCompleted(object arg) {
-            // When mg is null the outcome of the removal, including a failure, goes unreported.
-            if ((this.mg != null)) {
+            // When DestroyChildrenCompleted is null the outcome of the removal, including a failure, goes unreported.
+            if ((this.DestroyChildrenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyChildrenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,10 +223,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnCreateVAppOperationCompleted(object arg) {
-            if ((this.mh != null)) {
+            if ((this.CreateVAppCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through so the new reference can be read on completion.
-                this.mh(this, new CreateVAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVAppCompleted(this, new CreateVAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnCreateChildVM_TaskOperationCompleted(object arg) {
-            if ((this.mi != null)) {
+            if ((this.CreateChildVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mi(this, new CreateChildVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateChildVM_TaskCompleted(this, new CreateChildVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnRegisterChildVM_TaskOperationCompleted(object arg) {
-            if ((this.mj != null)) {
+            if ((this.RegisterChildVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mj(this, new RegisterChildVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterChildVM_TaskCompleted(this, new RegisterChildVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +385,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnImportVAppOperationCompleted(object arg) {
-            if ((this.mk != null)) {
+            if ((this.ImportVAppCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new ImportVAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportVAppCompleted(this, new ImportVAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnQueryResourceConfigOptionOperationCompleted(object arg) {
-            if ((this.ml != null)) {
+            if ((this.QueryResourceConfigOptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new QueryResourceConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryResourceConfigOptionCompleted(this, new QueryResourceConfigOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnRefreshRuntimeOperationCompleted(object arg) {
-            if ((this.mm != null)) {
+            if ((this.RefreshRuntimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshRuntimeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,10 +539,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnFindByUuidOperationCompleted(object arg) {
-            // Without a handler on mn, the lookup result is never delivered.
-            if ((this.mn != null)) {
+            // Without a handler on FindByUuidCompleted, the lookup result is never delivered.
+            if ((this.FindByUuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new FindByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByUuidCompleted(this, new FindByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,9 +591,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnFindByDatastorePathOperationCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.FindByDatastorePathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new FindByDatastorePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByDatastorePathCompleted(this, new FindByDatastorePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -646,9 +646,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         }
         
         private void OnFindByDnsNameOperationCompleted(object arg) {
-            if ((this.mp != null)) {
+            if ((this.FindByDnsNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mp(this, new FindByDnsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByDnsNameCompleted(this, new FindByDnsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

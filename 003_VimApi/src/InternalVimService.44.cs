@@ -35,14 +35,14 @@ namespace VimApi {
         }
         
         private void OnReadPreviousTasksOperationCompleted(object arg) {
-            // When ow is null, nothing is reported for this call: the results, any Error and the
+            // When ReadPreviousTasksCompleted is null, nothing is reported for this call: the results, any Error and the
             // Cancelled flag all go unseen.
-            if ((this.ow != null)) {
+            if ((this.ReadPreviousTasksCompleted != null)) {
                 // InvokeAsync always hands an InvokeCompletedEventArgs to this callback, so the
                 // cast holds. Results is the array from the call, and a return value sits at index
                 // 0.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ow(this, new ReadPreviousTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReadPreviousTasksCompleted(this, new ReadPreviousTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,10 +96,10 @@ namespace VimApi {
         }
         
         private void OnCreateCollectorForTasksOperationCompleted(object arg) {
-            // When ox is null, nothing is reported for this call, including any Error.
-            if ((this.ox != null)) {
+            // When CreateCollectorForTasksCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.CreateCollectorForTasksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ox(this, new CreateCollectorForTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCollectorForTasksCompleted(this, new CreateCollectorForTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,10 +167,10 @@ namespace VimApi {
         }
         
         private void OnCreateTaskOperationCompleted(object arg) {
-            // When oy is null, nothing is reported for this call, including any Error.
-            if ((this.oy != null)) {
+            // When CreateTaskCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.CreateTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oy(this, new CreateTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateTaskCompleted(this, new CreateTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,10 +235,10 @@ namespace VimApi {
         }
         
         private void OnCreateTaskWithEntityNameOperationCompleted(object arg) {
-            // When oz is null, nothing is reported for this call, including any Error.
-            if ((this.oz != null)) {
+            // When CreateTaskWithEntityNameCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.CreateTaskWithEntityNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oz(this, new CreateTaskWithEntityNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateTaskWithEntityNameCompleted(this, new CreateTaskWithEntityNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,10 +294,10 @@ namespace VimApi {
         }
         
         private void OnCheckGroupMembershipOperationCompleted(object arg) {
-            // When pa is null, nothing is reported for this call, including any Error.
-            if ((this.pa != null)) {
+            // When CheckGroupMembershipCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.CheckGroupMembershipCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pa(this, new CheckGroupMembershipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckGroupMembershipCompleted(this, new CheckGroupMembershipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,10 +363,10 @@ namespace VimApi {
         }
         
         private void OnRetrieveUserGroupsOperationCompleted(object arg) {
-            // When pb is null, nothing is reported for this call, including any Error.
-            if ((this.pb != null)) {
+            // When RetrieveUserGroupsCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.RetrieveUserGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pb(this, new RetrieveUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveUserGroupsCompleted(this, new RetrieveUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,10 +412,10 @@ namespace VimApi {
         }
         
         private void OnCreateVRPOperationCompleted(object arg) {
-            // When pc is null, nothing is reported for this call, including any Error.
-            if ((this.pc != null)) {
+            // When CreateVRPCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.CreateVRPCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pc(this, new CreateVRPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVRPCompleted(this, new CreateVRPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,12 +460,12 @@ namespace VimApi {
         }
         
         private void OnUpdateVRPOperationCompleted(object arg) {
-            // When pd is null, nothing is reported for this call, including any Error.
-            if ((this.pd != null)) {
+            // When UpdateVRPCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.UpdateVRPCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results, so plain AsyncCompletedEventArgs carries only
                 // Error, Cancelled and UserState. Success shows only as a null Error.
-                this.pd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVRPCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,10 +506,10 @@ namespace VimApi {
         }
         
         private void OnDeleteVRPOperationCompleted(object arg) {
-            // When pe is null, nothing is reported for this call, including any Error.
-            if ((this.pe != null)) {
+            // When DeleteVRPCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.DeleteVRPCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteVRPCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,10 +559,10 @@ namespace VimApi {
         }
         
         private void OnDeployVMOperationCompleted(object arg) {
-            // When pf is null, nothing is reported for this call, including any Error.
-            if ((this.pf != null)) {
+            // When DeployVMCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.DeployVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeployVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,10 +611,10 @@ namespace VimApi {
         }
         
         private void OnUndeployVMOperationCompleted(object arg) {
-            // When pg is null, nothing is reported for this call, including any Error.
-            if ((this.pg != null)) {
+            // When UndeployVMCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.UndeployVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UndeployVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -661,10 +661,10 @@ namespace VimApi {
         }
         
         private void OnSetManagedByVDCOperationCompleted(object arg) {
-            // When ph is null, nothing is reported for this call, including any Error.
-            if ((this.ph != null)) {
+            // When SetManagedByVDCCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.SetManagedByVDCCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ph(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetManagedByVDCCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -707,10 +707,10 @@ namespace VimApi {
         }
         
         private void OnGetAllVRPIdsOperationCompleted(object arg) {
-            // When pi is null, nothing is reported for this call, including any Error.
-            if ((this.pi != null)) {
+            // When GetAllVRPIdsCompleted is null, nothing is reported for this call, including any Error.
+            if ((this.GetAllVRPIdsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pi(this, new GetAllVRPIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllVRPIdsCompleted(this, new GetAllVRPIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

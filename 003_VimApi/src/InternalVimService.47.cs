@@ -7,68 +7,7 @@ namespace VimApi {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private System.Threading.SendOrPostCallback DefragmentVirtualDisk_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ShrinkVirtualDisk_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback InflateVirtualDisk_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback EagerZeroVirtualDisk_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ZeroFillVirtualDisk_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback OptimizeEagerZeroVirtualDisk_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetVirtualDiskUuidOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback QueryVirtualDiskUuidOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback QueryVirtualDiskGeometryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ReparentDisks_TaskOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CreateChildDisk_TaskOperationCompleted;
-        
-        /// <remarks/>
-        public event DefragmentVirtualDisk_TaskCompletedEventHandler DefragmentVirtualDisk_TaskCompleted;
-        
-        /// <remarks/>
-        public event ShrinkVirtualDisk_TaskCompletedEventHandler ShrinkVirtualDisk_TaskCompleted;
-        
-        /// <remarks/>
-        public event InflateVirtualDisk_TaskCompletedEventHandler InflateVirtualDisk_TaskCompleted;
-        
-        /// <remarks/>
-        public event EagerZeroVirtualDisk_TaskCompletedEventHandler EagerZeroVirtualDisk_TaskCompleted;
-        
-        /// <remarks/>
-        public event ZeroFillVirtualDisk_TaskCompletedEventHandler ZeroFillVirtualDisk_TaskCompleted;
-        
-        /// <remarks/>
-        public event OptimizeEagerZeroVirtualDisk_TaskCompletedEventHandler OptimizeEagerZeroVirtualDisk_TaskCompleted;
-        
-        /// <remarks/>
-        public event SetVirtualDiskUuidCompletedEventHandler SetVirtualDiskUuidCompleted;
-        
-        /// <remarks/>
-        public event QueryVirtualDiskUuidCompletedEventHandler QueryVirtualDiskUuidCompleted;
-        
-        /// <remarks/>
-        public event QueryVirtualDiskGeometryCompletedEventHandler QueryVirtualDiskGeometryCompleted;
-        
-        /// <remarks/>
-        public event ReparentDisks_TaskCompletedEventHandler ReparentDisks_TaskCompleted;
-        
-        /// <remarks/>
-        public event CreateChildDisk_TaskCompletedEventHandler CreateChildDisk_TaskCompleted;
-        
         /// <remarks/>
         public void DefragmentVirtualDisk_TaskAsync(ManagedObjectReference _this, string name, ManagedObjectReference datacenter, object userState) {
             if ((this.DefragmentVirtualDisk_TaskOperationCompleted == null)) {

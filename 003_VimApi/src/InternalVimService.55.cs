@@ -9,16 +9,16 @@ namespace VimApi {
 
         /// <remarks/>
         private void OnReconfigureDVPortgroup_TaskOperationCompleted(object arg) {
-            // When uf is null the completion is dropped, including any Error, so a failed call
+            // When ReconfigureDVPortgroup_TaskCompleted is null the completion is dropped, including any Error, so a failed call
             // goes unnoticed.
-            if ((this.uf != null)) {
+            if ((this.ReconfigureDVPortgroup_TaskCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs that InvokeAsync hands to the posted
                 // callback, so the cast holds for every call started through the Async methods
                 // here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged; nothing here
                 // inspects Results before handing it over.
-                this.uf(this, new ReconfigureDVPortgroup_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureDVPortgroup_TaskCompleted(this, new ReconfigureDVPortgroup_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace VimApi {
         /// outcome of the call.
         /// </summary>
         private void OnDVPortgroupRollback_TaskOperationCompleted(object arg) {
-            if ((this.ug != null)) {
+            if ((this.DVPortgroupRollback_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug(this, new DVPortgroupRollback_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DVPortgroupRollback_TaskCompleted(this, new DVPortgroupRollback_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -141,9 +141,9 @@ namespace VimApi {
         }
         
         private void OnQueryAvailableDvsSpecOperationCompleted(object arg) {
-            if ((this.uh != null)) {
+            if ((this.QueryAvailableDvsSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uh(this, new QueryAvailableDvsSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailableDvsSpecCompleted(this, new QueryAvailableDvsSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -194,9 +194,9 @@ namespace VimApi {
         }
         
         private void OnQueryCompatibleHostForNewDvsOperationCompleted(object arg) {
-            if ((this.ui != null)) {
+            if ((this.QueryCompatibleHostForNewDvsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ui(this, new QueryCompatibleHostForNewDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryCompatibleHostForNewDvsCompleted(this, new QueryCompatibleHostForNewDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -247,9 +247,9 @@ namespace VimApi {
         }
         
         private void OnQueryCompatibleHostForExistingDvsOperationCompleted(object arg) {
-            if ((this.uj != null)) {
+            if ((this.QueryCompatibleHostForExistingDvsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uj(this, new QueryCompatibleHostForExistingDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryCompatibleHostForExistingDvsCompleted(this, new QueryCompatibleHostForExistingDvsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -295,9 +295,9 @@ namespace VimApi {
         }
         
         private void OnQueryDvsCompatibleHostSpecOperationCompleted(object arg) {
-            if ((this.uk != null)) {
+            if ((this.QueryDvsCompatibleHostSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uk(this, new QueryDvsCompatibleHostSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDvsCompatibleHostSpecCompleted(this, new QueryDvsCompatibleHostSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -340,9 +340,9 @@ namespace VimApi {
         }
         
         private void OnQueryDvsFeatureCapabilityOperationCompleted(object arg) {
-            if ((this.ul != null)) {
+            if ((this.QueryDvsFeatureCapabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ul(this, new QueryDvsFeatureCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDvsFeatureCapabilityCompleted(this, new QueryDvsFeatureCapabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -386,9 +386,9 @@ namespace VimApi {
         }
         
         private void OnQueryDvsByUuidOperationCompleted(object arg) {
-            if ((this.um != null)) {
+            if ((this.QueryDvsByUuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.um(this, new QueryDvsByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDvsByUuidCompleted(this, new QueryDvsByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace VimApi {
         }
         
         private void OnQueryDvsConfigTargetOperationCompleted(object arg) {
-            if ((this.un != null)) {
+            if ((this.QueryDvsConfigTargetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.un(this, new QueryDvsConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDvsConfigTargetCompleted(this, new QueryDvsConfigTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -493,9 +493,9 @@ namespace VimApi {
         }
         
         private void OnQueryDvsCheckCompatibilityOperationCompleted(object arg) {
-            if ((this.uo != null)) {
+            if ((this.QueryDvsCheckCompatibilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uo(this, new QueryDvsCheckCompatibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDvsCheckCompatibilityCompleted(this, new QueryDvsCheckCompatibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -547,9 +547,9 @@ namespace VimApi {
         }
         
         private void OnUpdateDvsOpaqueData_TaskOperationCompleted(object arg) {
-            if ((this.up != null)) {
+            if ((this.UpdateDvsOpaqueData_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.up(this, new UpdateDvsOpaqueData_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDvsOpaqueData_TaskCompleted(this, new UpdateDvsOpaqueData_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

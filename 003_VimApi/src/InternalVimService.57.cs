@@ -34,16 +34,16 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// arg is the InvokeCompletedEventArgs built by the base class. If vb is null, nothing is
+        /// arg is the InvokeCompletedEventArgs built by the base class. If HostDVSCreateDVSCompleted is null, nothing is
         /// raised and the outcome, including any error, is dropped. A failure is handed over in
         /// Error and is not thrown here.
         /// </summary>
         private void OnHostDVSCreateDVSOperationCompleted(object arg) {
-            if ((this.vb != null)) {
+            if ((this.HostDVSCreateDVSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are passed on, because this operation
                 // returns no value.
-                this.vb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSCreateDVSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,10 +95,10 @@ string switchUuid) {
         }
         
         private void OnHostDVSRemoveDVSOperationCompleted(object arg) {
-            // If vd is null, the completion is dropped, including an Error.
-            if ((this.vd != null)) {
+            // If HostDVSRemoveDVSCompleted is null, the completion is dropped, including an Error.
+            if ((this.HostDVSRemoveDVSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSRemoveDVSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,10 +146,10 @@ HostDVSConfigSpec spec) {
         }
         
         private void OnHostDVSReconfigureOperationCompleted(object arg) {
-            // If ve is null, nothing is raised.
-            if ((this.ve != null)) {
+            // If HostDVSReconfigureCompleted is null, nothing is raised.
+            if ((this.HostDVSReconfigureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ve(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSReconfigureCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,10 +203,10 @@ string switchUuid,
         }
         
         private void OnHostDVSUpdatePortsOperationCompleted(object arg) {
-            // If vf is null, the result is dropped.
-            if ((this.vf != null)) {
+            // If HostDVSUpdatePortsCompleted is null, the result is dropped.
+            if ((this.HostDVSUpdatePortsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSUpdatePortsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,10 +257,10 @@ string switchUuid,
         }
         
         private void OnHostDVSDeletePortsOperationCompleted(object arg) {
-            // If vg is null, nothing is raised.
-            if ((this.vg != null)) {
+            // If HostDVSDeletePortsCompleted is null, nothing is raised.
+            if ((this.HostDVSDeletePortsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSDeletePortsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,12 +323,12 @@ string option) {
         }
         
         private void OnHostDVSGetPortStateOperationCompleted(object arg) {
-            // If vh is null, the result and any error are dropped.
-            if ((this.vh != null)) {
+            // If HostDVSGetPortStateCompleted is null, the result and any error are dropped.
+            if ((this.HostDVSGetPortStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, Results is handed over so the typed event args can
                 // expose the returned port data.
-                this.vh(this, new HostDVSGetPortStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSGetPortStateCompleted(this, new HostDVSGetPortStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,10 +378,10 @@ string switchUuid,
         }
         
         private void OnHostDVSClonePortOperationCompleted(object arg) {
-            // If vi is null, nothing is raised.
-            if ((this.vi != null)) {
+            // If HostDVSClonePortCompleted is null, nothing is raised.
+            if ((this.HostDVSClonePortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSClonePortCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,11 +432,11 @@ string switchUuid) {
         }
         
         private void OnRetrieveDvsConfigSpecOperationCompleted(object arg) {
-            if ((this.vj != null)) {
+            if ((this.RetrieveDvsConfigSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results is passed so the typed args can expose the HostDVSConfigSpec. If vj is
+                // Results is passed so the typed args can expose the HostDVSConfigSpec. If RetrieveDvsConfigSpecCompleted is
                 // null, it is dropped.
-                this.vj(this, new RetrieveDvsConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveDvsConfigSpecCompleted(this, new RetrieveDvsConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,10 +487,10 @@ string switchUuid,
         }
         
         private void OnHostDVSUpdateDVPortgroupsOperationCompleted(object arg) {
-            // If vk is null, nothing is raised.
-            if ((this.vk != null)) {
+            // If HostDVSUpdateDVPortgroupsCompleted is null, nothing is raised.
+            if ((this.HostDVSUpdateDVPortgroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostDVSUpdateDVPortgroupsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,10 +539,10 @@ string switchUuid) {
         }
         
         private void OnRetrieveDVPortgroupOperationCompleted(object arg) {
-            if ((this.vl != null)) {
+            if ((this.RetrieveDVPortgroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed on so the typed args can expose the string array.
-                this.vl(this, new RetrieveDVPortgroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveDVPortgroupCompleted(this, new RetrieveDVPortgroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,10 +597,10 @@ string switchUuid,
         }
         
         private void OnRetrieveDVPortgroupConfigSpecOperationCompleted(object arg) {
-            if ((this.vn != null)) {
+            if ((this.RetrieveDVPortgroupConfigSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // If vn is null, the result is dropped.
-                this.vn(this, new RetrieveDVPortgroupConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // If RetrieveDVPortgroupConfigSpecCompleted is null, the result is dropped.
+                this.RetrieveDVPortgroupConfigSpecCompleted(this, new RetrieveDVPortgroupConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,10 +657,10 @@ string filePath) {
         }
         
         private void OnLoadDVPortOperationCompleted(object arg) {
-            // If vo is null, nothing is raised.
-            if ((this.vo != null)) {
+            // If LoadDVPortCompleted is null, nothing is raised.
+            if ((this.LoadDVPortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadDVPortCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -709,10 +709,10 @@ string switchUuid) {
         }
         
         private void OnRetrieveDVPortOperationCompleted(object arg) {
-            if ((this.vp != null)) {
+            if ((this.RetrieveDVPortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Results is passed on for the typed args. If vp is null, it is dropped.
-                this.vp(this, new RetrieveDVPortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Results is passed on for the typed args. If RetrieveDVPortCompleted is null, it is dropped.
+                this.RetrieveDVPortCompleted(this, new RetrieveDVPortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,15 +7,7 @@ namespace VimApi {
     using VimApi;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback LogUserEventOperationCompleted;
         
         private void OnLogUserEventOperationCompleted(object arg) {
             if ((this.LogUserEventCompleted != null)) {
@@ -69,8 +61,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback QueryEventsOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
@@ -116,8 +106,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback QueryEventsByIdOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void PostEvent(ManagedObjectReference _this, Event eventToPost, TaskInfo taskInfo) {
@@ -164,8 +152,6 @@ namespace VimApi {
         }
 
         
-        private System.Threading.SendOrPostCallback PostEventOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
@@ -211,8 +197,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback QueryLastEventOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
@@ -264,8 +248,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback JoinDomain_TaskOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
@@ -314,8 +296,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback JoinDomainWithCAM_TaskOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
@@ -364,8 +344,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback ImportCertificateForCAM_TaskOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
@@ -411,8 +389,6 @@ namespace VimApi {
             }
         }
 
-        private System.Threading.SendOrPostCallback LeaveCurrentDomain_TaskOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void EnableSmartCardAuthentication(ManagedObjectReference _this) {
@@ -452,8 +428,6 @@ namespace VimApi {
             }
         }
 
-        
-        private System.Threading.SendOrPostCallback EnableSmartCardAuthenticationOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -498,8 +472,6 @@ namespace VimApi {
         }
 
         
-        private System.Threading.SendOrPostCallback InstallSmartCardTrustAnchorOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ReplaceSmartCardTrustAnchors(ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute("certs")] string[] certs) {
@@ -541,8 +513,6 @@ namespace VimApi {
                 this.ReplaceSmartCardTrustAnchorsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback ReplaceSmartCardTrustAnchorsOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -589,8 +559,6 @@ namespace VimApi {
             }
         }
         
-        private System.Threading.SendOrPostCallback RemoveSmartCardTrustAnchorOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveSmartCardTrustAnchorByFingerprint(ManagedObjectReference _this, string fingerprint, string digest) {
@@ -636,7 +604,6 @@ namespace VimApi {
             }
         }
         
-        private System.Threading.SendOrPostCallback RemoveSmartCardTrustAnchorByFingerprintOperationCompleted;
     }
 
 }

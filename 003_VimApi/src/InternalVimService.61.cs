@@ -74,13 +74,13 @@ namespace VimApi {
         /// that. Faults and cancellation arrive in Error and Cancelled rather than being thrown.
         /// </summary>
         private void OnListCACertificateRevocationListsOperationCompleted(object arg) {
-            // When xe is unset the reply is dropped; calling it unset would throw a
+            // When ListCACertificateRevocationListsCompleted is unset the reply is dropped; calling it unset would throw a
             // NullReferenceException.
-            if ((this.xe != null)) {
+            if ((this.ListCACertificateRevocationListsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on because this operation has a return value to hand back
                 // through the typed event args.
-                this.xe(this, new ListCACertificateRevocationListsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListCACertificateRevocationListsCompleted(this, new ListCACertificateRevocationListsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,11 +120,11 @@ namespace VimApi {
         }
         
         private void OnEnableHyperThreadingOperationCompleted(object arg) {
-            if ((this.xf != null)) {
+            if ((this.EnableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no return value to carry, so plain AsyncCompletedEventArgs is raised
                 // and invokeArgs.Results is not passed on.
-                this.xf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,10 +158,10 @@ namespace VimApi {
         }
         
         private void OnDisableHyperThreadingOperationCompleted(object arg) {
-            if ((this.xg != null)) {
+            if ((this.DisableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void result, so only Error, Cancelled and UserState reach the handler.
-                this.xg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,12 +211,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// xh is checked before the cast, so with no subscriber arg is never inspected.
+        /// SearchDatastore_TaskCompleted is checked before the cast, so with no subscriber arg is never inspected.
         /// </summary>
         private void OnSearchDatastore_TaskOperationCompleted(object arg) {
-            if ((this.xh != null)) {
+            if ((this.SearchDatastore_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xh(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastore_TaskCompleted(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,9 +263,9 @@ namespace VimApi {
         }
         
         private void OnSearchDatastoreSubFolders_TaskOperationCompleted(object arg) {
-            if ((this.xi != null)) {
+            if ((this.SearchDatastoreSubFolders_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xi(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastoreSubFolders_TaskCompleted(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,11 +305,11 @@ namespace VimApi {
         }
         
         private void OnDeleteFileOperationCompleted(object arg) {
-            if ((this.xj != null)) {
+            if ((this.DeleteFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed DeleteFileAsync call surfaces only in Error here, so a handler that
                 // ignores Error will miss it.
-                this.xj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace VimApi {
         }
         
         private void OnUpdateLocalSwapDatastoreOperationCompleted(object arg) {
-            if ((this.xk != null)) {
+            if ((this.UpdateLocalSwapDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateLocalSwapDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace VimApi {
         }
         
         private void OnQueryAvailableDisksForVmfsOperationCompleted(object arg) {
-            if ((this.xl != null)) {
+            if ((this.QueryAvailableDisksForVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xl(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAvailableDisksForVmfsCompleted(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace VimApi {
         }
         
         private void OnQueryVmfsDatastoreCreateOptionsOperationCompleted(object arg) {
-            if ((this.xm != null)) {
+            if ((this.QueryVmfsDatastoreCreateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xm(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreCreateOptionsCompleted(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace VimApi {
         }
         
         private void OnCreateVmfsDatastoreOperationCompleted(object arg) {
-            if ((this.xn != null)) {
+            if ((this.CreateVmfsDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xn(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateVmfsDatastoreCompleted(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,11 +566,11 @@ namespace VimApi {
         }
         
         private void OnQueryVmfsDatastoreExtendOptionsOperationCompleted(object arg) {
-            if ((this.xo != null)) {
+            if ((this.QueryVmfsDatastoreExtendOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args receive Results so the handler can read the options array.
                 // Error is set instead when the call failed.
-                this.xo(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreExtendOptionsCompleted(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -613,11 +613,11 @@ namespace VimApi {
         }
         
         private void OnQueryVmfsDatastoreExpandOptionsOperationCompleted(object arg) {
-            if ((this.xp != null)) {
+            if ((this.QueryVmfsDatastoreExpandOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Same completion rule as the other queries: the reply is dropped when xp is
+                // Same completion rule as the other queries: the reply is dropped when QueryVmfsDatastoreExpandOptionsCompleted is
                 // unset, and faults arrive in Error, not as exceptions.
-                this.xp(this, new QueryVmfsDatastoreExpandOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVmfsDatastoreExpandOptionsCompleted(this, new QueryVmfsDatastoreExpandOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -68,16 +68,16 @@ namespace VimApi {
         }
         
         private void OnFTManagerDisableSecondaryVM_TaskOperationCompleted(object arg) {
-            // When zc is null at completion time, the outcome is discarded, including any error,
+            // When FTManagerDisableSecondaryVM_TaskCompleted is null at completion time, the outcome is discarded, including any error,
             // and nothing is raised.
-            if ((this.zc != null)) {
+            if ((this.FTManagerDisableSecondaryVM_TaskCompleted != null)) {
                 // The argument posted for an InvokeAsync completion is an
                 // InvokeCompletedEventArgs, so this cast holds for calls started by the method
                 // above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through as received. When
                 // Error is set or Cancelled is true, Results carries no return value.
-                this.zc(this, new FTManagerDisableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FTManagerDisableSecondaryVM_TaskCompleted(this, new FTManagerDisableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,10 +134,10 @@ namespace VimApi {
         }
         
         private void OnFTManagerEnableSecondaryVM_TaskOperationCompleted(object arg) {
-            // With zd null, the result and any Error of this call are silently dropped.
-            if ((this.zd != null)) {
+            // With FTManagerEnableSecondaryVM_TaskCompleted null, the result and any Error of this call are silently dropped.
+            if ((this.FTManagerEnableSecondaryVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zd(this, new FTManagerEnableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FTManagerEnableSecondaryVM_TaskCompleted(this, new FTManagerEnableSecondaryVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,10 +198,10 @@ namespace VimApi {
         }
         
         private void OnFTManagerStartSecondaryOnRemoteHost_TaskOperationCompleted(object arg) {
-            // Nothing is raised when ze is null.
-            if ((this.ze != null)) {
+            // Nothing is raised when FTManagerStartSecondaryOnRemoteHost_TaskCompleted is null.
+            if ((this.FTManagerStartSecondaryOnRemoteHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ze(this, new FTManagerStartSecondaryOnRemoteHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FTManagerStartSecondaryOnRemoteHost_TaskCompleted(this, new FTManagerStartSecondaryOnRemoteHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,11 +245,11 @@ namespace VimApi {
         }
         
         private void OnFTManagerUnregisterVMOperationCompleted(object arg) {
-            if ((this.zf != null)) {
+            if ((this.FTManagerUnregisterVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Plain AsyncCompletedEventArgs is used because this operation has no return
                 // value. Only the error, the cancellation flag and userState are reported.
-                this.zf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FTManagerUnregisterVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,10 +294,10 @@ namespace VimApi {
         }
         
         private void OnFTManagerSetLocalVMCompHealthOperationCompleted(object arg) {
-            if ((this.zg != null)) {
+            if ((this.FTManagerSetLocalVMCompHealthCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation has no return value, so Results from invokeArgs is not forwarded.
-                this.zg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FTManagerSetLocalVMCompHealthCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,11 +342,11 @@ namespace VimApi {
         }
         
         private void OnFTManagerGetPeerVMCompHealthOperationCompleted(object arg) {
-            if ((this.zh != null)) {
+            if ((this.FTManagerGetPeerVMCompHealthCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, Results is forwarded here because this call returns
                 // a value.
-                this.zh(this, new FTManagerGetPeerVMCompHealthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FTManagerGetPeerVMCompHealthCompleted(this, new FTManagerGetPeerVMCompHealthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace VimApi {
         }
         
         private void OnUpdateDefaultPolicyOperationCompleted(object arg) {
-            if ((this.zi != null)) {
+            if ((this.UpdateDefaultPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDefaultPolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace VimApi {
         }
         
         private void OnEnableRulesetOperationCompleted(object arg) {
-            if ((this.zj != null)) {
+            if ((this.EnableRulesetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableRulesetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace VimApi {
         }
         
         private void OnDisableRulesetOperationCompleted(object arg) {
-            if ((this.zk != null)) {
+            if ((this.DisableRulesetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableRulesetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +522,9 @@ namespace VimApi {
         }
         
         private void OnUpdateRulesetOperationCompleted(object arg) {
-            if ((this.zl != null)) {
+            if ((this.UpdateRulesetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateRulesetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,9 +563,9 @@ namespace VimApi {
         }
         
         private void OnRefreshFirewallOperationCompleted(object arg) {
-            if ((this.zm != null)) {
+            if ((this.RefreshFirewallCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshFirewallCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,9 +606,9 @@ namespace VimApi {
         }
         
         private void OnResetFirmwareToFactoryDefaultsOperationCompleted(object arg) {
-            if ((this.zn != null)) {
+            if ((this.ResetFirmwareToFactoryDefaultsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetFirmwareToFactoryDefaultsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

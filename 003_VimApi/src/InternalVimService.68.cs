@@ -1,9 +1,4 @@
 namespace VimApi {
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void CreateUserAsync(ManagedObjectReference _this, HostAccountSpec user) {
                 this.CreateUserAsync(_this, user, null);

@@ -11,12 +11,6 @@ using System.Xml.Serialization;
 
 namespace VimApi {
 
-/// <remarks/>
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-[System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
 public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     /// <remarks/>

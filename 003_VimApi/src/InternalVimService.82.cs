@@ -84,12 +84,12 @@ namespace VimApi {
         /// therefore reports back on that thread.
         /// </summary>
         private void OnDeleteVsanObjectsOperationCompleted(object arg) {
-            // When no handler is attached in ahs the completion is dropped, Error included. A
+            // When no handler is attached in DeleteVsanObjectsCompleted the completion is dropped, Error included. A
             // failure of a call made through DeleteVsanObjectsAsync is then never reported, so
             // attach the handler before starting the call.
-            if ((this.ahs != null)) {
+            if ((this.DeleteVsanObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahs(this, new DeleteVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteVsanObjectsCompleted(this, new DeleteVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -139,9 +139,9 @@ namespace VimApi {
         }
 
         private void OnUpgradeVsanObjectsOperationCompleted(object arg) {
-            if ((this.aht != null)) {
+            if ((this.UpgradeVsanObjectsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aht(this, new UpgradeVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVsanObjectsCompleted(this, new UpgradeVsanObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -202,9 +202,9 @@ namespace VimApi {
         }
 
         private void OnQueryVsanObjectUuidsByFilterOperationCompleted(object arg) {
-            if ((this.ahu != null)) {
+            if ((this.QueryVsanObjectUuidsByFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahu(this, new QueryVsanObjectUuidsByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVsanObjectUuidsByFilterCompleted(this, new QueryVsanObjectUuidsByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -246,9 +246,9 @@ namespace VimApi {
         }
 
         private void OnCanDecommissionOperationCompleted(object arg) {
-            if ((this.ahv != null)) {
+            if ((this.CanDecommissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahv(this, new CanDecommissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CanDecommissionCompleted(this, new CanDecommissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -290,9 +290,9 @@ namespace VimApi {
         }
 
         private void OnQueryDisksForVsanOperationCompleted(object arg) {
-            if ((this.ahw != null)) {
+            if ((this.QueryDisksForVsanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahw(this, new QueryDisksForVsanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryDisksForVsanCompleted(this, new QueryDisksForVsanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -336,9 +336,9 @@ namespace VimApi {
         }
 
         private void OnAddDisks_TaskOperationCompleted(object arg) {
-            if ((this.ahx != null)) {
+            if ((this.AddDisks_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahx(this, new AddDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDisks_TaskCompleted(this, new AddDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -380,9 +380,9 @@ namespace VimApi {
         }
 
         private void OnInitializeDisks_TaskOperationCompleted(object arg) {
-            if ((this.ahy != null)) {
+            if ((this.InitializeDisks_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahy(this, new InitializeDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InitializeDisks_TaskCompleted(this, new InitializeDisks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace VimApi {
         }
 
         private void OnRemoveDisk_TaskOperationCompleted(object arg) {
-            if ((this.ahz != null)) {
+            if ((this.RemoveDisk_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahz(this, new RemoveDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDisk_TaskCompleted(this, new RemoveDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -491,9 +491,9 @@ namespace VimApi {
         }
 
         private void OnRemoveDiskMapping_TaskOperationCompleted(object arg) {
-            if ((this.aia != null)) {
+            if ((this.RemoveDiskMapping_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aia(this, new RemoveDiskMapping_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDiskMapping_TaskCompleted(this, new RemoveDiskMapping_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -535,9 +535,9 @@ namespace VimApi {
         }
 
         private void OnUnmountDiskMapping_TaskOperationCompleted(object arg) {
-            if ((this.aib != null)) {
+            if ((this.UnmountDiskMapping_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aib(this, new UnmountDiskMapping_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnmountDiskMapping_TaskCompleted(this, new UnmountDiskMapping_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -579,9 +579,9 @@ namespace VimApi {
         }
 
         private void OnUpdateVsan_TaskOperationCompleted(object arg) {
-            if ((this.aic != null)) {
+            if ((this.UpdateVsan_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aic(this, new UpdateVsan_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVsan_TaskCompleted(this, new UpdateVsan_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

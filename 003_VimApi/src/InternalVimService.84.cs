@@ -1,10 +1,5 @@
 namespace VimApi {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void UpdateOptionsAsync(ManagedObjectReference _this, OptionValue[] changedValue, object userState) {

@@ -10,16 +10,16 @@ namespace VimApi {
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnFindAssociatedProfileOperationCompleted(object arg) {
-            // Nothing is passed on unless ajr is set. When it is null, the outcome is dropped
+            // Nothing is passed on unless FindAssociatedProfileCompleted is set. When it is null, the outcome is dropped
             // unseen, including any Error.
-            if ((this.ajr != null)) {
+            if ((this.FindAssociatedProfileCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for any call routed here through InvokeAsync. Called with any other
                 // object, it throws InvalidCastException.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results goes through unread. Its first element is the operation's return value,
                 // as in the synchronous FindAssociatedProfile path.
-                this.ajr(this, new FindAssociatedProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindAssociatedProfileCompleted(this, new FindAssociatedProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,11 +84,11 @@ namespace VimApi {
         /// when that call started.
         /// </summary>
         private void OnUpdateClusterProfileOperationCompleted(object arg) {
-            if ((this.ajs != null)) {
+            if ((this.UpdateClusterProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UpdateClusterProfile has no return value, so the plain AsyncCompletedEventArgs
                 // is used and invokeArgs.Results is not passed on.
-                this.ajs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateClusterProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,11 +124,11 @@ namespace VimApi {
         }
         
         private void OnUpdateReferenceHostOperationCompleted(object arg) {
-            // Nothing is passed on unless ajt is set. Without it, errors from
+            // Nothing is passed on unless UpdateReferenceHostCompleted is set. Without it, errors from
             // UpdateReferenceHostAsync go unreported.
-            if ((this.ajt != null)) {
+            if ((this.UpdateReferenceHostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateReferenceHostCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,11 +165,11 @@ namespace VimApi {
         }
         
         private void OnUpdateHostProfileOperationCompleted(object arg) {
-            // Nothing is passed on unless aju is set. Without it, errors from
+            // Nothing is passed on unless UpdateHostProfileCompleted is set. Without it, errors from
             // UpdateHostProfileAsync go unreported.
-            if ((this.aju != null)) {
+            if ((this.UpdateHostProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aju(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateHostProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,11 +206,11 @@ namespace VimApi {
         }
         
         private void OnValidateHostProfileOperationCompleted(object arg) {
-            // Nothing is passed on unless ajv is set. Without it, errors from
+            // Nothing is passed on unless ValidateHostProfileCompleted is set. Without it, errors from
             // ValidateHostProfileAsync go unreported.
-            if ((this.ajv != null)) {
+            if ((this.ValidateHostProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidateHostProfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,11 +261,11 @@ namespace VimApi {
         }
         
         private void OnExecuteHostProfileOperationCompleted(object arg) {
-            if ((this.ajw != null)) {
+            if ((this.ExecuteHostProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // ExecuteHostProfileCompletedEventArgs receives the whole Results array. The
                 // result sits at index 0, as in EndExecuteHostProfile.
-                this.ajw(this, new ExecuteHostProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExecuteHostProfileCompleted(this, new ExecuteHostProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace VimApi {
         private void OnApplyHostConfig_TaskOperationCompleted(object arg) {
             // ApplyHostConfig_TaskCompletedEventArgs gets the raw Results; index 0 holds the
             // ManagedObjectReference.
-            if ((this.ajx != null)) {
+            if ((this.ApplyHostConfig_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ajx(this, new ApplyHostConfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ApplyHostConfig_TaskCompleted(this, new ApplyHostConfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,11 +374,11 @@ namespace VimApi {
         }
         
         private void OnGenerateConfigTaskListOperationCompleted(object arg) {
-            if ((this.ajy != null)) {
+            if ((this.GenerateConfigTaskListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // GenerateConfigTaskListCompletedEventArgs gets the raw Results; index 0 holds the
                 // task list.
-                this.ajy(this, new GenerateConfigTaskListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GenerateConfigTaskListCompleted(this, new GenerateConfigTaskListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,11 +425,11 @@ namespace VimApi {
         }
         
         private void OnGenerateHostProfileTaskList_TaskOperationCompleted(object arg) {
-            if ((this.ajz != null)) {
+            if ((this.GenerateHostProfileTaskList_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // GenerateHostProfileTaskList_TaskCompletedEventArgs gets the raw Results; index 0
                 // holds the ManagedObjectReference.
-                this.ajz(this, new GenerateHostProfileTaskList_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GenerateHostProfileTaskList_TaskCompleted(this, new GenerateHostProfileTaskList_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,10 +474,10 @@ namespace VimApi {
         }
         
         private void OnQueryHostProfileMetadataOperationCompleted(object arg) {
-            if ((this.aka != null)) {
+            if ((this.QueryHostProfileMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Index 0 of Results holds the ProfileMetadata array, which may be null.
-                this.aka(this, new QueryHostProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryHostProfileMetadataCompleted(this, new QueryHostProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace VimApi {
         }
         
         private void OnQueryHostProfileCategoryMetadataOperationCompleted(object arg) {
-            if ((this.akb != null)) {
+            if ((this.QueryHostProfileCategoryMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Index 0 of Results holds the ProfileCategoryMetadata array, which may be null.
-                this.akb(this, new QueryHostProfileCategoryMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryHostProfileCategoryMetadataCompleted(this, new QueryHostProfileCategoryMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,10 +566,10 @@ namespace VimApi {
         }
         
         private void OnQueryHostProfileComponentMetadataOperationCompleted(object arg) {
-            if ((this.akc != null)) {
+            if ((this.QueryHostProfileComponentMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Index 0 of Results holds the ProfileComponentMetadata array, which may be null.
-                this.akc(this, new QueryHostProfileComponentMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryHostProfileComponentMetadataCompleted(this, new QueryHostProfileComponentMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,10 +610,10 @@ namespace VimApi {
         }
         
         private void OnQueryProfileStructureOperationCompleted(object arg) {
-            if ((this.akd != null)) {
+            if ((this.QueryProfileStructureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Index 0 of Results holds the ProfileProfileStructure, which may be null.
-                this.akd(this, new QueryProfileStructureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryProfileStructureCompleted(this, new QueryProfileStructureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -73,16 +73,16 @@ namespace VimApi {
         }
         
         private void OnCreateDefaultProfileOperationCompleted(object arg) {
-            // If akh, ake and their siblings are null, nothing is raised, and an Error carried in
+            // If RetrieveAnswerFileCompleted, CreateDefaultProfileCompleted and their siblings are null, nothing is raised, and an Error carried in
             // arg goes unobserved. The call itself has still run on the server.
-            if ((this.ake != null)) {
+            if ((this.CreateDefaultProfileCompleted != null)) {
                 // arg is what InvokeAsync posts for this operation, so the cast matches the type
                 // the protocol supplies.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on as received. The userState
                 // given to CreateDefaultProfileAsync comes back here, which is how concurrent
                 // calls can be told apart.
-                this.ake(this, new CreateDefaultProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateDefaultProfileCompleted(this, new CreateDefaultProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,10 +124,10 @@ namespace VimApi {
         }
         
         private void OnUpdateAnswerFile_TaskOperationCompleted(object arg) {
-            // Same pattern as the other completion handlers: nothing is raised when akf is null.
-            if ((this.akf != null)) {
+            // Same pattern as the other completion handlers: nothing is raised when UpdateAnswerFile_TaskCompleted is null.
+            if ((this.UpdateAnswerFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akf(this, new UpdateAnswerFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAnswerFile_TaskCompleted(this, new UpdateAnswerFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace VimApi {
         }
         
         private void OnValidateAnswerFileOperationCompleted(object arg) {
-            if ((this.akg != null)) {
+            if ((this.ValidateAnswerFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akg(this, new ValidateAnswerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidateAnswerFileCompleted(this, new ValidateAnswerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace VimApi {
         }
         
         private void OnRetrieveAnswerFileOperationCompleted(object arg) {
-            if ((this.akh != null)) {
+            if ((this.RetrieveAnswerFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akh(this, new RetrieveAnswerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveAnswerFileCompleted(this, new RetrieveAnswerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace VimApi {
         }
         
         private void OnRetrieveAnswerFileForProfileOperationCompleted(object arg) {
-            if ((this.aki != null)) {
+            if ((this.RetrieveAnswerFileForProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aki(this, new RetrieveAnswerFileForProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveAnswerFileForProfileCompleted(this, new RetrieveAnswerFileForProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace VimApi {
         }
         
         private void OnExportAnswerFile_TaskOperationCompleted(object arg) {
-            if ((this.akj != null)) {
+            if ((this.ExportAnswerFile_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akj(this, new ExportAnswerFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportAnswerFile_TaskCompleted(this, new ExportAnswerFile_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace VimApi {
         }
         
         private void OnCheckAnswerFileStatus_TaskOperationCompleted(object arg) {
-            if ((this.akk != null)) {
+            if ((this.CheckAnswerFileStatus_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akk(this, new CheckAnswerFileStatus_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckAnswerFileStatus_TaskCompleted(this, new CheckAnswerFileStatus_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace VimApi {
         }
         
         private void OnQueryAnswerFileStatusOperationCompleted(object arg) {
-            if ((this.akl != null)) {
+            if ((this.QueryAnswerFileStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akl(this, new QueryAnswerFileStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAnswerFileStatusCompleted(this, new QueryAnswerFileStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace VimApi {
         }
         
         private void OnCheckHostComplianceOperationCompleted(object arg) {
-            if ((this.akm != null)) {
+            if ((this.CheckHostComplianceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akm(this, new CheckHostComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckHostComplianceCompleted(this, new CheckHostComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace VimApi {
         }
         
         private void OnHostdQueryExpressionMetadataOperationCompleted(object arg) {
-            if ((this.akn != null)) {
+            if ((this.HostdQueryExpressionMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akn(this, new HostdQueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryExpressionMetadataCompleted(this, new HostdQueryExpressionMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace VimApi {
         }
         
         private void OnGetDefaultComplianceOperationCompleted(object arg) {
-            if ((this.ako != null)) {
+            if ((this.GetDefaultComplianceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ako(this, new GetDefaultComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDefaultComplianceCompleted(this, new GetDefaultComplianceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

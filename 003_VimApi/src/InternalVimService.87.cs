@@ -25,17 +25,17 @@ namespace VimApi {
         
         /// <summary>
         /// Runs on the synchronization context captured when InvokeAsync was called, for example
-        /// the UI thread of a forms application, not on the thread that received the reply. If akp
+        /// the UI thread of a forms application, not on the thread that received the reply. If HostdCreateDefaultProfileCompleted
         /// is null the outcome, failures included, is dropped without any signal.
         /// </summary>
         private void OnHostdCreateDefaultProfileOperationCompleted(object arg) {
-            if ((this.akp != null)) {
+            if ((this.HostdCreateDefaultProfileCompleted != null)) {
                 // InvokeAsync posts an InvokeCompletedEventArgs here, and this cast depends on
                 // that.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call arrives through Error and Cancelled rather than as an
                 // exception, so the handler has to check them before using the result.
-                this.akp(this, new HostdCreateDefaultProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdCreateDefaultProfileCompleted(this, new HostdCreateDefaultProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,13 +94,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Each completion handler reads its own field (akq here), so a handler stored for one
+        /// Each completion handler reads its own field (HostdQueryPolicyMetadataCompleted here), so a handler stored for one
         /// operation is never called for another.
         /// </summary>
         private void OnHostdQueryPolicyMetadataOperationCompleted(object arg) {
-            if ((this.akq != null)) {
+            if ((this.HostdQueryPolicyMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akq(this, new HostdQueryPolicyMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryPolicyMetadataCompleted(this, new HostdQueryPolicyMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,9 +141,9 @@ namespace VimApi {
         }
         
         private void OnQueryProfileMetadataOperationCompleted(object arg) {
-            if ((this.akr != null)) {
+            if ((this.QueryProfileMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akr(this, new QueryProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryProfileMetadataCompleted(this, new QueryProfileMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace VimApi {
         }
         
         private void OnHostdQueryProfileCategoryMetadataOperationCompleted(object arg) {
-            if ((this.aks != null)) {
+            if ((this.HostdQueryProfileCategoryMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aks(this, new HostdQueryProfileCategoryMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryProfileCategoryMetadataCompleted(this, new HostdQueryProfileCategoryMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace VimApi {
         }
         
         private void OnHostdQueryProfileComponentMetadataOperationCompleted(object arg) {
-            if ((this.akt != null)) {
+            if ((this.HostdQueryProfileComponentMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akt(this, new HostdQueryProfileComponentMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryProfileComponentMetadataCompleted(this, new HostdQueryProfileComponentMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace VimApi {
         }
         
         private void OnProfileManagerInternalExecuteOperationCompleted(object arg) {
-            if ((this.aku != null)) {
+            if ((this.ProfileManagerInternalExecuteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aku(this, new ProfileManagerInternalExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProfileManagerInternalExecuteCompleted(this, new ProfileManagerInternalExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace VimApi {
         }
         
         private void OnBookKeepOperationCompleted(object arg) {
-            if ((this.akv != null)) {
+            if ((this.BookKeepCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akv(this, new BookKeepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BookKeepCompleted(this, new BookKeepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace VimApi {
         }
         
         private void OnRetrieveProfileDescriptionOperationCompleted(object arg) {
-            if ((this.akw != null)) {
+            if ((this.RetrieveProfileDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akw(this, new RetrieveProfileDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveProfileDescriptionCompleted(this, new RetrieveProfileDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace VimApi {
         }
         
         private void OnUpdateTaskConfigSpecOperationCompleted(object arg) {
-            if ((this.akx != null)) {
+            if ((this.UpdateTaskConfigSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akx(this, new UpdateTaskConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateTaskConfigSpecCompleted(this, new UpdateTaskConfigSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace VimApi {
         }
         
         private void OnHostdGenerateHostProfileTaskList_TaskOperationCompleted(object arg) {
-            if ((this.aky != null)) {
+            if ((this.HostdGenerateHostProfileTaskList_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aky(this, new HostdGenerateHostProfileTaskList_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdGenerateHostProfileTaskList_TaskCompleted(this, new HostdGenerateHostProfileTaskList_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace VimApi {
         }
         
         private void OnRetrieveProfileOperationCompleted(object arg) {
-            if ((this.akz != null)) {
+            if ((this.RetrieveProfileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.akz(this, new RetrieveProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveProfileCompleted(this, new RetrieveProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace VimApi {
         }
         
         private void OnPrepareExportOperationCompleted(object arg) {
-            if ((this.ala != null)) {
+            if ((this.PrepareExportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ala(this, new PrepareExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PrepareExportCompleted(this, new PrepareExportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -70,14 +70,14 @@ namespace VimApi {
         }
         
         private void OnVpxdProfileManagerQueryUserInputPolicyOptionsOperationCompleted(object arg) {
-            if ((this.alb != null)) {
+            if ((this.VpxdProfileManagerQueryUserInputPolicyOptionsCompleted != null)) {
                 // InvokeAsync hands its completion callback an InvokeCompletedEventArgs. Any other
                 // argument type would throw InvalidCastException here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When alb is null, the finished call is dropped, including any Error it carries.
+                // When VpxdProfileManagerQueryUserInputPolicyOptionsCompleted is null, the finished call is dropped, including any Error it carries.
                 // A failed call then goes unnoticed unless a handler was attached before
                 // completion.
-                this.alb(this, new VpxdProfileManagerQueryUserInputPolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VpxdProfileManagerQueryUserInputPolicyOptionsCompleted(this, new VpxdProfileManagerQueryUserInputPolicyOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,10 +118,10 @@ namespace VimApi {
         }
         
         private void OnHostdQueryProfileStructureOperationCompleted(object arg) {
-            // When alc is null, the returned structure and any Error are dropped.
-            if ((this.alc != null)) {
+            // When HostdQueryProfileStructureCompleted is null, the returned structure and any Error are dropped.
+            if ((this.HostdQueryProfileStructureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alc(this, new HostdQueryProfileStructureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdQueryProfileStructureCompleted(this, new HostdQueryProfileStructureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,11 +170,11 @@ namespace VimApi {
         }
         
         private void OnHostdApplyHostConfig_TaskOperationCompleted(object arg) {
-            if ((this.ald != null)) {
+            if ((this.HostdApplyHostConfig_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // ald is checked for null just like alb. With no handler, both the returned
+                // HostdApplyHostConfig_TaskCompleted is checked for null just like VpxdProfileManagerQueryUserInputPolicyOptionsCompleted. With no handler, both the returned
                 // reference and any Error are lost.
-                this.ald(this, new HostdApplyHostConfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HostdApplyHostConfig_TaskCompleted(this, new HostdApplyHostConfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,11 +218,11 @@ namespace VimApi {
         }
         
         private void OnQueryStateOperationCompleted(object arg) {
-            if ((this.ale != null)) {
+            if ((this.QueryStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // ale receives QueryStateCompletedEventArgs built from the raw Results array. A
-                // null ale drops both the state and any Error.
-                this.ale(this, new QueryStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // QueryStateCompleted receives QueryStateCompletedEventArgs built from the raw Results array. A
+                // null QueryStateCompleted drops both the state and any Error.
+                this.QueryStateCompleted(this, new QueryStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,12 +263,12 @@ namespace VimApi {
         }
         
         private void OnRemoveScheduledTaskOperationCompleted(object arg) {
-            if ((this.alf != null)) {
+            if ((this.RemoveScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so plain AsyncCompletedEventArgs is used. It
                 // carries only the error, the cancel flag and the user state; Results is not
                 // passed on.
-                this.alf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,11 +312,11 @@ namespace VimApi {
         }
         
         private void OnReconfigureScheduledTaskOperationCompleted(object arg) {
-            if ((this.alg != null)) {
+            if ((this.ReconfigureScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // A void result again uses AsyncCompletedEventArgs. When alg is null, Error is
+                // A void result again uses AsyncCompletedEventArgs. When ReconfigureScheduledTaskCompleted is null, Error is
                 // lost with it.
-                this.alg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,11 +355,11 @@ namespace VimApi {
         }
         
         private void OnRunScheduledTaskOperationCompleted(object arg) {
-            if ((this.alh != null)) {
+            if ((this.RunScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When alh is null, the outcome of the run request, including any Error, is
+                // When RunScheduledTaskCompleted is null, the outcome of the run request, including any Error, is
                 // dropped.
-                this.alh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RunScheduledTaskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,11 +409,11 @@ namespace VimApi {
         }
         
         private void OnCreateScheduledTaskOperationCompleted(object arg) {
-            if ((this.ali != null)) {
+            if ((this.CreateScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When ali is null, the created reference is dropped. The task may still exist on
+                // When CreateScheduledTaskCompleted is null, the created reference is dropped. The task may still exist on
                 // the server with no handle kept here.
-                this.ali(this, new CreateScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateScheduledTaskCompleted(this, new CreateScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,11 +460,11 @@ namespace VimApi {
         }
         
         private void OnRetrieveEntityScheduledTaskOperationCompleted(object arg) {
-            if ((this.alj != null)) {
+            if ((this.RetrieveEntityScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // RetrieveEntityScheduledTaskCompletedEventArgs receives the whole Results array.
-                // When alj is null, it is dropped.
-                this.alj(this, new RetrieveEntityScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // When RetrieveEntityScheduledTaskCompleted is null, it is dropped.
+                this.RetrieveEntityScheduledTaskCompleted(this, new RetrieveEntityScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,10 +514,10 @@ namespace VimApi {
         }
         
         private void OnCreateObjectScheduledTaskOperationCompleted(object arg) {
-            if ((this.alk != null)) {
+            if ((this.CreateObjectScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When alk is null, the returned reference and any Error are dropped.
-                this.alk(this, new CreateObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // When CreateObjectScheduledTaskCompleted is null, the returned reference and any Error are dropped.
+                this.CreateObjectScheduledTaskCompleted(this, new CreateObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,12 +562,12 @@ namespace VimApi {
         }
         
         private void OnRetrieveObjectScheduledTaskOperationCompleted(object arg) {
-            if ((this.alm != null)) {
+            if ((this.RetrieveObjectScheduledTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // alm gets the raw Results array wrapped in
-                // RetrieveObjectScheduledTaskCompletedEventArgs. When alm is null, the list is
+                // RetrieveObjectScheduledTaskCompleted gets the raw Results array wrapped in
+                // RetrieveObjectScheduledTaskCompletedEventArgs. When RetrieveObjectScheduledTaskCompleted is null, the list is
                 // dropped.
-                this.alm(this, new RetrieveObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveObjectScheduledTaskCompleted(this, new RetrieveObjectScheduledTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,10 +616,10 @@ namespace VimApi {
         }
         
         private void OnOpenInventoryViewFolderOperationCompleted(object arg) {
-            if ((this.aln != null)) {
+            if ((this.OpenInventoryViewFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // When aln is null, the completion, including any Error, is dropped.
-                this.aln(this, new OpenInventoryViewFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // When OpenInventoryViewFolderCompleted is null, the completion, including any Error, is dropped.
+                this.OpenInventoryViewFolderCompleted(this, new OpenInventoryViewFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

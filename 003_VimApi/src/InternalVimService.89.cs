@@ -79,18 +79,18 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs once per finished call. If nothing is attached to amc, the result is dropped
+        /// Runs once per finished call. If nothing is attached to RetrieveMetadataCompleted, the result is dropped
         /// without notice, and so is any fault. A fault never throws here; it travels in the Error
         /// property of the arguments.
         /// </summary>
         private void OnRetrieveMetadataOperationCompleted(object arg) {
-            if ((this.amc != null)) {
+            if ((this.RetrieveMetadataCompleted != null)) {
                 // arg comes from InvokeAsync, which hands this callback an
                 // InvokeCompletedEventArgs, so the cast holds for calls started above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed over as received. Error, Cancelled and UserState come straight
                 // from InvokeAsync.
-                this.amc(this, new RetrieveMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveMetadataCompleted(this, new RetrieveMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace VimApi {
         }
         
         private void OnRetrieveAllMetadataOperationCompleted(object arg) {
-            if ((this.amd != null)) {
+            if ((this.RetrieveAllMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amd(this, new RetrieveAllMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveAllMetadataCompleted(this, new RetrieveAllMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace VimApi {
         }
         
         private void OnClearMetadataOperationCompleted(object arg) {
-            if ((this.ame != null)) {
+            if ((this.ClearMetadataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ame(this, new ClearMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClearMetadataCompleted(this, new ClearMetadataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,11 +229,11 @@ namespace VimApi {
         }
         
         private void OnCreateNamespaceOperationCompleted(object arg) {
-            if ((this.amf != null)) {
+            if ((this.CreateNamespaceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations complete with a plain AsyncCompletedEventArgs. There is no
                 // result to carry, only Error, Cancelled and UserState.
-                this.amf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateNamespaceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace VimApi {
         }
         
         private void OnDeleteNamespaceOperationCompleted(object arg) {
-            if ((this.amg != null)) {
+            if ((this.DeleteNamespaceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteNamespaceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace VimApi {
         }
         
         private void OnDeleteAllNamespacesOperationCompleted(object arg) {
-            if ((this.amh != null)) {
+            if ((this.DeleteAllNamespacesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAllNamespacesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace VimApi {
         }
         
         private void OnUpdateNamespaceOperationCompleted(object arg) {
-            if ((this.ami != null)) {
+            if ((this.UpdateNamespaceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ami(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateNamespaceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace VimApi {
         }
         
         private void OnQueryNamespaceOperationCompleted(object arg) {
-            if ((this.amj != null)) {
+            if ((this.QueryNamespaceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amj(this, new QueryNamespaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryNamespaceCompleted(this, new QueryNamespaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace VimApi {
         }
         
         private void OnListNamespacesOperationCompleted(object arg) {
-            if ((this.amk != null)) {
+            if ((this.ListNamespacesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amk(this, new ListNamespacesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListNamespacesCompleted(this, new ListNamespacesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,9 +503,9 @@ namespace VimApi {
         }
         
         private void OnSendEventToGuestOperationCompleted(object arg) {
-            if ((this.aml != null)) {
+            if ((this.SendEventToGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aml(this, new SendEventToGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendEventToGuestCompleted(this, new SendEventToGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace VimApi {
         }
         
         private void OnFetchEventsFromGuestOperationCompleted(object arg) {
-            if ((this.amm != null)) {
+            if ((this.FetchEventsFromGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amm(this, new FetchEventsFromGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FetchEventsFromGuestCompleted(this, new FetchEventsFromGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace VimApi {
         }
         
         private void OnUpdateDataOperationCompleted(object arg) {
-            if ((this.amn != null)) {
+            if ((this.UpdateDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

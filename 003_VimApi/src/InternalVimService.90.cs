@@ -43,15 +43,15 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If nothing is subscribed to amo, the completion is dropped and any Error it carries is
+        /// If nothing is subscribed to RetrieveDataCompleted, the completion is dropped and any Error it carries is
         /// never raised anywhere.
         /// </summary>
         private void OnRetrieveDataOperationCompleted(object arg) {
-            if ((this.amo != null)) {
+            if ((this.RetrieveDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. The raw Results
                 // array goes to RetrieveDataCompletedEventArgs rather than being cast here.
-                this.amo(this, new RetrieveDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveDataCompleted(this, new RetrieveDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,14 +106,14 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// With no subscriber on amp, a completion that carries an error is lost.
+        /// With no subscriber on PauseCompleted, a completion that carries an error is lost.
         /// </summary>
         private void OnPauseOperationCompleted(object arg) {
-            if ((this.amp != null)) {
+            if ((this.PauseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Pause returns nothing, so plain AsyncCompletedEventArgs are raised with no
                 // Results.
-                this.amp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PauseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,12 +148,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// With no subscriber on amq, errors from UnpauseAsync are dropped.
+        /// With no subscriber on UnpauseCompleted, errors from UnpauseAsync are dropped.
         /// </summary>
         private void OnUnpauseOperationCompleted(object arg) {
-            if ((this.amq != null)) {
+            if ((this.UnpauseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnpauseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,12 +203,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// With no subscriber on amr, a returned reference and any error are both discarded.
+        /// With no subscriber on PowerOnPaused_TaskCompleted, a returned reference and any error are both discarded.
         /// </summary>
         private void OnPowerOnPaused_TaskOperationCompleted(object arg) {
-            if ((this.amr != null)) {
+            if ((this.PowerOnPaused_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amr(this, new PowerOnPaused_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PowerOnPaused_TaskCompleted(this, new PowerOnPaused_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace VimApi {
         }
         
         private void OnRevertToSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.ams != null)) {
+            if ((this.RevertToSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ams(this, new RevertToSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RevertToSnapshot_TaskCompleted(this, new RevertToSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace VimApi {
         }
         
         private void OnRemoveSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.amt != null)) {
+            if ((this.RemoveSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amt(this, new RemoveSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveSnapshot_TaskCompleted(this, new RemoveSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,9 +364,9 @@ namespace VimApi {
         }
         
         private void OnRenameSnapshotOperationCompleted(object arg) {
-            if ((this.amu != null)) {
+            if ((this.RenameSnapshotCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameSnapshotCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace VimApi {
         }
         
         private void OnCreateLinkedClone_TaskOperationCompleted(object arg) {
-            if ((this.amv != null)) {
+            if ((this.CreateLinkedClone_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amv(this, new CreateLinkedClone_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateLinkedClone_TaskCompleted(this, new CreateLinkedClone_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace VimApi {
         }
         
         private void OnExportSnapshotOperationCompleted(object arg) {
-            if ((this.amw != null)) {
+            if ((this.ExportSnapshotCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amw(this, new ExportSnapshotCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportSnapshotCompleted(this, new ExportSnapshotCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +512,9 @@ namespace VimApi {
         }
         
         private void OnCheckCompatibility_TaskOperationCompleted(object arg) {
-            if ((this.amx != null)) {
+            if ((this.CheckCompatibility_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amx(this, new CheckCompatibility_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckCompatibility_TaskCompleted(this, new CheckCompatibility_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -561,9 +561,9 @@ namespace VimApi {
         }
         
         private void OnCheckVMCompatibility_TaskOperationCompleted(object arg) {
-            if ((this.amy != null)) {
+            if ((this.CheckVMCompatibility_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amy(this, new CheckVMCompatibility_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckVMCompatibility_TaskCompleted(this, new CheckVMCompatibility_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace VimApi {
         }
         
         private void OnQueryVMotionCompatibilityEx_TaskOperationCompleted(object arg) {
-            if ((this.amz != null)) {
+            if ((this.QueryVMotionCompatibilityEx_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amz(this, new QueryVMotionCompatibilityEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryVMotionCompatibilityEx_TaskCompleted(this, new QueryVMotionCompatibilityEx_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -63,14 +63,14 @@ namespace VimApi {
         }
         
         private void OnCheckMigrate_TaskOperationCompleted(object arg) {
-            // ana is read when the reply arrives, not when the call is made. If nothing is
+            // CheckMigrate_TaskCompleted is read when the reply arrives, not when the call is made. If nothing is
             // attached by then, the reply is dropped, and any error in it is dropped too.
-            if ((this.ana != null)) {
+            if ((this.CheckMigrate_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs. Results, Error, Cancelled and UserState are passed on
                 // without change.
-                this.ana(this, new CheckMigrate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckMigrate_TaskCompleted(this, new CheckMigrate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -124,9 +124,9 @@ namespace VimApi {
         }
         
         private void OnCheckRelocate_TaskOperationCompleted(object arg) {
-            if ((this.anb != null)) {
+            if ((this.CheckRelocate_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anb(this, new CheckRelocate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckRelocate_TaskCompleted(this, new CheckRelocate_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -180,9 +180,9 @@ namespace VimApi {
         }
         
         private void OnCheckClone_TaskOperationCompleted(object arg) {
-            if ((this.anc != null)) {
+            if ((this.CheckClone_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anc(this, new CheckClone_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckClone_TaskCompleted(this, new CheckClone_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,12 +237,12 @@ namespace VimApi {
         }
         
         private void OnAddGuestAliasOperationCompleted(object arg) {
-            if ((this.ane != null)) {
+            if ((this.AddGuestAliasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // AddGuestAlias has no return value, so only the error, the cancel flag and
                 // UserState reach the handler. A failure shows up in Error rather than being
                 // thrown.
-                this.ane(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddGuestAliasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace VimApi {
         private void OnRemoveGuestAliasOperationCompleted(object arg) {
             // RemoveGuestAlias returns nothing, so its handler receives only Error, Cancelled and
             // UserState. A fault is reported through Error.
-            if ((this.anf != null)) {
+            if ((this.RemoveGuestAliasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveGuestAliasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace VimApi {
         }
         
         private void OnRemoveGuestAliasByCertOperationCompleted(object arg) {
-            if ((this.ang != null)) {
+            if ((this.RemoveGuestAliasByCertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ang(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveGuestAliasByCertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,11 +389,11 @@ namespace VimApi {
         }
         
         private void OnListGuestAliasesOperationCompleted(object arg) {
-            if ((this.anh != null)) {
+            if ((this.ListGuestAliasesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives the deserialized GuestAliases array inside
                 // ListGuestAliasesCompletedEventArgs, together with Error and UserState.
-                this.anh(this, new ListGuestAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListGuestAliasesCompleted(this, new ListGuestAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace VimApi {
         }
         
         private void OnListGuestMappedAliasesOperationCompleted(object arg) {
-            if ((this.ani != null)) {
+            if ((this.ListGuestMappedAliasesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ani(this, new ListGuestMappedAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListGuestMappedAliasesCompleted(this, new ListGuestMappedAliasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace VimApi {
         }
         
         private void OnValidateCredentialsInGuestOperationCompleted(object arg) {
-            if ((this.anj != null)) {
+            if ((this.ValidateCredentialsInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidateCredentialsInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,11 +540,11 @@ namespace VimApi {
         }
         
         private void OnAcquireCredentialsInGuestOperationCompleted(object arg) {
-            if ((this.ank != null)) {
+            if ((this.AcquireCredentialsInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The GuestAuthentication from the reply reaches the handler through
                 // AcquireCredentialsInGuestCompletedEventArgs, not as a return value.
-                this.ank(this, new AcquireCredentialsInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AcquireCredentialsInGuestCompleted(this, new AcquireCredentialsInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,9 +584,9 @@ namespace VimApi {
         }
         
         private void OnReleaseCredentialsInGuestOperationCompleted(object arg) {
-            if ((this.anl != null)) {
+            if ((this.ReleaseCredentialsInGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReleaseCredentialsInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

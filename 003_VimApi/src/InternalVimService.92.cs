@@ -46,13 +46,13 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     /// context captured when InvokeAsync was called. It is never called directly.
     /// </summary>
     private void OnMakeDirectoryInGuestOperationCompleted(object arg) {
-        // When nothing is attached to anm, the completion is dropped silently. Any fault in
+        // When nothing is attached to MakeDirectoryInGuestCompleted, the completion is dropped silently. Any fault in
         // invokeArgs.Error is then never seen.
-        if ((this.anm != null)) {
+        if ((this.MakeDirectoryInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The operation has no return value, so only the error, the cancelled flag and the
             // user state are passed on. invokeArgs.Results is not used.
-            this.anm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.MakeDirectoryInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -103,10 +103,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnDeleteFileInGuestOperationCompleted(object arg) {
-        // With no handler attached to ann, the outcome, including any error, is discarded.
-        if ((this.ann != null)) {
+        // With no handler attached to DeleteFileInGuestCompleted, the outcome, including any error, is discarded.
+        if ((this.DeleteFileInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ann(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteFileInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -159,10 +159,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnDeleteDirectoryInGuestOperationCompleted(object arg) {
-        // Nothing is raised unless ano has a handler.
-        if ((this.ano != null)) {
+        // Nothing is raised unless DeleteDirectoryInGuestCompleted has a handler.
+        if ((this.DeleteDirectoryInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ano(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteDirectoryInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -215,10 +215,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnMoveDirectoryInGuestOperationCompleted(object arg) {
-        // Without a handler on anp, the completion and any error are lost.
-        if ((this.anp != null)) {
+        // Without a handler on MoveDirectoryInGuestCompleted, the completion and any error are lost.
+        if ((this.MoveDirectoryInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.anp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.MoveDirectoryInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -273,10 +273,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnMoveFileInGuestOperationCompleted(object arg) {
-        // The event fires only when anq has a handler.
-        if ((this.anq != null)) {
+        // The event fires only when MoveFileInGuestCompleted has a handler.
+        if ((this.MoveFileInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.anq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.MoveFileInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -335,11 +335,11 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnCreateTemporaryFileInGuestOperationCompleted(object arg) {
-        // A handler on anr receives the result through
+        // A handler on CreateTemporaryFileInGuestCompleted receives the result through
         // CreateTemporaryFileInGuestCompletedEventArgs, not as a return value.
-        if ((this.anr != null)) {
+        if ((this.CreateTemporaryFileInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.anr(this, new CreateTemporaryFileInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CreateTemporaryFileInGuestCompleted(this, new CreateTemporaryFileInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -398,10 +398,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnCreateTemporaryDirectoryInGuestOperationCompleted(object arg) {
-        // When ans has no handler, the created directory's path is never delivered to anyone.
-        if ((this.ans != null)) {
+        // When CreateTemporaryDirectoryInGuestCompleted has no handler, the created directory's path is never delivered to anyone.
+        if ((this.CreateTemporaryDirectoryInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ans(this, new CreateTemporaryDirectoryInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CreateTemporaryDirectoryInGuestCompleted(this, new CreateTemporaryDirectoryInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -481,9 +481,9 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
         // The Results in invokeArgs are handed on to ListFilesInGuestCompletedEventArgs for typed
         // access. If invokeArgs.Error is set, reading them from there is expected to fail rather
         // than yield a value.
-        if ((this.ant != null)) {
+        if ((this.ListFilesInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ant(this, new ListFilesInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ListFilesInGuestCompleted(this, new ListFilesInGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -534,10 +534,10 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnChangeFileAttributesInGuestOperationCompleted(object arg) {
-        // Nothing is raised and errors are not surfaced unless anu has a handler.
-        if ((this.anu != null)) {
+        // Nothing is raised and errors are not surfaced unless ChangeFileAttributesInGuestCompleted has a handler.
+        if ((this.ChangeFileAttributesInGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.anu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ChangeFileAttributesInGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -589,11 +589,11 @@ public partial class InternalVimService : System.Web.Services.Protocols.SoapHttp
     }
     
     private void OnInitiateFileTransferFromGuestOperationCompleted(object arg) {
-        // A handler on anv gets the transfer information through
+        // A handler on InitiateFileTransferFromGuestCompleted gets the transfer information through
         // InitiateFileTransferFromGuestCompletedEventArgs.
-        if ((this.anv != null)) {
+        if ((this.InitiateFileTransferFromGuestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.anv(this, new InitiateFileTransferFromGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.InitiateFileTransferFromGuestCompleted(this, new InitiateFileTransferFromGuestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

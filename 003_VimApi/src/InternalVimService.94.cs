@@ -52,6 +52,7 @@ namespace VimApi {
         }
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EvteToDVSHealthCheckConfig))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -106,6 +107,8 @@ namespace VimApi {
         }
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EvteToDVSTeamingHealthCheckConfig))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EvteToDVSVlanMtuHealthCheckConfig))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -682,6 +685,10 @@ namespace VimApi {
         }
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalDatastoreInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NasDatastoreInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VvolDatastoreInfo))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -955,6 +962,7 @@ namespace VimApi {
         }
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterConfigInfoEx))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]

@@ -32,9 +32,9 @@ namespace VimApi {
         /// dropped.
         /// </summary>
         private void OnUpdateEntityOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.UpdateEntityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jf(this, new UpdateEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateEntityCompleted(this, new UpdateEntityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -103,9 +103,9 @@ namespace VimApi {
         /// raised when the checked field is null.
         /// </summary>
         private void OnUpdateEntitiesPropertiesOperationCompleted(object arg) {
-            if ((this.jg != null)) {
+            if ((this.UpdateEntitiesPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jg(this, new UpdateEntitiesPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateEntitiesPropertiesCompleted(this, new UpdateEntitiesPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -154,9 +154,9 @@ namespace VimApi {
         }
         
         private void OnQueryEntityLicenseDataOperationCompleted(object arg) {
-            if ((this.jh != null)) {
+            if ((this.QueryEntityLicenseDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jh(this, new QueryEntityLicenseDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryEntityLicenseDataCompleted(this, new QueryEntityLicenseDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -206,9 +206,9 @@ namespace VimApi {
         }
         
         private void OnQueryAssociatedLicenseDataOperationCompleted(object arg) {
-            if ((this.ji != null)) {
+            if ((this.QueryAssociatedLicenseDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ji(this, new QueryAssociatedLicenseDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryAssociatedLicenseDataCompleted(this, new QueryAssociatedLicenseDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -257,11 +257,11 @@ namespace VimApi {
         }
         
         private void OnUpdateAssociatedLicenseDataOperationCompleted(object arg) {
-            if ((this.jj != null)) {
+            if ((this.UpdateAssociatedLicenseDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations that return nothing use plain AsyncCompletedEventArgs, which carries
                 // only Error, Cancelled and UserState.
-                this.jj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAssociatedLicenseDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -305,11 +305,11 @@ namespace VimApi {
         }
         
         private void OnApplyAssociatedLicenseDataOperationCompleted(object arg) {
-            if ((this.jk != null)) {
+            if ((this.ApplyAssociatedLicenseDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only Error, Cancelled and UserState are passed on. An
                 // unhandled Error here goes unseen by the caller.
-                this.jk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ApplyAssociatedLicenseDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -354,9 +354,9 @@ namespace VimApi {
         }
         
         private void OnQuerySupportedFeaturesOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.QuerySupportedFeaturesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new QuerySupportedFeaturesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QuerySupportedFeaturesCompleted(this, new QuerySupportedFeaturesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -400,9 +400,9 @@ namespace VimApi {
         }
         
         private void OnQueryLicenseSourceAvailabilityOperationCompleted(object arg) {
-            if ((this.jm != null)) {
+            if ((this.QueryLicenseSourceAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryLicenseSourceAvailabilityCompleted(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -447,9 +447,9 @@ namespace VimApi {
         }
         
         private void OnQueryLicenseUsageOperationCompleted(object arg) {
-            if ((this.jn != null)) {
+            if ((this.QueryLicenseUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryLicenseUsageCompleted(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -495,10 +495,10 @@ namespace VimApi {
         }
         
         private void OnSetLicenseEditionOperationCompleted(object arg) {
-            if ((this.jo != null)) {
+            if ((this.SetLicenseEditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The edition change returns nothing, so the event args carry no Results.
-                this.jo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetLicenseEditionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -548,10 +548,10 @@ namespace VimApi {
         }
         
         private void OnCheckLicenseFeatureOperationCompleted(object arg) {
-            if ((this.jp != null)) {
+            if ((this.CheckLicenseFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args carry Results, so the bool reply reaches the handler.
-                this.jp(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -600,9 +600,9 @@ namespace VimApi {
         }
         
         private void OnEnableFeatureOperationCompleted(object arg) {
-            if ((this.jq != null)) {
+            if ((this.EnableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jq(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -652,11 +652,11 @@ namespace VimApi {
         }
         
         private void OnDisableFeatureOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.DisableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Nothing is raised when the checked field is null, so the outcome, including
                 // Error, is dropped.
-                this.jr(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableFeatureCompleted(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -794,6 +794,7 @@ namespace VimApi {
         }
     }
     
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WinNetBIOSConfigInfo))]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]

@@ -266,6 +266,8 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DvsHostVNicProfile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DvsServiceConsoleVNicProfile))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -432,6 +434,9 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostPortGroupProfile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceConsolePortGroupProfile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmPortGroupProfile))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -839,6 +844,8 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileCompositeExpression))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileSimpleExpression))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -1006,6 +1013,8 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnswerFileOptionsCreateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnswerFileSerializedCreateSpec))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]

@@ -25,17 +25,17 @@ namespace VimApi {
 		}
 		
 		private void OnDownloadHostConfigOperationCompleted(object arg) {
-			// Completion is raised only when ks is not null. Otherwise the result is dropped
+			// Completion is raised only when DownloadHostConfigCompleted is not null. Otherwise the result is dropped
 			// without notice, including any SOAP fault or transport error, so a failed call with
 			// no subscriber leaves no trace.
-			if ((this.ks != null)) {
+			if ((this.DownloadHostConfigCompleted != null)) {
 				// The cast holds because this method is only ever handed to InvokeAsync as its
 				// completion callback.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results[0] carries the return value. Error, Cancelled and UserState are
 				// forwarded unchanged so the subscriber can tell a fault or cancellation from a
 				// real result.
-				this.ks(this, new DownloadHostConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DownloadHostConfigCompleted(this, new DownloadHostConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -91,12 +91,12 @@ namespace VimApi {
 		}
 		
 		private void OnDownloadVMXConfigOperationCompleted(object arg) {
-			// Same rule as the other completions: when kt is null, the downloaded bytes and any
+			// Same rule as the other completions: when DownloadVMXConfigCompleted is null, the downloaded bytes and any
 			// error are discarded.
-			if ((this.kt != null)) {
+			if ((this.DownloadVMXConfigCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The event args wrap the whole Results array, with the byte array at index 0.
-				this.kt(this, new DownloadVMXConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DownloadVMXConfigCompleted(this, new DownloadVMXConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -152,10 +152,10 @@ namespace VimApi {
 		}
 		
 		private void OnAnnotateOstOperationCompleted(object arg) {
-			// When ku is null, the annotation result and any fault are lost.
-			if ((this.ku != null)) {
+			// When AnnotateOstCompleted is null, the annotation result and any fault are lost.
+			if ((this.AnnotateOstCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ku(this, new AnnotateOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AnnotateOstCompleted(this, new AnnotateOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -202,11 +202,11 @@ namespace VimApi {
 		}
 		
 		private void OnValidateInstantiationOstOperationCompleted(object arg) {
-			if ((this.kv != null)) {
+			if ((this.ValidateInstantiationOstCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Void operations complete with plain AsyncCompletedEventArgs, which carry Error
 				// and Cancelled but no result. A null Error is the only sign of success.
-				this.kv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ValidateInstantiationOstCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -251,11 +251,11 @@ namespace VimApi {
 		}
 		
 		private void OnRegisterEntitiesOperationCompleted(object arg) {
-			if ((this.kw != null)) {
+			if ((this.RegisterEntitiesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				// As with the other void operations, kw receives only the error and cancellation
+				// As with the other void operations, RegisterEntitiesCompleted receives only the error and cancellation
 				// state.
-				this.kw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RegisterEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -301,9 +301,9 @@ namespace VimApi {
 		}
 		
 		private void OnUnregisterEntitiesOperationCompleted(object arg) {
-			if ((this.kx != null)) {
+			if ((this.UnregisterEntitiesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.kx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UnregisterEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -351,9 +351,9 @@ namespace VimApi {
 		}
 		
 		private void OnCloneEntitiesOperationCompleted(object arg) {
-			if ((this.ky != null)) {
+			if ((this.CloneEntitiesCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ky(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.CloneEntitiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -400,10 +400,10 @@ namespace VimApi {
 		}
 		
 		private void OnPopulateEntityOstOperationCompleted(object arg) {
-			if ((this.kz != null)) {
+			if ((this.PopulateEntityOstCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				// Results[0] holds the populated result. When kz is null it is discarded.
-				this.kz(this, new PopulateEntityOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				// Results[0] holds the populated result. When PopulateEntityOstCompleted is null it is discarded.
+				this.PopulateEntityOstCompleted(this, new PopulateEntityOstCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -451,9 +451,9 @@ namespace VimApi {
 		}
 		
 		private void OnRetrievePublicOvfEnvironmentSectionsOperationCompleted(object arg) {
-			if ((this.la != null)) {
+			if ((this.RetrievePublicOvfEnvironmentSectionsCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.la(this, new RetrievePublicOvfEnvironmentSectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RetrievePublicOvfEnvironmentSectionsCompleted(this, new RetrievePublicOvfEnvironmentSectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -502,9 +502,9 @@ namespace VimApi {
 		}
 		
 		private void OnNotifyPowerOnOperationCompleted(object arg) {
-			if ((this.lb != null)) {
+			if ((this.NotifyPowerOnCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lb(this, new NotifyPowerOnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.NotifyPowerOnCompleted(this, new NotifyPowerOnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -558,10 +558,10 @@ namespace VimApi {
 		}
 		
 		private void OnValidateHostOperationCompleted(object arg) {
-			// When lc is null, the validation result and any error are dropped.
-			if ((this.lc != null)) {
+			// When ValidateHostCompleted is null, the validation result and any error are dropped.
+			if ((this.ValidateHostCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lc(this, new ValidateHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ValidateHostCompleted(this, new ValidateHostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -608,10 +608,10 @@ namespace VimApi {
 		}
 		
 		private void OnParseDescriptorOperationCompleted(object arg) {
-			// When ld is null, the parse result is discarded.
-			if ((this.ld != null)) {
+			// When ParseDescriptorCompleted is null, the parse result is discarded.
+			if ((this.ParseDescriptorCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ld(this, new ParseDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ParseDescriptorCompleted(this, new ParseDescriptorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -142,6 +142,7 @@ namespace VimApi {
         }
     }
 
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVSCreateSpec))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1252,6 +1253,8 @@ namespace VimApi {
         }
     }
 
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualSwitchManagerHostContainerFilter))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DistributedVirtualSwitchManagerHostDvsMembershipFilter))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

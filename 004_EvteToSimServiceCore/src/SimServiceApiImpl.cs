@@ -15,15 +15,12 @@ using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Security;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.Config;
 using EvteTo.Sim.Fault;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.BackupRestore;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.LockManager;
-using EvteTo.Sim.ServiceCore.Logger;
-using EvteTo.Sim.ServiceCore.Message;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.ServiceCore.Replication;
@@ -373,10 +370,10 @@ namespace EvteTo.Sim.ServiceCore
             mLog.Log("PerformInitialCleanup: no incomplete task needs to be cleaned up.");
          }
 
-         // Runs even when no incomplete tasks were found. isStartupTask marks this sweep as the
-         // startup pass, and the session cookie is not treated as expired.
-         ReplicationManager.Instance.CleanupAllUnusedReplicas(sessionCookieExpired: false,
-                                                              isStartupTask: true);
+         // Runs even when no incomplete tasks were found. cleanupOnStart marks this sweep as the
+         // startup pass, and the call does not block.
+         ReplicationManager.Instance.CleanupAllUnusedReplicas(blocking: false,
+                                                              cleanupOnStart: true);
       }
 
       /// <summary>
@@ -1283,7 +1280,7 @@ namespace EvteTo.Sim.ServiceCore
                               new CommonException.InvalidParameterException(
                                     "CreateSviClones failed due to database error.",
                                     "cSpec",
-                                    CommonException.InvalidParameterException.Reason.NotUnique));
+                                    CommonException.InvalidParameterException.Reason.AlreadyExists));
             }
             else
             {
@@ -2133,7 +2130,7 @@ namespace EvteTo.Sim.ServiceCore
                if (adConfigEntryDo == null)
                {
                   throw new CommonException.InvalidParameterException(
-                     "adConfigId", CommonException.InvalidParameterException.Reason.MissingValue);
+                     "adConfigId", CommonException.InvalidParameterException.Reason.NullOrEmpty);
                }
 
                using (var dummy = new AutoLock(adConfigEntryDo))
@@ -2393,7 +2390,7 @@ namespace EvteTo.Sim.ServiceCore
                   throw new CommonException.InvalidParameterException(
                      "VcConfigEntry.ValidateCertificate can't be false if the current value is true.", 
                      "vcConfigEntry.ValidateCertificate", 
-                     CommonException.InvalidParameterException.Reason.InvalidValue);
+                     CommonException.InvalidParameterException.Reason.ValidationFailure);
                }
 
                vimClientConfigOptimistic = vcConfigEntryDoOptimistic.GetVimClientConfig();

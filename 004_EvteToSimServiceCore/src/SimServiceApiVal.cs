@@ -14,7 +14,7 @@ using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.Service;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.ActiveDirectory;
 using EvteTo.Sim.ServiceCore.Security;
 using EvteTo.Sim.ServiceCore.Exception;
@@ -93,7 +93,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <returns>DeploymentGroup ID. </returns>
 
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// InvalidParameterException.Reason.NullReference This error is signaled when at least
+        /// InvalidParameterException.Reason.NullOrEmpty This error is signaled when at least
         /// one of the following is true:
         /// <list type="bullet">
         /// <item>
@@ -115,7 +115,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <description>The VC configuration identifier of the deployment group is null or empty.</description>
         /// </item>
         /// </list>
-        /// InvalidParameterException.Reason.UnexpectedValue This error is signaled when at least
+        /// InvalidParameterException.Reason.ValidationFailure This error is signaled when at least
         /// one of the following is true:
         /// <list type="bullet">
         /// <item>
@@ -125,7 +125,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <description>The customization specification name of the deployment group is set.</description>
         /// </item>
         /// </list>
-        /// InvalidParameterException.Reason.UnknownReference This error is signaled when the specified AD configuration ID
+        /// InvalidParameterException.Reason.DoesNotExist This error is signaled when the specified AD configuration ID
         /// cannot be found in the configuration database.
         public string AddDeploymentGroup(DeploymentGroup dg) {
             if (mLog.IsDebugEnabled) {
@@ -137,47 +137,47 @@ namespace EvteTo.Sim.ServiceCore {
 
             // Validate the input parameters.
             if (dg == null) {
-                throw new CommonLibException.InvalidParameterException("dg", CommonLibException.InvalidParameterException.Reason.NullReference);
+                throw new CommonLibException.InvalidParameterException("dg", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // A caller-supplied ID is rejected because the ID belongs to the repository. The
             // reason used is NullReference, even though the value is present.
             if (!string.IsNullOrEmpty(dg.Id)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group ID must not be set.", "dg.Id", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Deployment group ID must not be set.", "dg.Id", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Only KwikPrep and none are accepted. Any other customization type fails before the
             // parent VM is checked.
-            if (CloneCustomizationType.KwikPrep != dg.CustomizationType && dg.CustomizationType != CloneCustomizationType.none) {
+            if (CloneCustomizationType.KwikPrep != dg.CustomizationType && dg.CustomizationType != CloneCustomizationType.None) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group customization type must be KwikPrep or None", "dg.CustomizationType", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    "Deployment group customization type must be KwikPrep or None", "dg.CustomizationType", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
 
             // A customization specification name must be absent. Both null and "" pass.
             if (!string.IsNullOrEmpty(dg.CustomizationSpecificationName)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group customization specification name must be NULL.", "dg.CustomizationSpecificationName", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    "Deployment group customization specification name must be NULL.", "dg.CustomizationSpecificationName", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
 
             if (dg.ParentVm == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "dg.ParentVm", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "dg.ParentVm", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             if (string.IsNullOrEmpty(dg.ParentVm.VmMoId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Parent Vm MoId must not be null or empty.", "dg.ParentVm.VmMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Parent Vm MoId must not be null or empty.", "dg.ParentVm.VmMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             if (string.IsNullOrEmpty(dg.ParentVm.SsMoId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Parent Vm Snapshot MoId must not be null or empty.", "dg.ParentVm.SsMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Parent Vm Snapshot MoId must not be null or empty.", "dg.ParentVm.SsMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             if (string.IsNullOrEmpty(dg.VcConfigId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group VcConfigId is null or empty.", "dg.VcConfigId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Deployment group VcConfigId is null or empty.", "dg.VcConfigId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Custom properties and the guest policy are checked before the database lookup, so
@@ -202,7 +202,7 @@ namespace EvteTo.Sim.ServiceCore {
                 throw new CommonLibException.InvalidParameterException(
                     "Deployment group has non existing AdConfigEntryId in its GuestPolicy.",
                     "dg.GuestPolicy.AdConfigId",
-                    CommonLibException.InvalidParameterException.Reason.UnknownReference);
+                    CommonLibException.InvalidParameterException.Reason.DoesNotExist);
             }
 
             // We want to be sure that the we have valid credentials for the AD to be able to add the
@@ -286,7 +286,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <param name="vmSnapshot">Parent VM and its snapshot specification</param>
 
         ///  @exception Checked:InvalidParameterException has the following possible error codes:
-        /// InvalidParameterException.Reason.NullReference This error is signaled when at least
+        /// InvalidParameterException.Reason.NullOrEmpty This error is signaled when at least
         /// one of the following is true:
         /// <list type="bullet">
         /// <item>
@@ -315,19 +315,19 @@ namespace EvteTo.Sim.ServiceCore {
             // Validate the input parameters
             if (string.IsNullOrEmpty(dgId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group ID must not be null or empty.", "dgId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Deployment group ID must not be null or empty.", "dgId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             if (vmSnapshot == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Parent Vm specification must not be null or empty.", "vmSnapshot", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Parent Vm specification must not be null or empty.", "vmSnapshot", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             if (string.IsNullOrEmpty(vmSnapshot.VmMoId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Parent Vm MoId must not be null or empty.", "vmSnapshot.VmMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Parent Vm MoId must not be null or empty.", "vmSnapshot.VmMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             if (string.IsNullOrEmpty(vmSnapshot.SsMoId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Parent Vm Snapshot MoId must not be null or empty.", "vmSnapshot.SsMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Parent Vm Snapshot MoId must not be null or empty.", "vmSnapshot.SsMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // AUDIT-TRAIL  : Log the input parameters , only if Audit Log is enabled.
@@ -377,7 +377,7 @@ namespace EvteTo.Sim.ServiceCore {
                         MethodBase.GetCurrentMethod().Name,
                         guestPolicy.AdConfigId);
                     throw new CommonLibException.InvalidParameterException(
-                        "guestPolicy.adConfigId", CommonLibException.InvalidParameterException.Reason.UnknownReference);
+                        "guestPolicy.adConfigId", CommonLibException.InvalidParameterException.Reason.DoesNotExist);
                 }
                 dbTransaction.Commit();
             }
@@ -409,7 +409,7 @@ namespace EvteTo.Sim.ServiceCore {
                 // the properties are validated.
                 mLog.Log("{0} : {1}", MethodBase.GetCurrentMethod().Name, "Got null or empty dgId.");
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group ID must not be null or empty.", "dgId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Deployment group ID must not be null or empty.", "dgId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Verify that the specified name/value pair is valid.  If fails it raises an exception
@@ -422,7 +422,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// Create clones based on the clone creation specification.
         /// </summary>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// InvalidParameterException.Reason.NullReference This error is signaled when at least
+        /// InvalidParameterException.Reason.NullOrEmpty This error is signaled when at least
         /// one of the following is true:
         /// <list type="bullet">
         /// <item>
@@ -443,7 +443,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// specifications is null or empty (= &lt;un-specified&gt;). </description>
         /// </item>
         /// </list>
-        /// InvalidParameterException.Reason.UnexpectedValue This error is signaled when at least
+        /// InvalidParameterException.Reason.ValidationFailure This error is signaled when at least
         /// one of the following is true:
         /// <list type="bullet">
         /// <item>
@@ -473,7 +473,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <description>Too small new persistent disk.</description>
         /// </item>
         /// </list>
-        /// InvalidParameterException.Reason.DuplicatedValue This error is signaled when
+        /// InvalidParameterException.Reason.AlreadyExists This error is signaled when
         /// there exist at least two existing disks having the same path.
         public string CreateSviClones(string dgId, CloneCreationSpec[] cSpec)
         {
@@ -492,7 +492,7 @@ namespace EvteTo.Sim.ServiceCore {
             // Verify that the clone creation specification reference is not null.
             if (cSpec == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Clone creation specification must not be null.", "cSpec", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Clone creation specification must not be null.", "cSpec", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             // If the length of the clone creation specification array is zero,
             // throw SimNoOpException indicating that this is a no-operation.
@@ -509,30 +509,30 @@ namespace EvteTo.Sim.ServiceCore {
                 // Validate that the clone creation spec is not null.
                 if (cSpec[i] == null) {
                     throw new CommonLibException.InvalidParameterException(
-                        "Clone creation specification must not be null.", "cSpec[" + i + "]", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "Clone creation specification must not be null.", "cSpec[" + i + "]", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
 
                 // Validate that the clone creation spec contains a VC target that is not null.
                 if (cSpec[i].VcLocation == null) {
                     throw new CommonLibException.InvalidParameterException("Clone creation specification contains a null VcLocation.",
-                                                         "cSpec[" + i + "].VcLocation", CommonLibException.InvalidParameterException.Reason.NullReference);
+                                                         "cSpec[" + i + "].VcLocation", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
 
                 // Validate the references to the target destinations in VC are not null.
                 if (cSpec[i].VcLocation.FolderMoId == null) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains a null VcLocation.FolderMoId.",
-                        "cSpec[" + i + "].VcLocation.FolderMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "cSpec[" + i + "].VcLocation.FolderMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
                 if (cSpec[i].VcLocation.ResourcePoolMoId == null) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains a null VcLocation.ResourcePoolMoId.",
-                        "cSpec[" + i + "].VcLocation.ResourcePoolMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "cSpec[" + i + "].VcLocation.ResourcePoolMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
                 if (cSpec[i].VcLocation.DatastoreMoId == null) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains a null VcLocation.DatastoreMoId.",
-                        "cSpec[" + i + "].VcLocation.DatastoreMoId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "cSpec[" + i + "].VcLocation.DatastoreMoId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
 
                 // Validate that either both replica and clone are on the same DS or that we are not in vmfs snap mode
@@ -543,14 +543,14 @@ namespace EvteTo.Sim.ServiceCore {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification has ReplicationDatastoreMoId value different than VcLocation.DatastoreMoId but UseNativeSnapshot is set to true. ReplicationDatastoreMoId: " +
                         cSpec[i].ReplicationDatastoreMoId + " VcLocation.DatastoreMoId: ", cSpec[i].VcLocation.DatastoreMoId,
-                        CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                        CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
 
                 // Validate that the computer naming rule contains a valid base name.
                 if (String.IsNullOrEmpty(cSpec[i].GuestComputerName)) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains null or empty guest computer naming rule.",
-                        "cSpec[" + i + "].GuestComputerName", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "cSpec[" + i + "].GuestComputerName", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
 
                 // Validate that the computer name is valid. that is, it does not contain illegal characters.
@@ -559,28 +559,28 @@ namespace EvteTo.Sim.ServiceCore {
                 if (computeNameBase.Length > 0 && !AdUtil.ValidateComputerName(computeNameBase)) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains invalid guest computer name.",
-                        "cSpec[" + i + "].GuestComputerName", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                        "cSpec[" + i + "].GuestComputerName", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
 
                 // Validates that the specified computer name doesnot include UFA invalid symbols
                 if (!CheckForUfaCompliance(computeNameBase)) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains invalid guest computer name.",
-                        "cSpec[" + i + "].GuestComputerName", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                        "cSpec[" + i + "].GuestComputerName", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
 
                 // Validate that the specified VM name is not null or empty.
                 if (String.IsNullOrEmpty(cSpec[i].VmName)) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains null or empty vm naming rule.",
-                        "cSpec[" + i + "].VmName", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "cSpec[" + i + "].VmName", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
 
                 // Validates that the specified vm name doesnot include UFA invalid symbols
                 if (!CheckForUfaCompliance(cSpec[i].VmName)) {
                     throw new CommonLibException.InvalidParameterException(
                         "Clone creation specification contains invalid characters in the vm name.",
-                        "cSpec[" + i + "].VmName", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                        "cSpec[" + i + "].VmName", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
 
                 if (cSpec[i].UseSeSparseDiskFormat) {
@@ -590,7 +590,7 @@ namespace EvteTo.Sim.ServiceCore {
                     if (cSpec[i].UseNativeSnapshot) {
                         throw new CommonLibException.InvalidParameterException(
                             String.Format("Clone: {0} specified with both sesparse and native formats.", cSpec[i].VmName),
-                                         CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                                         CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                     }
 
                     // SeSparse settings that are present and disabled make the grain size
@@ -620,7 +620,7 @@ namespace EvteTo.Sim.ServiceCore {
                         if (nds.DiskName.EndsWith(".vmdk")) {
                             throw new CommonLibException.InvalidParameterException(
                                 "Clone creation specification contains invalid disk name.",
-                                "cSpec[" + i + "].NewDiskSpec[" + iNewDisk + "].DiskName", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                                "cSpec[" + i + "].NewDiskSpec[" + iNewDisk + "].DiskName", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                         }
 
                         // An empty DatastorePath is allowed for a new disk. A given path only has
@@ -630,7 +630,7 @@ namespace EvteTo.Sim.ServiceCore {
                             if (nds.DatastorePath.EndsWith(".vmdk")) {
                                 throw new CommonLibException.InvalidParameterException(
                                     "Invalid new disk spec: disk datastore path ends with.vmdk", "cSpec[" + i + "].NewDiskSpec[" + iNewDisk + "].DatastorePath",
-                                    CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                                    CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                             }
                         }
 
@@ -655,14 +655,14 @@ namespace EvteTo.Sim.ServiceCore {
                         if (String.IsNullOrEmpty(eds.DiskDsPath)) {
                             throw new CommonLibException.InvalidParameterException(
                                 "Existing disk datastore path is null or empty.",
-                                "cSpec.ExistingDiskSpec.DiskDsPath", CommonLibException.InvalidParameterException.Reason.NullReference);
+                                "cSpec.ExistingDiskSpec.DiskDsPath", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                         }
 
                         // Validate that the path of the disk ends with .vmdk
                         if (!eds.DiskDsPath.EndsWith(".vmdk")) {
                             throw new CommonLibException.InvalidParameterException(
                                 "Invalid existing disk spec: disk ds path does not end with.vmdk",
-                                "cSpec.ExistingDiskSpec.DiskDsPath", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                                "cSpec.ExistingDiskSpec.DiskDsPath", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                         }
 
                         // Validate that the path of an existing disk is unique.
@@ -670,7 +670,7 @@ namespace EvteTo.Sim.ServiceCore {
                             throw new CommonLibException.InvalidParameterException(
                                 "Path to existing disk is specified for more than one clones." +
                                 "Duplicate disk path: " + eds.DiskDsPath, "cSpec[" + i + "].ExistingDiskSpec[" + iExistDisk + "].DiskDsPath",
-                                CommonLibException.InvalidParameterException.Reason.DuplicatedValue);
+                                CommonLibException.InvalidParameterException.Reason.AlreadyExists);
                         } else {
                             pathMap.Add(eds.DiskDsPath, "'" + eds.DiskDsPath + "'");
                         }
@@ -691,10 +691,10 @@ namespace EvteTo.Sim.ServiceCore {
             // disk was supplied. A call with only new disks skips them.
             if (pathMap.Count != 0) {
                 // Validate the VC api level is 4.0 or higher.
-                if (VcConstants.VcApiLevel.VC_API_2_5 == dgDo.VcApiLevel) {
+                if (VcConstants.VcApiLevel.VC25 == dgDo.VcApiLevel) {
                     throw new CommonLibException.InvalidParameterException(
                         "Adding existing disk is not supported for VC 2.5 API.", "cSpec.ExistingDiskSpec",
-                        CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                        CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
 
                 IAdminDoMgr adminDoMgr = DoMgrFactory.Instance.GetAdminDoMgr();
@@ -734,7 +734,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// Resync SVI clones based on the clone resync specification.
         /// </summary>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// InvalidParameterException.Reason.NullReference This error is signaled when at least
+        /// InvalidParameterException.Reason.NullOrEmpty This error is signaled when at least
         /// one of the following is true:
         /// <list type="bullet">
         /// <item>
@@ -794,7 +794,7 @@ namespace EvteTo.Sim.ServiceCore {
 
             if (rSpec == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Clone resync specification must not be null.", "rSpec", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Clone resync specification must not be null.", "rSpec", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Validate that the specified DG ID is a valid string and the DG exists. This API method raises an
@@ -897,7 +897,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <param name="detachUserProfileDisks">Detach user profile disks</param>
         /// <param name="destroyFlags">Destory flags</param>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// <para>InvalidParameterException.Reason.NullReference This error is signaled when at least
+        /// <para>InvalidParameterException.Reason.NullOrEmpty This error is signaled when at least
         /// one of the following is true:</para>
         /// <list type="bullet">
         /// <item>
@@ -980,9 +980,9 @@ namespace EvteTo.Sim.ServiceCore {
         /// <param name="startingIndex">Starting index</param>
         /// <param name="maxToReturn">Maximum number of SVI clones to be returned</param>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// <para>InvalidParameterException.Reason.UnexpectedValue when the same field is set both in
+        /// <para>InvalidParameterException.Reason.ValidationFailure when the same field is set both in
         /// the equality and the non-equality fields, or the range of the last sync time is invalid.</para>
-        /// <para>InvalidParameterException.Reason.DuplicatedValue when a sorting field is duplicated.</para>
+        /// <para>InvalidParameterException.Reason.AlreadyExists when a sorting field is duplicated.</para>
         /// <para>InvalidParameterException.Reason.OutOfRange when the starting index or the maximum
         /// number of SVI clones to be returned is invalid.</para>
         public SviClone[] QuerySviClones(SviCloneQueryFilterSpec queryFilterSpec, SviCloneQuerySortField[] sortingFields,
@@ -1035,7 +1035,7 @@ namespace EvteTo.Sim.ServiceCore {
                         string outFieldName = String.Format("nonEqualFields.{0}", filterFieldName);
                         throw new CommonLibException.InvalidParameterException(String.Format(
                             "equalFields.{0} and {1} are not empty at the same time.", filterFieldName, outFieldName),
-                            outFieldName, CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                            outFieldName, CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                     }
                 }
                 if (queryFilterSpec.RangeFields != null) {
@@ -1044,7 +1044,7 @@ namespace EvteTo.Sim.ServiceCore {
                     if (queryFilterSpec.RangeFields.LastSyncTimeLower != null && queryFilterSpec.RangeFields.LastSyncTimeUpper != null &&
                         queryFilterSpec.RangeFields.LastSyncTimeLower.Value > queryFilterSpec.RangeFields.LastSyncTimeUpper.Value) {
                         throw new CommonLibException.InvalidParameterException("Invalid range specification.", "queryFilterSpec.RangeFields",
-                        CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                        CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                     }
                 }
             }
@@ -1064,7 +1064,7 @@ namespace EvteTo.Sim.ServiceCore {
                     if (sortedFields[i].Equals(sortedFields[i - 1])) {
                         throw new CommonLibException.InvalidParameterException(
                             "Invalid sorting fields: duplicate sorting field " + sortedFields[i], "sortingFields",
-                            CommonLibException.InvalidParameterException.Reason.DuplicatedValue);
+                            CommonLibException.InvalidParameterException.Reason.AlreadyExists);
                     }
                 }
             } else {
@@ -1100,7 +1100,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <param name="lastKnownVer">Last known version</param>
         /// <param name="waitTimeoutSec">Wait timeout in seconds</param>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// <para>InvalidParameterException.Reason.NullReference when the value of the requestId
+        /// <para>InvalidParameterException.Reason.NullOrEmpty when the value of the requestId
         /// reference is null or empty.</para>
         /// <para>InvalidParameterException.Reason.OutOfRange when the value of the wait time
         /// is negative and not -1</para>
@@ -1132,7 +1132,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// </summary>
         /// <param name="requestId">Request ID</param>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// InvalidParameterException.Reason.NullReference This error is signaled when the value
+        /// InvalidParameterException.Reason.NullOrEmpty This error is signaled when the value
         /// of the requestId reference is null or empty.
         public void CancelRequest(string requestId) {
             if (mLog.IsDebugEnabled) {
@@ -1151,7 +1151,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <param name="dgId">Deployment group ID</param>
         /// <returns>Dependency paths</returns>
         /// @exception Checked:InvalidParameterException has the following possible error code:
-        /// <para>InvalidParameterException.Reason.UnknownReference if the value of the dgId reference
+        /// <para>InvalidParameterException.Reason.DoesNotExist if the value of the dgId reference
         /// is not empty but no deployment group is identified in the database by the value.</para>
         public LinkDependencyPath[] GetSviClonesDependency(string dgId)
         {
@@ -1193,7 +1193,7 @@ namespace EvteTo.Sim.ServiceCore {
             if (adConfigEntry.Id != null) {
                 // Any non-null ID, including "", is rejected, because adding assigns the ID.
                 throw new CommonLibException.InvalidParameterException("AdConfigEntry.ID should be null.",
-                    "adConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    "adConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
 
             // Validate that one can bind (successfully open a connection) to the AD configuration entry.
@@ -1213,7 +1213,7 @@ namespace EvteTo.Sim.ServiceCore {
             if (String.IsNullOrEmpty(adConfigId)) {
                 throw new CommonLibException.InvalidParameterException(
                     "AD configuration identifier must not be null or empty.", "adConfigId",
-                    CommonLibException.InvalidParameterException.Reason.NullReference);
+                    CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // AUDIT-TRAIL  : Log the input parameters , only if Audit Log is enabled.
@@ -1241,7 +1241,7 @@ namespace EvteTo.Sim.ServiceCore {
             // Validate that the AD configuration entry Id is set.
             if (adConfigEntry.Id == null || String.Empty == adConfigEntry.Id) {
                 throw new CommonLibException.InvalidParameterException("AdConfigEntry.ID should not be null.",
-                    "adConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "adConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Get the existing AdConfigEntry.
@@ -1253,14 +1253,14 @@ namespace EvteTo.Sim.ServiceCore {
             }
             if (adConfigEntryEntryDo == null) {
                 throw new CommonLibException.InvalidParameterException("AdConfigEntry with the provided Id does not exists.",
-                                                     "adConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.UnknownReference);
+                                                     "adConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.DoesNotExist);
             }
 
             // The FQDN of an existing entry cannot change. The comparison ignores case, so
             // "Corp.Example" and "corp.example" count as the same.
             if (!string.Equals(adConfigEntryEntryDo.Fqdn, adConfigEntry.Fqdn, StringComparison.InvariantCultureIgnoreCase)) {
                 mLog.Warning("FQDN cannot be changed.");
-                throw new CommonLibException.SimInvalidOperationException(CommonLibException.SimInvalidOperationException.Reason.OperationNotSupported);
+                throw new CommonLibException.SimInvalidOperationException(CommonLibException.SimInvalidOperationException.Reason.ReadOnlyField);
             }
 
             // Validate that one can bind (successfully open a connection) to the new AD configuration entry.
@@ -1310,7 +1310,7 @@ namespace EvteTo.Sim.ServiceCore {
             if (vcConfigEntry.Id != null) {
                 // As with AD entries, any non-null ID, including "", is rejected on add.
                 throw new CommonLibException.InvalidParameterException("VcConfigEntry.ID should be null.",
-                    "vcConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    "vcConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
             return null;
         }
@@ -1326,7 +1326,7 @@ namespace EvteTo.Sim.ServiceCore {
 
             if (string.IsNullOrEmpty(vcConfigId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "VC configuration entry must not be null or empty.", "vcConfigId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "VC configuration entry must not be null or empty.", "vcConfigId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // AUDIT-TRAIL  : Log the input parameters , only if Audit Log is enabled.
@@ -1339,7 +1339,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <para>Updates a VC configuration in this SVI repository service.</para>
         /// </summary>
         /// <param name="vcConfigEntry">VC configuration entry</param>
-        /// @exception Checked:InvalidParameterException.Reason.NullReference is thrown when the
+        /// @exception Checked:InvalidParameterException.Reason.NullOrEmpty is thrown when the
         /// identifier of the VC configuration entry is null or empty.
         public void UpdateVcConfig(VcConfigEntry vcConfigEntry)
         {
@@ -1356,7 +1356,7 @@ namespace EvteTo.Sim.ServiceCore {
             // Validate that the VC configuration entry Id is set.
             if (String.IsNullOrEmpty(vcConfigEntry.Id)) {
                 throw new CommonLibException.InvalidParameterException("VcConfigEntry.ID should not be null.",
-                    "vcConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "vcConfigEntry.Id", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // AUDIT-TRAIL  : Log the input parameters , only if Audit Log is enabled.
@@ -1376,7 +1376,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <param name="vcConfigEntryIds">VC configuration entry IDs</param>
         /// <param name="certificateThumbprints">Certificate thumbprints</param>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// InvalidParameterException.Reason.NullReference is raised when at least one of the following is true:
+        /// InvalidParameterException.Reason.NullOrEmpty is raised when at least one of the following is true:
         /// <list type="bullet">
         /// <item>
         /// <description>the reference value to the list of the identifiers of VC configurations is null</description>
@@ -1389,8 +1389,8 @@ namespace EvteTo.Sim.ServiceCore {
         /// configurations is null or empty</description>
         /// </item>
         /// </list>
-        /// InvalidParameterException.Reason.UnexpectedValue is raised when the two lists differ in length.
-        /// InvalidParameterException.Reason.DuplicatedValue is raised when there exist at least
+        /// InvalidParameterException.Reason.ValidationFailure is raised when the two lists differ in length.
+        /// InvalidParameterException.Reason.AlreadyExists is raised when there exist at least
         /// two references having the same identifier of a VC configuration in the array.
         /// InvalidParameterException.Reason.OutOfRange is raised when a thumbprint does not contain 40 hexadecimal digits.
         public void UpdateCertificateThumbprints(string[] vcConfigEntryIds, string[] certificateThumbprints)
@@ -1406,32 +1406,32 @@ namespace EvteTo.Sim.ServiceCore {
             // Validate the input parameters.
             if (vcConfigEntryIds == null) {
                 throw new CommonLibException.InvalidParameterException("VC configuration IDs must not be null.",
-                                                     "vcConfigEntryIds", CommonLibException.InvalidParameterException.Reason.NullReference);
+                                                     "vcConfigEntryIds", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             if (certificateThumbprints == null) {
                 throw new CommonLibException.InvalidParameterException("Certificate thumbprints must not be null.",
-                                                     "certificateThumbprints", CommonLibException.InvalidParameterException.Reason.NullReference);
+                                                     "certificateThumbprints", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // The two arrays are paired by index, so their lengths must match. Two empty arrays
             // pass and lead to an empty audit entry.
             if (vcConfigEntryIds.Length != certificateThumbprints.Length) {
                 throw new CommonLibException.InvalidParameterException("The number of configuration entry IDs must match the number of thumbprints.",
-                                                     "vcConfigEntryIds", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                                                     "vcConfigEntryIds", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
 
             IDictionary<string, string> lookupTable = new Dictionary<string, string>();
             foreach (string vcConfigEntryId in vcConfigEntryIds) {
                 if (String.IsNullOrEmpty(vcConfigEntryId)) {
                     throw new CommonLibException.InvalidParameterException("One of entry IDs in vcConfigEntryIds is null.",
-                                                         "vcConfigEntryIds", CommonLibException.InvalidParameterException.Reason.NullReference);
+                                                         "vcConfigEntryIds", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
                 // Duplicate IDs are detected with ordinal, case-sensitive keys, so "vc1" and "VC1"
                 // are treated as different entries.
                 if (lookupTable.ContainsKey(vcConfigEntryId)) {
                     throw new CommonLibException.InvalidParameterException("vcConfigEntryIds has duplicated ID: " + vcConfigEntryId,
-                                                         CommonLibException.InvalidParameterException.Reason.DuplicatedValue);
+                                                         CommonLibException.InvalidParameterException.Reason.AlreadyExists);
                 } else {
                     lookupTable[vcConfigEntryId] = vcConfigEntryId;
                 }
@@ -1485,7 +1485,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// local computer.</para>
         /// </summary>
         /// <param name="users">User names</param>
-        /// @exception Checked:InvalidParameterException.Reason.UnexpectedValue when the user array contains
+        /// @exception Checked:InvalidParameterException.Reason.ValidationFailure when the user array contains
         /// a user name that is not recognized.
         /// @exception SimInternalErrorException when the name of this workstation cannot be obtained.
         public void ConfigAuthorization(string[] users)
@@ -1509,7 +1509,7 @@ namespace EvteTo.Sim.ServiceCore {
                 }
                 string errMsg = string.Format("User with name: {0} is not recognized, Exception: {1}.", unmappedIdetity, exc);
                 mLog.Log(errMsg);
-                throw new CommonLibException.InvalidParameterException("Invalid user name.", "users", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                throw new CommonLibException.InvalidParameterException("Invalid user name.", "users", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             } catch (InvalidOperationException exc) {
                 mLog.Warning(exc.ToString());
                 throw new CommonLibException.SimInternalErrorException("Probably the name of this workstation cannot be obtained.");
@@ -1561,9 +1561,9 @@ namespace EvteTo.Sim.ServiceCore {
         /// <para>2) checks whether or not the corresponding DG exists in the SVI repository service database if so
         /// required by the caller via the checkExist arg.</para>
         /// @exception Checked:InvalidParameterException has the following possible error codes:
-        /// <para>InvalidParameterException.Reason.NullReference when the passed String
+        /// <para>InvalidParameterException.Reason.NullOrEmpty when the passed String
         /// reference is the null reference or points to an empty string.</para>
-        /// <para>InvalidParameterException.Reason.UnknownReference when the passed DG ID is
+        /// <para>InvalidParameterException.Reason.DoesNotExist when the passed DG ID is
         /// not found in the SVI repository service database.</para>
         /// </summary>
         /// <param name="dgId">Deployment group ID</param>
@@ -1576,7 +1576,7 @@ namespace EvteTo.Sim.ServiceCore {
             DeploymentGroupDo deploymentGroupDo = null;
             if (String.IsNullOrEmpty(dgId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Deployment group Id must not be null or empty.", "dgId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Deployment group Id must not be null or empty.", "dgId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // If required by caller, check whether DG exists in SVI repository service database.
@@ -1590,7 +1590,7 @@ namespace EvteTo.Sim.ServiceCore {
 
                 if (deploymentGroupDo == null) {
                     throw new CommonLibException.InvalidParameterException("Deployment group " + dgId + " not found in the database.", "dgId",
-                        CommonLibException.InvalidParameterException.Reason.UnknownReference);
+                        CommonLibException.InvalidParameterException.Reason.DoesNotExist);
                 }
             }
             return deploymentGroupDo;
@@ -1646,7 +1646,7 @@ namespace EvteTo.Sim.ServiceCore {
 
             // The snapshot must have been taken while the VM was powered off. Any other recorded
             // state fails with the PowerState detail.
-            if (snapshot.State != VirtualMachine.PowerState.poweredOff) {
+            if (snapshot.State != VirtualMachine.PowerState.PowerOff) {
                 InvalidParentVmFault invalidParentVmFault = new InvalidParentVmFault(InvalidParentVmFault.InvalidParentVmDetail.PowerState);
                 throw new FaultException<InvalidParentVmFault>(invalidParentVmFault, invalidParentVmFault.ToString());
             }
@@ -1657,7 +1657,7 @@ namespace EvteTo.Sim.ServiceCore {
         /// <summary>
         ///  <para> This is a supplementary method for validating if the setting of
         /// 'Use40API' and vm version are consistent with VC version.</para>
-        /// <para>@exception InvalidParameterException.Reason.UnexpectedValue when:</para>
+        /// <para>@exception InvalidParameterException.Reason.ValidationFailure when:</para>
         /// <list type="bullet">
         /// <item>
         /// <description>The property 'Use40API' is set to 1 and VC is 2.5.</description>
@@ -1691,13 +1691,13 @@ namespace EvteTo.Sim.ServiceCore {
 
             // Check if the property is set to 1 for resync when VC is 2.5
             if (vcSubsystem as IVcSubsystemEx == null && useApi40) {
-                throw new CommonLibException.InvalidParameterException("Can't set the value of the property Use40API to 1 if VC is 2.5.", "CustomProperties[Use40API]", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                throw new CommonLibException.InvalidParameterException("Can't set the value of the property Use40API to 1 if VC is 2.5.", "CustomProperties[Use40API]", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
 
             // Check if the property is set to 0 for VC4.0 with hardware version 7.
             if (vcSubsystem as IVcSubsystemEx != null && !useApi40 && vm.VmConfigOptions.HardwareVersion >= 7) {
                 throw new CommonLibException.InvalidParameterException("Can't set the value of the property Use40API to 0 if VC is 4.0 and VM hardware version is 7 or above.", 
-                    "CustomProperties[Use40API]", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    "CustomProperties[Use40API]", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
         }
 
@@ -1735,7 +1735,7 @@ namespace EvteTo.Sim.ServiceCore {
                 // fails as a null reference.
                 if (!emptyArraySupported) {
                     throw new CommonLibException.InvalidParameterException(
-                        "SVI clone Ids array must not be null.", "sviCloneIds", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "SVI clone Ids array must not be null.", "sviCloneIds", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                 }
             } else {
                 // if there is no clone name, return. client may call us with this, we are not
@@ -1752,7 +1752,7 @@ namespace EvteTo.Sim.ServiceCore {
                         // check whether there exists a null clone name.
                         if (String.IsNullOrEmpty(sviCloneIds[i])) {
                             throw new CommonLibException.InvalidParameterException(
-                                "SVI clone Id not be null or empty.", "sviCloneIds[" + i + "]", CommonLibException.InvalidParameterException.Reason.NullReference);
+                                "SVI clone Id not be null or empty.", "sviCloneIds[" + i + "]", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                         }
                     }
                 }
@@ -1767,7 +1767,7 @@ namespace EvteTo.Sim.ServiceCore {
         {
             if (String.IsNullOrEmpty(requestId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Request Id must not be null or empty.", "requestId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Request Id must not be null or empty.", "requestId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
         }
 
@@ -1779,13 +1779,13 @@ namespace EvteTo.Sim.ServiceCore {
             // check whether the entry is null.
             if (vcConfigEntry == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "VC configuration entry must not be null.", "vcConfigEntry", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "VC configuration entry must not be null.", "vcConfigEntry", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Validate the service end point.
             if (String.IsNullOrEmpty(vcConfigEntry.VcServiceEndPoint)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Service end point must not be null or empty.", "vcConfigEntry.VcServiceEndPoint", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Service end point must not be null or empty.", "vcConfigEntry.VcServiceEndPoint", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             try {
                 // The Uri is built only to test the format. A parse failure becomes
@@ -1793,19 +1793,19 @@ namespace EvteTo.Sim.ServiceCore {
                 new Uri(vcConfigEntry.VcServiceEndPoint);
             } catch (UriFormatException ex) {
                 throw new CommonLibException.InvalidParameterException(
-                    ex.Message, "vcConfigEntry.VcServiceEndPoint", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    ex.Message, "vcConfigEntry.VcServiceEndPoint", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
 
             // Validate the name of the user to login VC.
             if (String.IsNullOrEmpty(vcConfigEntry.LogonUser)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "VC username must not be null or empty.", "vcConfigEntry.LogonUser", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "VC username must not be null or empty.", "vcConfigEntry.LogonUser", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // An empty password is allowed, and only null is rejected.
             if (vcConfigEntry.LogonPassword == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "VC user password must not be null.", "vcConfigEntry.LogonPassword", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "VC user password must not be null.", "vcConfigEntry.LogonPassword", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Validate the certificate thumbprint.
@@ -1848,7 +1848,7 @@ namespace EvteTo.Sim.ServiceCore {
                 for (int i = 0; i < customProperties.Length; i++) {
                     if (String.IsNullOrEmpty(customProperties[i].Name)) {
                         throw new CommonLibException.InvalidParameterException(
-                            "CustomProperties has null key ", "customProperties[" + i + "].Name", CommonLibException.InvalidParameterException.Reason.NullReference);
+                            "CustomProperties has null key ", "customProperties[" + i + "].Name", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
                     }
                     // Duplicate keys are matched case-sensitively, so "Use40API" and "use40api"
                     // are two separate properties.
@@ -1857,7 +1857,7 @@ namespace EvteTo.Sim.ServiceCore {
                         throw new CommonLibException.InvalidParameterException(
                             "CustomProperties has duplicated key: " + customProperties[i].Name,
                             "customProperties[" + customProperties[i].Name + "]",
-                            CommonLibException.InvalidParameterException.Reason.DuplicatedValue);
+                            CommonLibException.InvalidParameterException.Reason.AlreadyExists);
                     } else {
                         // Each property is fully validated before it is counted, so a bad name or
                         // value is reported before the count limit.
@@ -1886,7 +1886,7 @@ namespace EvteTo.Sim.ServiceCore {
             // Callers have already rejected empty names, so this branch mainly guards direct use.
             if (String.IsNullOrEmpty(name)) {
                     throw new CommonLibException.InvalidParameterException(
-                        "Null key value", "CustomProperties[" + name + "]", CommonLibException.InvalidParameterException.Reason.NullReference);
+                        "Null key value", "CustomProperties[" + name + "]", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             } else if (name.Length > DeploymentGroupDo.MAX_KEY_LENGTH) {
                 throw new CommonLibException.InvalidParameterException("Key " + name + " length is greater than " + DeploymentGroupDo.MAX_KEY_LENGTH,
                    "CustomProperties[" + name + "]", CommonLibException.InvalidParameterException.Reason.OutOfRange);
@@ -1896,7 +1896,7 @@ namespace EvteTo.Sim.ServiceCore {
             if (String.IsNullOrEmpty(value)) {
                 throw new CommonLibException.InvalidParameterException(
                     "Null custom property value", "CustomProperties[" + name + "].Value",
-                    CommonLibException.InvalidParameterException.Reason.NullReference);
+                    CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             } else if (value.Length > DeploymentGroupDo.MAX_VALUE_LENGTH) {
                 throw new CommonLibException.InvalidParameterException("Cusotm property " + value + " length is greater than " + DeploymentGroupDo.MAX_VALUE_LENGTH,
                         "CustomProperties[" + name + "]." + value, CommonLibException.InvalidParameterException.Reason.OutOfRange);
@@ -1921,18 +1921,18 @@ namespace EvteTo.Sim.ServiceCore {
         private static void ValidateGosPolicy(CloneCustomizationType custType, GOSPolicy policy) {
             if (policy == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "Guest OS policy is null.", "policy", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "Guest OS policy is null.", "policy", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             // The AD configuration ID and container path are required for every customization
             // type, including none.
             if (String.IsNullOrEmpty(policy.AdConfigId)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "The AdConfigId property is null.", "policy.AdConfigId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "The AdConfigId property is null.", "policy.AdConfigId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             if (String.IsNullOrEmpty(policy.ContainerPath)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "ContainerPath must not be null or empty.", "policy.ContainerPath", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "ContainerPath must not be null or empty.", "policy.ContainerPath", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Environment variables and sync scripts are allowed only with KwikPrep. A non-null
@@ -1941,17 +1941,17 @@ namespace EvteTo.Sim.ServiceCore {
                 if (policy.EnvVariables != null) {
                     throw new CommonLibException.InvalidParameterException(
                         "Environment variables are only supported with KwikPrep.", "policy.EnvVariables",
-                        CommonLibException.InvalidParameterException.Reason.NoExecpectedState);
+                        CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
                 if (!String.IsNullOrEmpty(policy.PostSyncScriptPath)) {
                     throw new CommonLibException.InvalidParameterException(
                         "PostSync script is only supported with KwikPrep.", "policy.PostSyncScriptPath",
-                        CommonLibException.InvalidParameterException.Reason.NoExecpectedState);
+                        CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
                 if (!String.IsNullOrEmpty(policy.PreSyncScriptPath)) {
                     throw new CommonLibException.InvalidParameterException(
                         "PreSync script is only supported with KwikPrep.", "policy.PreSyncScriptPath",
-                        CommonLibException.InvalidParameterException.Reason.NoExecpectedState);
+                        CommonLibException.InvalidParameterException.Reason.ValidationFailure);
                 }
             }
             // Dictionary.Add throws ArgumentException when the same variable name appears twice,
@@ -1987,7 +1987,7 @@ namespace EvteTo.Sim.ServiceCore {
             // Name checks come in a fixed order: presence, then length, then characters. The first
             // failure decides the reason code.
             if (string.IsNullOrEmpty(envVarName)) {
-                throw new CommonLibException.InvalidParameterException("policy.EnvVariables.Name", CommonLibException.InvalidParameterException.Reason.NullReference);
+                throw new CommonLibException.InvalidParameterException("policy.EnvVariables.Name", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
             if (envVarName.Length > GosPolicyDo.MAX_KEY_LENGTH) {
                 throw new CommonLibException.InvalidParameterException("policy.EnvVariables.Name", CommonLibException.InvalidParameterException.Reason.OutOfRange);
@@ -1997,7 +1997,7 @@ namespace EvteTo.Sim.ServiceCore {
             int idx = envVarName.IndexOfAny(illegalChars);
             if (idx >= 0) {
                 throw new CommonLibException.InvalidParameterException(String.Format("Illegal character in environment variable name. Illegal character = '{0}'. EnvVariable.Name = {1}. EnvVariable.Value = {2}",
-                    envVarName[idx], envVarName, envVarValue), "policy.EnvVariables.Name", CommonLibException.InvalidParameterException.Reason.UnexpectedValue);
+                    envVarName[idx], envVarName, envVarValue), "policy.EnvVariables.Name", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }
             // A null value is allowed, and only its length is bounded, by MAX_VALUE_LENGTH.
             if (envVarValue != null && envVarValue.Length > GosPolicyDo.MAX_VALUE_LENGTH) {
@@ -2013,26 +2013,26 @@ namespace EvteTo.Sim.ServiceCore {
             // Check whether the entry is null.
             if (adConfigEntry == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "AD configuration entry must not be null.", "adConfigEntry", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "AD configuration entry must not be null.", "adConfigEntry", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Validate the FQDN of the AD.
             if (string.IsNullOrEmpty(adConfigEntry.Fqdn)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "AD Fqdn must not be null or empty.", "adConfigEntry.Fqdn", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "AD Fqdn must not be null or empty.", "adConfigEntry.Fqdn", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // Validate the name of the user to login AD.
             if (String.IsNullOrEmpty(adConfigEntry.LogonUser)) {
                 throw new CommonLibException.InvalidParameterException(
-                    "AD username must not be null or empty.", "adConfigEntry.LogonUser", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "AD username must not be null or empty.", "adConfigEntry.LogonUser", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             // An empty AD password is accepted, and only null fails, despite the wording of the
             // message.
             if (adConfigEntry.LogonPassword == null) {
                 throw new CommonLibException.InvalidParameterException(
-                    "AD password must not be null or empty.", "adConfigEntry.LogonPassword", CommonLibException.InvalidParameterException.Reason.NullReference);
+                    "AD password must not be null or empty.", "adConfigEntry.LogonPassword", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
         }
 
@@ -2040,11 +2040,11 @@ namespace EvteTo.Sim.ServiceCore {
             // These fields come from the stored group's guest policy. Groups stored without them
             // fail here with NullReference.
             if (string.IsNullOrEmpty(dg.GosPolicyDo.AdConfigId)) {
-                throw new CommonLibException.InvalidParameterException("Specified deployment group has empty GuestPolicy.AdConfigId property.", "dg.GosPolicy.AdConfigId", CommonLibException.InvalidParameterException.Reason.NullReference);
+                throw new CommonLibException.InvalidParameterException("Specified deployment group has empty GuestPolicy.AdConfigId property.", "dg.GosPolicy.AdConfigId", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             if (string.IsNullOrEmpty(dg.GosPolicyDo.ContainerPath)) {
-                throw new CommonLibException.InvalidParameterException("Specified deployment group has empty GuestPolicy.ContainerPath property.", "dg.GosPolicy.ContainerPath", CommonLibException.InvalidParameterException.Reason.NullReference);
+                throw new CommonLibException.InvalidParameterException("Specified deployment group has empty GuestPolicy.ContainerPath property.", "dg.GosPolicy.ContainerPath", CommonLibException.InvalidParameterException.Reason.NullOrEmpty);
             }
 
             AdConfigEntryDo adConfigEntryDo;
@@ -2054,7 +2054,7 @@ namespace EvteTo.Sim.ServiceCore {
             }
 
             if (adConfigEntryDo == null) {
-                throw new CommonLibException.InvalidParameterException("Specified deployment group has missing AdConfigEntry.", "dg.GosPolicy.AdConfigId", CommonLibException.InvalidParameterException.Reason.UnknownReference);
+                throw new CommonLibException.InvalidParameterException("Specified deployment group has missing AdConfigEntry.", "dg.GosPolicy.AdConfigId", CommonLibException.InvalidParameterException.Reason.DoesNotExist);
             }
 
             // The connection is checked against the stored container path, so a change on the AD

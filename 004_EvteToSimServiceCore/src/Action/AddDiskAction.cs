@@ -4,7 +4,7 @@ using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.GuestInfo;
+using static EvteTo.Sim.CommonLib.VcSubsystem.GuestInfo;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.WorkflowEngine;
@@ -329,7 +329,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             catch (SimException ex)
             {
                 mLog.Log(ex, ex.Message);
-                VcCompletionCallback(VcTaskStatus.Fail, ex);
+                VcCompletionCallback(VcTaskStatus.Error, ex);
             }
         }
 

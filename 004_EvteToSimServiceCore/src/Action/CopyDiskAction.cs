@@ -86,7 +86,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             {
                 // A synchronous failure goes through the same callback as a server-side failure,
                 // so HandleVcResult treats both the same way.
-                VcCompletionCallback(VcTaskStatus.Fail, ex);
+                VcCompletionCallback(VcTaskStatus.Error, ex);
             }
         }
 

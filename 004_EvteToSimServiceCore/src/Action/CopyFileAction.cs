@@ -1,7 +1,6 @@
 namespace EvteTo.Sim.ServiceCore.Action {
    using System.Reflection;
    using EvteTo.Sim.CommonLib.Diagnostics;
-   using EvteTo.Sim.CommonLib.InventoryObject;
    using EvteTo.Sim.CommonLib.Log;
    using EvteTo.Sim.CommonLib.VcSubsystem;
    using EvteTo.Sim.ServiceCore.DataObject;

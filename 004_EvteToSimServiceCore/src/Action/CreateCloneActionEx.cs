@@ -4,7 +4,7 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VirtualDisk;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VirtualDisk;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.WorkflowEngine;
 
@@ -191,7 +191,7 @@ namespace EvteTo.Sim.ServiceCore.Action
 
             // On failure the result is expected to be a subsystem exception; any other object
             // becomes null before the retry check.
-            if (!VcTaskStatus.SUCCESS.Equals(status))
+            if (!VcTaskStatus.Success.Equals(status))
             {
                var e = result as SimVcSubsystemException;
                CheckRetryForNativeSnapshotError(e, out retryAction);

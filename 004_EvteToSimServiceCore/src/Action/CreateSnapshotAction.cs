@@ -94,7 +94,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             retryAction = false;
 
             // Non-success statuses leave the snapshot id unset and do not ask for a retry.
-            if (VcTaskStatus.SUCCESS.Equals(status))
+            if (VcTaskStatus.Success.Equals(status))
             {
                // The result object should be a string with the MOID of the new snapshot.
                Assert.That(result != null, "Snapshot MoId is null on success");

@@ -109,7 +109,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             {
                 // Errors raised synchronously are routed through the completion callback so that
                 // HandleVcResult also sees them and can record an already-deleted VM.
-                VcCompletionCallback(VcTaskStatus.TASK_ERROR, simException);
+                VcCompletionCallback(VcTaskStatus.Error, simException);
             }
         }
         #endregion
@@ -128,7 +128,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             // Destroy failures are never retried; the only effect is recording whether the VM was
             // already gone.
             retryAction = false;
-            if (status == VcTaskStatus.TASK_ERROR)
+            if (status == VcTaskStatus.Error)
             {
                 // Check whether the VC destroy VM operation error is caused by the fact that the VM to be destroyed
                 // has already been deleted.

@@ -7,7 +7,7 @@ using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.CommonLib.UfaSubsystem;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.DataObject;
@@ -84,7 +84,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          DiskCustomFileSpec[] fileSpec = new DiskCustomFileSpec[mRemovedFileList.Length];
          for (int i = 0; i < mRemovedFileList.Length; ++i)
          {
-            fileSpec[i] = new DiskCustomFileSpec(DiskCustomFileSpec.FileOperation.CCI_CFS_OP_REMOVE, mRemovedFileList[i]);
+            fileSpec[i] = new DiskCustomFileSpec(DiskCustomFileOpration.RemoveFile, mRemovedFileList[i]);
          }
 
          try
@@ -114,9 +114,9 @@ namespace EvteTo.Sim.ServiceCore.Action
       /// </summary>
       private void UfaCompletionCallback(DiskCustomWorkCompletionStatus status, object result)
       {
-         Assert.That(Util.Util.IsValidEnum(status), "Invalid disk custom work completion status: " + status);
+         Assert.That(Util.IsValidEnum(status), "Invalid disk custom work completion status: " + status);
 
-         if (status == DiskCustomWorkCompletionStatus.DISKCUSTOM_STATUS_CCS_SUCCESS)
+         if (status == DiskCustomWorkCompletionStatus.Success)
          {
             if (result != null)
             {
@@ -136,7 +136,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          // The caller reads the details through FailedDiskInfo.
          if (mFailedDiskInfo == null)
          {
-            SetResult(TaskStateDo.CompletionResult.Success);
+            SetResult(TaskStateDo.CompletionResult.Success, null);
          }
          else
          {
@@ -293,11 +293,11 @@ namespace EvteTo.Sim.ServiceCore.Action
 
       private void UfaCompletionCallback(DiskCustomWorkCompletionStatus status, object result)
       {
-         Assert.That(Util.Util.IsValidEnum(status), "Invalid disk custom work completion status: " + status);
+         Assert.That(Util.IsValidEnum(status), "Invalid disk custom work completion status: " + status);
 
-         if (status == DiskCustomWorkCompletionStatus.DISKCUSTOM_STATUS_CCS_SUCCESS)
+         if (status == DiskCustomWorkCompletionStatus.Success)
          {
-            SetResult(TaskStateDo.CompletionResult.Success);
+            SetResult(TaskStateDo.CompletionResult.Success, null);
          }
          else
          {
@@ -343,7 +343,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          uint fileSpecIndex = 0;
          if (!mSkipSignatureFile)
          {
-            fileSpec[fileSpecIndex] = new DiskCustomFileSpec(DiskCustomFileSpec.FileOperation.CCI_CFS_OP_ADD_OR_MODIFY, "simvol.dat");
+            fileSpec[fileSpecIndex] = new DiskCustomFileSpec(DiskCustomFileOpration.CreateNewFile, "simvol.dat");
             string diskSignature = GuestAgent.BuildDiskSignatureString(disk);
             ASCIIEncoding encoding = new ASCIIEncoding();
             fileSpec[fileSpecIndex].FileContent = encoding.GetBytes(diskSignature);
@@ -365,7 +365,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             // ASCII encoding replaces any character outside 7-bit ASCII with '?', so non-ASCII
             // names or passwords change in the file.
             ASCIIEncoding encoding = new ASCIIEncoding();
-            fileSpec[fileSpecIndex] = new DiskCustomFileSpec(DiskCustomFileSpec.FileOperation.CCI_CFS_OP_ADD_OR_MODIFY, "sim.dat");
+            fileSpec[fileSpecIndex] = new DiskCustomFileSpec(DiskCustomFileOpration.CreateNewFile, "sim.dat");
             fileSpec[fileSpecIndex].FileContent = encoding.GetBytes(content);
          }
 

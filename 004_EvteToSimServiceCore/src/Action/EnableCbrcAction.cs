@@ -62,10 +62,10 @@ namespace EvteTo.Sim.ServiceCore.Action
          {
             string message = String.Format("EnableCbrcAction is skipped due to unexpected input parameters: vmMoId: {0}", (executeParam == null) ? null : executeParam.VmMoId);
 
-            VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ENABLE_CBRC, (executeParam == null) ? null : executeParam.VmMoId, MoType.VIRTUAL_MACHINE);
+            VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, (executeParam == null) ? null : executeParam.VmMoId, MoType.VIRTUAL_MACHINE);
             SimCbrcWarningException warningException = new SimCbrcWarningException(message, -1, ctx);
 
-            EnableCbrcCompletionCallback(VcTaskStatus.FAILED, warningException);
+            EnableCbrcCompletionCallback(VcTaskStatus.Error, warningException);
             return;
          }
 
@@ -81,7 +81,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          {
             // Synchronous failures take the same path as asynchronous ones, so the workflow always
             // gets notified.
-            EnableCbrcCompletionCallback(VcTaskStatus.FAILED, e);
+            EnableCbrcCompletionCallback(VcTaskStatus.Error, e);
          }
       }
 
@@ -91,12 +91,12 @@ namespace EvteTo.Sim.ServiceCore.Action
       /// </summary>
       private void EnableCbrcCompletionCallback(VcTaskStatus status, object result)
       {
-         Assert.That(Util.Util.IsValidEnum<VcTaskStatus>(status), "Invalid enum value for status");
+         Assert.That(Util.IsValidEnum<VcTaskStatus>(status), "Invalid enum value for status");
          SimCbrcWarningException cbrcExcept = null;
 
          switch (status)
          {
-            case VcTaskStatus.SUCCESS:
+            case VcTaskStatus.Success:
                if (result == null)
                {
                   mLog.Debug("EnableCbrcAction is completed successfuly.");
@@ -108,12 +108,12 @@ namespace EvteTo.Sim.ServiceCore.Action
                }
 
                break;
-            case VcTaskStatus.FAILED:
+            case VcTaskStatus.Error:
                if (result == null)
                {
                   mLog.Warning("EnableCbrcAction vc task returned with error status. The result object is null. Consider the action failed with unknown error. But the error is ignored. Will continue with the next action.");
 
-                  VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ENABLE_CBRC, mVmMoId, MoType.VIRTUAL_MACHINE);
+                  VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, mVmMoId, MoType.VIRTUAL_MACHINE);
                   cbrcExcept = new SimCbrcWarningException("An unknown error occurred.", -1, ctx);
                }
                else
@@ -122,14 +122,14 @@ namespace EvteTo.Sim.ServiceCore.Action
                }
 
                break;
-            case VcTaskStatus.TIMEDOUT:
+            case VcTaskStatus.Timeout:
                mLog.Warning("EnableCbrcAction vc task returned with timeout status.");
 
                if (result == null)
                {
                   mLog.Warning("EnableCbrcAction result object is null. Consider the action failed with timeout error. But the error is ignored. Will continue with the next action.");
 
-                  VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ENABLE_CBRC, mVmMoId, MoType.VIRTUAL_MACHINE);
+                  VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, mVmMoId, MoType.VIRTUAL_MACHINE);
                   cbrcExcept = new SimCbrcWarningException("The operation is timed out.", -1, ctx);
                   // Flags the warning as a timeout so it can be told apart from other failures.
                   cbrcExcept.Timedout = true;
@@ -147,7 +147,7 @@ namespace EvteTo.Sim.ServiceCore.Action
                {
                   mLog.Warning("EnableCbrcAction result object is null. Consider the action failed with unknown error. But the error is ignored. Will continue with the next action.");
 
-                  VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ENABLE_CBRC, mVmMoId, MoType.VIRTUAL_MACHINE);
+                  VcOperationContext ctx = new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, mVmMoId, MoType.VIRTUAL_MACHINE);
                   cbrcExcept = new SimCbrcWarningException("An unknown error occurred.", -1, ctx);
                }
                else
@@ -178,7 +178,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          {
             mLog.Warning("EnableCbrcAction: result object is set with type: {0}", result.GetType().Name);
 
-            VcOperationContext vcCtx = new VcOperationContext(VcOperationContext.VcOperation.ENABLE_CBRC, mVmMoId, MoType.VIRTUAL_MACHINE);
+            VcOperationContext vcCtx = new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, mVmMoId, MoType.VIRTUAL_MACHINE);
             cbrcExcept = new SimCbrcWarningException("CBRC enabling operation on replica: " + mVmMoId + " failed. " + result, -1, vcCtx);
          }
       }

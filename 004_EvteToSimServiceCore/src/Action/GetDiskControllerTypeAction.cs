@@ -66,7 +66,7 @@ namespace EvteTo.Sim.ServiceCore.Action
       {
          retryAction = false;
 
-         if (VcTaskStatus.SUCCESS.Equals(status))
+         if (VcTaskStatus.Success.Equals(status))
          {
             // A non-Type result on success is stored as null without logging or retry.
             mDiskControllerType = result as Type;

@@ -168,7 +168,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          if (guestName.IndexOfAny(invalidChars) >= 0)
          {
             throw new InvalidParameterException("The guest computer name contains invalid character.",
-               "guestName", InvalidParameterException.Reason.InvalidValue);
+               "guestName", InvalidParameterException.Reason.ValidationFailure);
          }
 
          var encoding = new UTF8Encoding();
@@ -179,7 +179,7 @@ namespace EvteTo.Sim.ServiceCore.Action
                guestNamingRule, guestName, MAX_COMPUTER_NAME_BYTE_LENGTH);
             mLog.Warning(log);
             throw new InvalidParameterException(log, "guestNamingRule",
-               InvalidParameterException.Reason.TooLarge);
+               InvalidParameterException.Reason.OutOfRange);
          }
       }
 

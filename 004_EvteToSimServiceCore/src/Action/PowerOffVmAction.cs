@@ -69,13 +69,13 @@ namespace EvteTo.Sim.ServiceCore.Action
             }
             else // It's not likely to be true but we should stop immediately.
             {
-               VcCompletionCallback(VcTaskStatus.SUCCESS, null);
+               VcCompletionCallback(VcTaskStatus.Success, null);
             }
          }
          catch (SimException e)
          {
             // A thrown SimException is reported as a failed task through the usual callback.
-            VcCompletionCallback(VcTaskStatus.FAILED, e);
+            VcCompletionCallback(VcTaskStatus.Error, e);
          }
       }
       #endregion

@@ -78,7 +78,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             catch (SimException simException)
             {
                 // If there is any exception willing to occur, handle it also in the completion callback.
-                VcCompletionCallback(VcTaskStatus.TASK_ERROR, simException);
+                VcCompletionCallback(VcTaskStatus.Error, simException);
             }
         }
 
@@ -93,7 +93,7 @@ namespace EvteTo.Sim.ServiceCore.Action
         {
             // Defaults to no retry; only a failed status can turn retry on.
             retryAction = false;
-            if (status != VcTaskStatus.TASK_SUCCESS)
+            if (status != VcTaskStatus.Success)
             {
                 // The cast yields null when the failure is not a subsystem exception, and that
                 // null is passed on to the retry check unchanged.

@@ -113,7 +113,7 @@ namespace EvteTo.Sim.ServiceCore.Action
             }
             else
             {
-                VcCompletionCallback(VcTaskStatus.TASK_SUCCESS, null);
+                VcCompletionCallback(VcTaskStatus.Success, null);
             }
         }
 

@@ -1,11 +1,10 @@
 using System.Reflection;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.ServiceCore.DataObject;
-using EvteTo.Sim.ServiceCore.Engine;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.Replication;
 using EvteTo.Sim.ServiceCore.WorkflowEngine;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;

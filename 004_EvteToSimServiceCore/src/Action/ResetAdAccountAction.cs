@@ -75,9 +75,9 @@ namespace EvteTo.Sim.ServiceCore.Action
          }
          catch (SimAdsException e)
          {
-            // DcNotInHostDomain means the current AD config is not usable, so the clone's policy
+            // AdsNotConfigured means the current AD config is not usable, so the clone's policy
             // is pointed back at the previous config before the failure is recorded.
-            if (e.ExceptionReason == SimAdsException.Reason.DcNotInHostDomain) //means invalid adconfig. so repair
+            if (e.ExceptionReason == SimAdsException.Reason.AdsNotConfigured) //means invalid adconfig. so repair
             {
                SetAdConfigToPreviousValue(task);
             }

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
-using EvteTo.Sim.CommonLib.Vim.Common;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.ServiceCore.DataObject;
-using EvteTo.Sim.ServiceCore.ResourceSchCode;
 using EvteTo.Sim.ServiceCore.WorkflowEngine;
 
 namespace EvteTo.Sim.ServiceCore.Action
@@ -46,7 +44,7 @@ namespace EvteTo.Sim.ServiceCore.Action
          // Search results are never retried. A non-success status leaves mFiles null, so GetFiles
          // then asserts.
          retryAction = false;
-         if (VcTaskStatus.SUCCESS == status)
+         if (VcTaskStatus.Success == status)
          {
             Assert.That(result != null, "Null result for successful action.");
             // The "as" cast turns a result of the wrong type into null, which the next assert

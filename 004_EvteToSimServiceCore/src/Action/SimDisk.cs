@@ -4,7 +4,7 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
-using EvteTo.Sim.CommonLib.DbObject;
+using Util = EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 
 namespace EvteTo.Sim.ServiceCore.Action

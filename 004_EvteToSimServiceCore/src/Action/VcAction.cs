@@ -3,10 +3,10 @@ namespace EvteTo.Sim.ServiceCore.Action {
    using System.Reflection;
    using EvteTo.Sim.CommonLib.Diagnostics;
    using EvteTo.Sim.CommonLib.Exception;
-   using EvteTo.Sim.CommonLib.InventoryObject;
    using EvteTo.Sim.CommonLib.Log;
    using EvteTo.Sim.CommonLib.Util;
    using EvteTo.Sim.CommonLib.VcSubsystem;
+   using EvteTo.Sim.ServiceCore.DataObject;
    using EvteTo.Sim.ServiceCore.WorkflowEngine;
 
    /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using Entity = EvteTo.Sim.ServiceCore.Persistence.Database.Entity;
-using DataObject = EvteTo.Sim.ServiceCore.DataObject.Base.DataObject;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.Service;
-using EvteTo.Sim.ServiceCore.DataObject.Base;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 
 namespace EvteTo.Sim.ServiceCore.DataObject

@@ -361,10 +361,10 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             // True only when both source linked clone fields are null or empty, so a replica not
             // built from a linked clone's disks sets this flag.
             bool isLinkedClone = String.IsNullOrEmpty(SourceLcMoId) && String.IsNullOrEmpty(SourceLcUuid);
-            // Level 2_0x3 accepts replicas with no source linked clone, and level 1_0x4 accepts
+            // Level VC40 accepts replicas with no source linked clone, and level VC25 accepts
             // only replicas that have one; any other level returns false.
-            return ((vcApiLevel == VcConstants.VcApiLevel.ApiLevel2_0x3 && isLinkedClone)
-                    || (vcApiLevel == VcConstants.VcApiLevel.ApiLevel1_0x4 && !isLinkedClone));
+            return ((vcApiLevel == VcConstants.VcApiLevel.VC40 && isLinkedClone)
+                    || (vcApiLevel == VcConstants.VcApiLevel.VC25 && !isLinkedClone));
         }
 
         #region constructors
@@ -429,7 +429,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// </summary>
         public override bool Equals(object obj)
         {
-            return base.Equals(obj);
+            return ReferenceEquals(this, obj);
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         }
 
         /// <summary>

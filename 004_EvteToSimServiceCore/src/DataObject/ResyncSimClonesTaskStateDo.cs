@@ -3,9 +3,7 @@ using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.Fault;
-using EvteTo.Sim.Service.SviCloneProgress;
-using EvteTo.Sim.Service.SviCloneProgress.Progress;
-using EvteTo.Sim.ServiceCore.Util;
+using static EvteTo.Sim.Service.SviCloneProgress;
 
 namespace EvteTo.Sim.ServiceCore.DataObject
 {

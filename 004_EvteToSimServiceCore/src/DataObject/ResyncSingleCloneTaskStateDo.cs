@@ -3,8 +3,8 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.Fault;
-using EvteTo.Sim.Service.SviClone;
-using EvteTo.Sim.Service.SviCloneProgress;
+using static EvteTo.Sim.Service.SviClone;
+using static EvteTo.Sim.Service.SviCloneProgress;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 
 namespace EvteTo.Sim.ServiceCore.DataObject

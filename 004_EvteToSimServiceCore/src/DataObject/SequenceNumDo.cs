@@ -58,12 +58,12 @@ namespace EvteTo.Sim.ServiceCore.DataObject
 
         public override bool Equals(object obj)
         {
-            return base.Equals(obj);
+            return ReferenceEquals(this, obj);
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         }
 
         #endregion

@@ -5,12 +5,10 @@ using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.Service;
-using EvteTo.Sim.ServiceCore.DataObject.Base;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.LockManager;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 
-using DataObject = EvteTo.Sim.ServiceCore.DataObject.Base.DataObject;
 namespace EvteTo.Sim.ServiceCore.DataObject 
 {
     /// <summary>
@@ -393,7 +391,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             }
             set
             {
-                Assert.That(Util.Util.IsValidEnum<SviClone.SviCloneState>(value), "Invalid sim clone state.");
+                Assert.That(Util.IsValidEnum<SviClone.SviCloneState>(value), "Invalid sim clone state.");
                 mState = value;
             }
         }
@@ -429,7 +427,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             get
             {
                 // Return a copy.
-                 return Util.Util.Transform(this.mBaseDiskKeys,  
+                 return Util.Transform(this.mBaseDiskKeys,  
                                             delegate(Int32 value) { return value; });
             }
 
@@ -488,7 +486,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             // With no base keys, the copy keeps its initial empty array.
             if (simClone.BaseDiskKeys.Length > 0)
             {
-                mBaseDiskKeys = Util.Util.Transform(simClone.BaseDiskKeys,
+                mBaseDiskKeys = Util.Transform(simClone.BaseDiskKeys,
                                                     delegate(Int32 value) { return value; });
             }
         }
@@ -514,14 +512,14 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// <remarks>If not found, it will return a NULL.</remarks>
         public PDiskInfo GetPersistentDisk(PDiskUsage usage)
         {
-            Assert.That(Util.Util.IsValidEnum<PDiskUsage>(usage), "Invalid disk usage value.");
+            Assert.That(Util.IsValidEnum<PDiskUsage>(usage), "Invalid disk usage value.");
 
             // Returns the first disk whose usage flags include the requested usage, not only an
             // exact match.
-            return Util.Util.Find(this.PersistentDiskInfo, 
+            return Util.Find(this.PersistentDiskInfo, 
                                     delegate(PDiskInfo info)
                                             { 
-                                              return Util.Util.IsFlagEnumPresent(info.DiskUsage, usage);
+                                              return Util.IsFlagEnumPresent(info.DiskUsage, usage);
                                             });
         }
 
@@ -571,7 +569,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
 
             // This will always return a copy of the internal disk info object.
             IList<PDiskInfo> publicDisks =
-                Util.Util.FindAll(PersistentDiskInfo,
+                Util.FindAll(PersistentDiskInfo,
                                   delegate(PDiskInfo diskInfo)
                                   {
                                       // Removes only disks whose usage is exactly SviInternalData.
@@ -579,7 +577,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
                                       return (diskInfo.DiskUsage != PDiskUsage.SviInternalData);
                                   });
             
-            clone.PersistentDiskInfo = Util.Util.Transform(publicDisks,
+            clone.PersistentDiskInfo = Util.Transform(publicDisks,
                                                            delegate(PDiskInfo diskInfo)
                                                            {
                                                                // Never send "named" types of disks (alignment memory, etc.) - not needed.
@@ -594,7 +592,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
                                                            });
 
             // NOTE: This will work since the transformation doesn't change value type.
-            clone.InheritedDiskKeys = Util.Util.Transform(BaseDiskKeys,
+            clone.InheritedDiskKeys = Util.Transform(BaseDiskKeys,
                                                           delegate(Int32 key) { return (UInt32) key; });
 
             // Throws through the assert in IsPolicyUpToDate when either policy is null, even
@@ -681,7 +679,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             // A null or empty array is rejected with an exception, not an assert.
             if (simCloneIds == null || simCloneIds.Length == 0)
             {
-                throw new InvalidParameterException("simCloneIds", InvalidParameterException.Reason.NullValue);
+                throw new InvalidParameterException("simCloneIds", InvalidParameterException.Reason.NullOrEmpty);
             }
 
             foreach (String simCloneId in simCloneIds)
@@ -706,7 +704,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         {
             if (simCloneIds == null || simCloneIds.Length == 0)
             {
-                throw new InvalidParameterException("simCloneIds", InvalidParameterException.Reason.NullValue);
+                throw new InvalidParameterException("simCloneIds", InvalidParameterException.Reason.NullOrEmpty);
             }
 
             foreach (String simCloneId in simCloneIds)
@@ -743,7 +741,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
                 {
                     // We have an internal error: once we have disks in production, there should
                     // always be at least one base disk, otherwise what got deployed? Empty VM?
-                    throw new SimVirtualDiskException("At least one base disk must be present.", SimVirtualDiskException.Reason.Generic);
+                    throw new SimVirtualDiskException("At least one base disk must be present.", SimVirtualDiskException.Reason.DiskNotFound);
                 }
                 mLog.Debug("Policy not on internal disk. Returning base key {0}", BaseDiskKeys[0]);
                 // With no internal data disk, the first base disk key is used.
@@ -752,7 +750,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             // A key of 0, from either source, counts as missing and throws.
             if (policyDiskKey == 0)
             {
-                throw new SimVirtualDiskException("Missing the disk key to identify the policy disk.", SimVirtualDiskException.Reason.Generic);
+                throw new SimVirtualDiskException("Missing the disk key to identify the policy disk.", SimVirtualDiskException.Reason.DiskNotFound);
             }
 
             return policyDiskKey;
@@ -769,7 +767,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// </returns>
         public override bool Equals(Object obj)
         {
-            return base.Equals(obj);
+            return ReferenceEquals(this, obj);
         }
 
         /// <summary>
@@ -780,7 +778,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// </returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         }
         #region Helper classes.
 

@@ -1,7 +1,7 @@
 using System;
 using EvteTo.Sim.Fault;
-using EvteTo.Sim.Service.SviClone;
-using EvteTo.Sim.Service.SviCloneProgress;
+using static EvteTo.Sim.Service.SviClone;
+using static EvteTo.Sim.Service.SviCloneProgress;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Log;

@@ -376,7 +376,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject {
       }
 
       public override int GetHashCode() {
-         return base.GetHashCode();
+         return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
       }
    }
 }

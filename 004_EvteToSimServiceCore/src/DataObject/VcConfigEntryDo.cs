@@ -202,7 +202,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// </summary>
         public override bool Equals(object obj)
         {
-            return base.Equals(obj);
+            return ReferenceEquals(this, obj);
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         }
         #endregion
 

@@ -35,11 +35,11 @@ namespace EvteTo.Sim.ServiceCore.DataObject {
       }
 
       public override bool Equals(object obj) {
-         return base.Equals(obj);
+         return ReferenceEquals(this, obj);
       }
 
       public override int GetHashCode() {
-         return base.GetHashCode();
+         return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
       }
    }
 }

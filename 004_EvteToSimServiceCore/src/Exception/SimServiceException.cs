@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.Reflection;
 
 using EvteTo.Sim.Fault;
-using EvteTo.Sim.Admin.Lib;
-using EvteTo.Sim.ServiceCore.Log;
 
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.CommonLib.AdminSubsystem;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Diagnostics;
 

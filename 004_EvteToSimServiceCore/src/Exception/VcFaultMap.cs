@@ -182,15 +182,15 @@ namespace EvteTo.Sim.ServiceCore.Exception
          // reported as Unknown, still with the object's id and type.
          switch (ex.VcOperationContext.Operation)
          {
-            case VcOperationContext.VcOperation.Clone:
-            case VcOperationContext.VcOperation.CloneCreating:
+            case VcOperationContext.VcOperation.CloneVm:
+            case VcOperationContext.VcOperation.CreateLinkedClone25:
                return new VcOperationDisabledFault(
-                  VcOperationDisabledFault.VcOperation.Clone,
+                  VcOperationDisabledFault.VcOperation.CloneVm,
                   ex.VcOperationContext.VcMor.Value,
                   ex.VcOperationContext.VcMor.type);
             default:
                return new VcOperationDisabledFault(
-                  VcOperationDisabledFault.VcOperation.Unknown,
+                  VcOperationDisabledFault.VcOperation.Other,
                   ex.VcOperationContext.VcMor.Value,
                   ex.VcOperationContext.VcMor.type);
          }

@@ -1,5 +1,5 @@
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
@@ -65,7 +65,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence
             // state before requests.
             DeploymentGroupDoDbMgr.Init(SimCloneDoDbMgr.Instance);
             TaskStateDoDbMgr.Init();
-            RequestDoDbMgr.Init(TaskStateDoDbMgr.Instance);
+            RequestDoDbMgr.Init((TaskStateDoDbMgr)TaskStateDoDbMgr.Instance);
             ReplicaDoDbMgr.Init();
             NameDoDbMgr.Init();
         }

@@ -202,7 +202,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence
                 MemberInfo[] membersInfo = HQLQueryBuilder.GetTypeMembers(typeof(TPersistType), QueryMemberAttribute.Query.Exist);
                 string deleteStatement = string.Format("from {0} as {1} where",
                                                    typeof(TPersistType).Name,
-                                                   HQLQueryBuilder.ObjName);
+                                                   HQLQueryBuilder.ENTRY_ALIAS);
                 object[] idValues = new object[membersInfo.Length];
                 IType[] idTypes = new IType[membersInfo.Length];
 
@@ -215,7 +215,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence
                     }
 
                     deleteStatement += string.Format(" {0}.{1}=?",
-                                                 HQLQueryBuilder.ObjName,
+                                                 HQLQueryBuilder.ENTRY_ALIAS,
                                                  membersInfo[i].Name);
                     idValues[i] = objIds[i];
                     // Every parameter gets the NHibernate type guessed from TIdType, so all key

@@ -95,10 +95,10 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
          if (dialect is MsSql2005Dialect) {
             return SimDaoDbType.MsSqlDb | SimDaoDbType.MsSql2005Db;
          }
-         if (dialect is OracleDialect) {
+         if (dialect is Oracle8iDialect) {
             return SimDaoDbType.OracleDb | SimDaoDbType.Oracle8Db;
          }
-         if (dialect is Oracle9Dialect) {
+         if (dialect is Oracle9iDialect) {
             return SimDaoDbType.OracleDb | SimDaoDbType.Oracle9Db;
          }
 

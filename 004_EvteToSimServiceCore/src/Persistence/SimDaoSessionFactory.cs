@@ -1,7 +1,7 @@
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.Exception;
 using NHibernate;
 using NHibernate.Cfg;
@@ -42,7 +42,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
             Dialect result = null;
 
             if (mFactory != null) {
-               result = mFactory.mSessionFactory.Dialect;
+               result = ((NHibernate.Engine.ISessionFactoryImplementor)mFactory.mSessionFactory).Dialect;
             }
 
             return result;
@@ -121,20 +121,20 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
             mCfg = new Configuration();
             string connectionString = null;
 
-            if (Settings.SimSettings.Database.Username.Equals("*",
+            if (ConfigSection.Settings.SimSettings.Database.Username.Equals("*",
                                                               StringComparison.InvariantCulture)) {
-               connectionString = string.Format("DSN={0}", Settings.SimSettings.Database.DsnName);
+               connectionString = string.Format("DSN={0}", ConfigSection.Settings.SimSettings.Database.DsnName);
             } else {
                // The decrypted password exists only inside the callback; the connection string
                // holding it stays local to this constructor.
                SafePasswordManager.ExecuteExternal(
                    (decryptedPassword) => {
                       connectionString = string.Format(CONNECTION_STRING_FULL_FORMAT,
-                                                       Settings.SimSettings.Database.DsnName,
-                                                       Settings.SimSettings.Database.Username,
+                                                       ConfigSection.Settings.SimSettings.Database.DsnName,
+                                                       ConfigSection.Settings.SimSettings.Database.Username,
                                                        decryptedPassword);
                    },
-                   Settings.SimSettings.Database.Password);
+                   ConfigSection.Settings.SimSettings.Database.Password);
             }
 
             mCfg.SetProperty("connection.connection_string", connectionString);

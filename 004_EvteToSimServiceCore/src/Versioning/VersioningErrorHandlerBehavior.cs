@@ -19,7 +19,7 @@ namespace EvteTo.Sim.ServiceCore.Versioning {
 		/// Only faults matching a case below are rewritten; all other errors leave the fault
 		/// message untouched.
 		/// </summary>
-		public void ProvideFault(Exception error, MessageVersion version, ref Message fault) {
+		public void ProvideFault(System.Exception error, MessageVersion version, ref Message fault) {
 			VersioningUtil.SviRelease sviRelease = VersioningUtil.GetSviClientRelease();
 			if (sviRelease == VersioningUtil.SviRelease.Mateo) {
 				// VcInUseFault
@@ -53,13 +53,13 @@ namespace EvteTo.Sim.ServiceCore.Versioning {
 				else if (error is FaultException<CryptoFault>) {
 					FaultException<CryptoFault> cryptoFaultException = (FaultException<CryptoFault>)error;
 					// The crypto failure is mapped by the failing component: VirtualCenter becomes
-					// VcUnavailableFault, DomainController becomes AdAuthenticationFault, anything
+					// VcUnavailableFault, ActiveDirectory becomes AdAuthenticationFault, anything
 					// else becomes UnknownInternalErrorFault.
 					if (cryptoFaultException.Detail.ExternalComponent == CryptoFault.Component.VirtualCenter) {
 						VcUnavailableFault vcUnavailableFault = new VcUnavailableFault(cryptoFaultException.Detail.ConfigID);
 						var vcUnavailableFaultException = new FaultException<VcUnavailableFault>(vcUnavailableFault, vcUnavailableFault.ToString());
 						fault = CreateNewFault(version, sviRelease, vcUnavailableFaultException.CreateMessageFault(), typeof(VcUnavailableFault).Name);
-					} else if (cryptoFaultException.Detail.ExternalComponent == CryptoFault.Component.DomainController) {
+					} else if (cryptoFaultException.Detail.ExternalComponent == CryptoFault.Component.ActiveDirectory) {
 						// ConfigID is passed on as the identifier of the failed configuration.
 						AdAuthenticationFault adAuthFault = new AdAuthenticationFault(cryptoFaultException.Detail.ConfigID);
 						var adAuthFaultException = new FaultException<AdAuthenticationFault>(adAuthFault, adAuthFault.ToString());
@@ -77,7 +77,7 @@ namespace EvteTo.Sim.ServiceCore.Versioning {
 		/// <summary>
 		/// Returning false leaves session and instance handling to the default WCF behaviour.
 		/// </summary>
-		public bool HandleError(Exception error) {
+		public bool HandleError(System.Exception error) {
 			return false;
 		}
 

@@ -7,7 +7,6 @@ using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.ServiceCore.Log;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 

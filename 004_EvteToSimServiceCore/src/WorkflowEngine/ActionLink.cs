@@ -4,7 +4,6 @@ using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.Fault;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
-using EvteTo.Sim.ServiceCore.Log;
 using System;
 
 namespace EvteTo.Sim.ServiceCore.WorkflowEngine
@@ -97,20 +96,20 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
       /// to point to a specific action.
       /// </summary>
       /// <param name="action">This action will execute within the command.</param>
-      /// <param name="preAction">This functionality will be performed before the action is executed.</param>
-      /// <param name="postAction">This functionality will be performed after the action is executed, and all tests pass.</param>
-      /// <param name="faultBuilder">the fault builder delegate that is to be invoked
+      /// <param name="validateStartActionDelegate">This functionality will be performed before the action is executed.</param>
+      /// <param name="validatePostActionDelegate">This functionality will be performed after the action is executed, and all tests pass.</param>
+      /// <param name="exceptionBuilder">the fault builder delegate that is to be invoked
       /// when this action link needs to transform an exception into a fault
       /// if this delegate is null, the default fault will be built from the exception
       /// which is appropriate in most cases</param>
-      internal ActionLink(Action action, Execute preAction,
-            Execute postAction, FaultBuilder faultBuilder)
+      internal ActionLink(Action action, Execute validateStartActionDelegate = null,
+            Execute validatePostActionDelegate = null, FaultBuilder exceptionBuilder = null)
       {
          Assert.That(action != null, "Action cannot be null.");
          mAction = action;
-         mPreAction = preAction;
-         mPostAction = postAction;
-         mFaultBuilder = faultBuilder;
+         mPreAction = validateStartActionDelegate;
+         mPostAction = validatePostActionDelegate;
+         mFaultBuilder = exceptionBuilder;
          // By default the action is considered for execution only while its parent task is still
          // Incomplete.
          mCanExecuteAction = delegate()

@@ -4,7 +4,6 @@ using System.Reflection;
 using EvteTo.Sim.ServiceCore.Action;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
-using EvteTo.Sim.ServiceCore.Log;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.ServiceCore.Persistence;
 
@@ -157,7 +156,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
          {
             // The folder path is deleted as a disk; the VM path below is deleted as a file.
             ActionLink folderActionLink = CreateSddActionLink(simClone.SimCloneMoId,
-               folderPath, VcType.FileType.Disk);
+               folderPath, VcType.FileType.VirtualDisk);
             if (folderActionLink != null)
             {
                actionLinkList.Add(folderActionLink);
@@ -195,7 +194,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
          if (string.IsNullOrEmpty(dataCenterId) == false)
          {
             Action action = null;
-            if (fileType == VcType.FileType.Disk)
+            if (fileType == VcType.FileType.VirtualDisk)
             {
                action = new DeleteDiskAction(this, VcSubsystem, destPath, dataCenterId);
             }

@@ -1,6 +1,5 @@
 using System.Reflection;
 using EvteTo.Sim.ServiceCore.DataObject;
-using EvteTo.Sim.ServiceCore.Log;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Diagnostics;

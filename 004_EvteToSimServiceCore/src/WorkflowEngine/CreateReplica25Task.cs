@@ -5,8 +5,8 @@ using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.ServiceCore.Action;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.ConfigSection;
@@ -34,13 +34,13 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             CreateSourceLcActions(datastore.Path, resourcePoolMoId, hostMoId);
             // mActions must be rebuilt after every link is added, so it mirrors mActionLinks in
             // the same order.
-            mActions = Util.Util.Transform(mActionLinks,
+            mActions = Util.Transform(mActionLinks,
                 delegate(ActionLink actionLink) { return actionLink.Action; });
         }
 
         public override bool IsCompatibleWithVcApiLevel(VcConstants.VcApiLevel vcApiLevel)
         {
-            return vcApiLevel == VcConstants.VcApiLevel.Vc25;
+            return vcApiLevel == VcConstants.VcApiLevel.VC25;
         }
 
         /// <summary>

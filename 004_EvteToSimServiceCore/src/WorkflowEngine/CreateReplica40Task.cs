@@ -7,9 +7,9 @@ using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
-using EvteTo.Sim.CommonLib.VcSubsystem.VirtualDisk;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VirtualDisk;
 using EvteTo.Sim.ServiceCore.Action;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.ConfigSection;
@@ -49,7 +49,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                         new NoOpAction(this), null, null, null);
                 mActionLinks = new List<ActionLink> { noFaultActionLink };
                 // Built here only on this path; ConstructReplicaActions builds mActions itself.
-                mActions = Util.Util.Transform(mActionLinks,
+                mActions = Util.Transform(mActionLinks,
                     delegate(ActionLink actionLink) { return actionLink.Action; });
             }
             else
@@ -60,7 +60,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
 
         public override bool IsCompatibleWithVcApiLevel(VcConstants.VcApiLevel vcApiLevel)
         {
-            return vcApiLevel == VcConstants.VcApiLevel.Vc40;
+            return vcApiLevel == VcConstants.VcApiLevel.VC40;
         }
 
         protected override void ConstructReplicaActions(DeploymentGroupDo dg, Datastore datastore,
@@ -69,7 +69,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             // Create clone action
             CreateCloneActionEx cloneAction = new CreateCloneActionEx(this, mVcSubsystemEx,
                 mReplicaName, datastore.MoId, resourcePoolMoId, hostMoId,
-                RelocateDiskMoveOptions.MoveChildMostDiskBacking, null, -1,
+                RelocateDiskMoveOptions.moveChildMostDiskBacking, null, -1,
                 mConfigProfileId,mDiskProfileId);
             ActionLink cloneActionHelpers = GetCloneActionHelpers(dg, cloneAction);
 
@@ -115,7 +115,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             // Protection is always added at this level, whatever the configuration says.
             mActionLinks.AddRange(GetPreparedActionLinks(ActionLinksTypes.ProtectVmAction));
 
-            mActions = Util.Util.Transform(mActionLinks,
+            mActions = Util.Transform(mActionLinks,
                     delegate(ActionLink actionLink) { return actionLink.Action; });
         }
 
@@ -190,10 +190,10 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
         /// </summary>
         private int[] FindNonPersistentDisks(VirtualDevice[] devices)
         {
-            VirtualDisk[] vcDisks = VirtualMachine.GetVcDisks(devices);
-            VirtualDisk[] nonPersistentDisks =
-                    Util.Util.FindAll(vcDisks,
-                        delegate(VirtualDisk vcDisk)
+            VimApi.VirtualDisk[] vcDisks = VirtualMachine.GetVcDisks(devices);
+            VimApi.VirtualDisk[] nonPersistentDisks =
+                    Util.FindAll(vcDisks,
+                        delegate(VimApi.VirtualDisk vcDisk)
                                 {
                                     VirtualDiskFlatVer2BackingInfo backingInfo =
                                             vcDisk.backing as
@@ -207,8 +207,8 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                                            CompareTo(backingInfo.diskMode)
                                            != 0);
                                 });
-            return Util.Util.Transform(nonPersistentDisks,
-                    delegate(VirtualDisk vcDisk) { return vcDisk.key; });
+            return Util.Transform(nonPersistentDisks,
+                    delegate(VimApi.VirtualDisk vcDisk) { return vcDisk.key; });
         }
 
         private static readonly SimLogger mLog = SimLogBuilder.GetLogger(

@@ -5,10 +5,10 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.Fault;
 using EvteTo.Sim.ServiceCore.Action;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
@@ -453,7 +453,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 {
                     mActionLinks[(int) currentActionIndex].ExecutePostAction();
                 }
-                catch (Exception ex)
+                catch (System.Exception ex)
                 {
                     mLog.Log(ex,
                         "Caught an exception when execute post action for {0}.",
@@ -645,7 +645,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                         "Replica folder '{0}' cannot be created. Unknown error.",
                         SimSettings.Replication.ReplicaFolderName);
                     throw new SimVcSubsystemException(new VcOperationContext(
-                        VcOperationContext.VcOperation.GetSingleProperty,
+                        VcOperationContext.VcOperation.RetrieveProperties,
                         vmFolderMoRef, MoType.FOLDER));
                 }
             }

@@ -6,10 +6,10 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.Action;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
@@ -77,18 +77,18 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          DeltaDiskFormat format;
          // SeSparse takes precedence over native snapshots when both are requested.
          if (cSpec.UseSeSparseDiskFormat) {
-            format = DeltaDiskFormat.SeSparse;
+            format = DeltaDiskFormat.seSparseFormat;
          } else {
             format = cSpec.UseNativeSnapshot ?
-               DeltaDiskFormat.UseNativeSnapshot : DeltaDiskFormat.MonolithicSparse;
+               DeltaDiskFormat.nativeFormat : DeltaDiskFormat.redoLogFormat;
          }
 
          // SeSparse is dropped only when the setting exists and is explicitly disabled; a missing
          // setting keeps the requested format.
-         if (format == DeltaDiskFormat.SeSparse
+         if (format == DeltaDiskFormat.seSparseFormat
              && SimSettings.SeSparseDisk != null
              && !SimSettings.SeSparseDisk.Enable) {
-            format = DeltaDiskFormat.MonolithicSparse;
+            format = DeltaDiskFormat.redoLogFormat;
             mLog.Log(
                "Clone: {0} specified in sesparse format will be created as "
                + " default datastore's disk format as sesparse if disabled.",
@@ -103,7 +103,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
             mCloneDatastore.MoId,
             cSpec.VcLocation.ResourcePoolMoId,
             HostMoId,
-            VirtualDisk.RelocateDiskMoveOptions.CreateNewChildDiskBacking,
+            VirtualDisk.RelocateDiskMoveOptions.createNewChildDiskBacking,
             format,
             (int)cSpec.SeSparseDiskGrainSize,
             cSpec.CloneConfigProfileId,
@@ -281,7 +281,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
                   VirtualMachine cloneVM =
                      mVcSubsystemEx.GetVirtualMachine(SimClone.SimCloneMoId);
 
-                  int[] baseDiskKeys = Util.Util.Transform(cloneVM.VirtualDisks,
+                  int[] baseDiskKeys = Util.Transform(cloneVM.VirtualDisks,
                      disk => disk.DiskKey);
 
                   // Currently a single SVI clone corresponds to a single VM.
@@ -386,7 +386,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
                   ++retryCount;
                   // The wait is based on the retry count, so later attempts can wait differently;
                   // check the helper before changing it.
-                  Util.Util.WaitBetweenRetries(retryCount);
+                  Util.WaitBetweenRetries(retryCount);
                   mLog.Log(e, "Retrying VcSubsystem.MakeDirectory with retry no. {0}", retryCount);
                }
             }
@@ -410,9 +410,9 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
       private bool ShallCopyGuestPageFileDisk(CloneCreationSpec cSpec) {
          // Usage is a flag enum, so a disk can be SystemDisposable together with other uses and
          // still match.
-         return Util.Util.Find(cSpec.NewDiskSpec,
+         return Util.Find(cSpec.NewDiskSpec,
            spec => spec.UseSparse &&
-              Util.Util.IsFlagEnumPresent(spec.Usage, PDiskUsage.SystemDisposable))
+              Util.IsFlagEnumPresent(spec.Usage, PDiskUsage.SystemDisposable))
               != null;
       }
    }

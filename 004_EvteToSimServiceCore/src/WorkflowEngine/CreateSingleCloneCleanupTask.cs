@@ -10,7 +10,7 @@ using EvteTo.Sim.CommonLib.Log;
 
 using EvteTo.Sim.CommonLib.VcSubsystem;
 
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 
 using EvteTo.Sim.CommonLib.Util;
 
@@ -104,7 +104,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          // Wrap-up is always last and removes the SimClone record.
          mActionLinks.Add(PrepareWrapUpCleanupActionLink(new InvokeMethodAction.InvokedMethod(this.WrapUpCleanup)));
 
-         mActions = Util.Util.Transform(mActionLinks, actionLink => actionLink.Action);
+         mActions = Util.Transform(mActionLinks, actionLink => actionLink.Action);
       }
 
       /// <see cref="Task.ExecuteNextAction"/>
@@ -135,7 +135,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          Assert.That((currentActionIndex < mActionLinks.Count),
              "Invalid current action index");
          ActionLink currentActionLink = mActionLinks[(int)currentActionIndex];
-         EvteTo.Sim.ServiceCore.Action.Action currentAction = currentActionLink.Action;
+         EvteTo.Sim.ServiceCore.WorkflowEngine.Action currentAction = currentActionLink.Action;
          mLog.Debug("Completing action {0} for Task {1}", currentAction, TaskId);
 
          // Shares are counted even for skipped actions so that progress still reaches the total.
@@ -256,7 +256,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
 
          RemoveDisksFromVmAction removeDiskAction = new RemoveDisksFromVmAction(
             this, VcSubsystem);
-         string[] diskKeyStrings = Util.Util.Transform(diskKeys,
+         string[] diskKeyStrings = Util.Transform(diskKeys,
             delegate (int key) {
                return key.ToString();
             });
@@ -390,9 +390,9 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          // The inserted deletes run right after the search; actions and total shares are
          // recomputed so progress stays consistent.
          mActionLinks.InsertRange(insertionIndex, actionLinks);
-         mActions = Util.Util.Transform(mActionLinks, actionLink => actionLink.Action);
+         mActions = Util.Transform(mActionLinks, actionLink => actionLink.Action);
          CSCCleanupTaskState.TotalShares =
-            Util.Util.Reduce(mActions, (uint)0, delegate (EvteTo.Sim.ServiceCore.Action.Action action, uint shares) {
+            Util.Reduce(mActions, (uint)0, delegate (EvteTo.Sim.ServiceCore.WorkflowEngine.Action action, uint shares) {
                return shares + action.Shares;
             });
       }

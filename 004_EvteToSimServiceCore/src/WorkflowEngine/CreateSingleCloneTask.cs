@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.SimResources;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.Action;
 using EvteTo.Sim.ServiceCore.ActiveDirectory;
@@ -224,7 +224,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             CloneCreationSpec cSpec)
         {
             mActions = Util.Transform(mActionLinks, actionLink => actionLink.Action);
-            uint totalShares = Util.Reduce(mActions, 0, (action, shares) => shares + action.Shares);
+            uint totalShares = Util.Reduce(mActions, 0u, (action, shares) => shares + action.Shares);
 
             mTaskState = new CreateSingleCloneTaskStateDo( requestId, cloneCreationSpecIndex, deploymentGroup,
                 mCloneDatastore.MoId, cSpec.GuestComputerName, cSpec.NewDiskSpec, cSpec.ExistingDiskSpec, totalShares );
@@ -243,7 +243,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
 
         private static void ValidateDiskParameters( IEnumerable<NewPersistentDiskSpec> newDisks, IEnumerable<ExistingPersistentDiskSpec> existingDisks )
         {
-            PDiskUsage encounteredUsages = PDiskUsage.PDISK_USAGE_NONE;
+            PDiskUsage encounteredUsages = 0;
             var mountPointsList = new List<String>();
 
             int i = 0;
@@ -252,36 +252,36 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 if( string.IsNullOrEmpty( diskSpec.DiskName ) )
                 {
                     throw new InvalidParameterException( "New persistent disk should have its name specified.",
-                        string.Format( "NewPersistentDiskSpec[{0}].DiskName", i ), InvalidParameterException.Reason.MissingRequiredValue );
+                        string.Format( "NewPersistentDiskSpec[{0}].DiskName", i ), InvalidParameterException.Reason.NullOrEmpty );
                 }
 
                 if( string.IsNullOrEmpty( diskSpec.MountPoint ) )
                 {
                     throw new InvalidParameterException( "New persistent disk should have its mount point specified.",
-                        string.Format( "NewPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.MissingRequiredValue );
+                        string.Format( "NewPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.NullOrEmpty );
                 }
 
                 if( !Util.IsValidEnum<PDiskUsage>( diskSpec.Usage ) )
                 {
                     throw new InvalidParameterException( "Invalid disk usage: " + diskSpec.Usage,
-                        string.Format( "NewPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.InvalidFormat );
+                        string.Format( "NewPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
                 
                 if( ( diskSpec.Usage & encounteredUsages ) != 0 )
                 {
                     throw new InvalidParameterException( "The disk usage: " + diskSpec.Usage + " is assigned to multiple disks.",
-                        string.Format( "NewPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.InvalidValue );
+                        string.Format( "NewPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 if( !GuestAgent.ValidateDiskMountPoint( diskSpec.MountPoint ) )
                 {
-                    throw new InvalidParameterException( "Mount point: " + diskSpec.MountPoint + " has invalid format.", string.Format( "NewPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.InvalidFormat );
+                    throw new InvalidParameterException( "Mount point: " + diskSpec.MountPoint + " has invalid format.", string.Format( "NewPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 if( mountPointsList.Contains( diskSpec.MountPoint) )
                 {
                     throw new InvalidParameterException( "Mount point: " + diskSpec.MountPoint + " is assigned to multiple disks.",
-                        string.Format( "NewPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.InvalidValue );
+                        string.Format( "NewPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 encounteredUsages |= diskSpec.Usage;
@@ -295,37 +295,37 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 if( string.IsNullOrEmpty( diskSpec.DiskDsPath ) )
                 {
                     throw new InvalidParameterException( "Existing disk should have its datastore path specified.",
-                        string.Format( "ExistingPersistentDiskSpec[{0}].DiskDsPath", i ), InvalidParameterException.Reason.MissingRequiredValue );
+                        string.Format( "ExistingPersistentDiskSpec[{0}].DiskDsPath", i ), InvalidParameterException.Reason.NullOrEmpty );
                 }
 
                 if( string.IsNullOrEmpty( diskSpec.MountPoint ) )
                 {
                     throw new InvalidParameterException( "Existing disk should have its mount point specified.",
-                        string.Format( "ExistingPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.MissingRequiredValue );
+                        string.Format( "ExistingPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.NullOrEmpty );
                 }
 
                 if( !Util.IsValidEnum<PDiskUsage>( diskSpec.Usage ) )
                 {
                     throw new InvalidParameterException( "Invalid disk usage: " + diskSpec.Usage,
-                        string.Format( "ExistingPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.InvalidFormat );
+                        string.Format( "ExistingPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 if( ( diskSpec.Usage & encounteredUsages ) != 0 )
                 {
                     throw new InvalidParameterException( "The disk usage: " + diskSpec.Usage + " is assigned to multiple disks.",
-                        string.Format( "ExistingPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.InvalidValue );
+                        string.Format( "ExistingPersistentDiskSpec[{0}].Usage", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 if( !GuestAgent.ValidateDiskMountPoint( diskSpec.MountPoint ) )
                 {
                     throw new InvalidParameterException( "Mount point: " + diskSpec.MountPoint + " has invalid format.", 
-                        string.Format( "ExistingPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.InvalidFormat );
+                        string.Format( "ExistingPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 if( mountPointsList.Contains( diskSpec.MountPoint ) )
                 {
                     throw new InvalidParameterException( "Mount point: " + diskSpec.MountPoint + " is assigned to multiple disks.",
-                        string.Format( "ExistingPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.InvalidValue );
+                        string.Format( "ExistingPersistentDiskSpec[{0}].MountPoint", i ), InvalidParameterException.Reason.ValidationFailure );
                 }
 
                 encounteredUsages |= diskSpec.Usage;
@@ -755,12 +755,12 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             {
                 mLog.Warning( "Cannot access the datastore specified in disk path: {0}.", diskDsPath );
                 throw new InvalidParameterException( "Cannot access the datastore specified in DiskDsPath.",
-                    "cSpec.NewDiskSpec.DatastorePath", InvalidParameterException.Reason.InvalidFormat );
+                    "cSpec.NewDiskSpec.DatastorePath", InvalidParameterException.Reason.ValidationFailure );
             }
 
             mLog.Warning( "Cannot access the specified disk path: {0}.", diskDsPath );
             throw new InvalidParameterException( "Disk file specified by DiskDsPath doesn't exist or invalid.",
-                "cSpec.ExistingDiskSpec.DiskDsPath", InvalidParameterException.Reason.InvalidFormat );
+                "cSpec.ExistingDiskSpec.DiskDsPath", InvalidParameterException.Reason.ValidationFailure );
         }
     }
 

@@ -5,7 +5,6 @@ using EvteTo.Sim.ServiceCore.Action;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.ServiceCore.Exception;
-using EvteTo.Sim.ServiceCore.Log;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.CommonLib.Diagnostics;

@@ -4,15 +4,13 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
    using System.Collections.Generic;
    using System.Reflection;
    using EvteTo.Sim.Service;
-   using EvteTo.Sim.Service.SviClone;
-   using EvteTo.Sim.Service.Trace;
+   using static EvteTo.Sim.Service.SviClone;
    using EvteTo.Sim.CommonLib.Diagnostics;
    using EvteTo.Sim.CommonLib.Exception;
    using EvteTo.Sim.CommonLib.Log;
    using EvteTo.Sim.CommonLib.VcSubsystem;
    using EvteTo.Sim.ServiceCore.Action;
    using EvteTo.Sim.ServiceCore.DataObject;
-   using EvteTo.Sim.ServiceCore.ExternalServices;
    using EvteTo.Sim.ServiceCore.Persistence;
    using EvteTo.Sim.ServiceCore.Persistence.Database;
    using EvteTo.Sim.ServiceCore.RequestManager;

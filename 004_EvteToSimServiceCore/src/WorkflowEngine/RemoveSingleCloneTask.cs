@@ -10,12 +10,10 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
    using EvteTo.Sim.CommonLib.Util;
    using EvteTo.Sim.Fault;
    using EvteTo.Sim.Service;
-   using EvteTo.Sim.Service.SviClone;
-   using EvteTo.Sim.Service.Trace;
+   using static EvteTo.Sim.Service.SviClone;
    using EvteTo.Sim.ServiceCore.Action;
    using EvteTo.Sim.ServiceCore.DataObject;
    using EvteTo.Sim.ServiceCore.Exception;
-   using EvteTo.Sim.ServiceCore.ExternalServices;
    using EvteTo.Sim.ServiceCore.Persistence;
    using EvteTo.Sim.ServiceCore.Persistence.Database;
    using EvteTo.Sim.ServiceCore.RequestManager;
@@ -220,7 +218,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
          }
 
          // call the action's predecessors
-         mActionLinks[actionIndex].ExecutePreAction();
+         mActionLinks[(int)actionIndex].ExecutePreAction();
 
          var actionParam = mNextActionInParam;
          mNextActionInParam = null;
@@ -235,7 +233,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
          Assert.That(actionIndex < mActions.Length,
                      "Invalid current action index");
 
-         ActionLink actionLink = mActionLinks[actionIndex];
+         ActionLink actionLink = mActionLinks[(int)actionIndex];
          Action currentAction = actionLink.Action;
          mLog.Debug("Completing action {0} for Task {1}", currentAction, TaskId);
 

@@ -82,7 +82,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
                string[] missingIds = Util.Diff(sviCloneIds, foundCloneIds);
                if (missingIds.Length > 0) {
                   mLog.Log("Got an invalid sviCloneIds: {0}.", string.Join(", ", missingIds));
-                  throw new InvalidParameterException("sviCloneIds", InvalidParameterException.Reason.ObjectNotFound);
+                  throw new InvalidParameterException("sviCloneIds", InvalidParameterException.Reason.DoesNotExist);
                }
             }
             //Check if the clone belongs to the Deployment Group
@@ -91,7 +91,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
                // request is refused.
                if (!clone.DeploymentGroupId.Equals(mDgDo.Id)) {
                   mLog.Warning("sviCloneId: {0} does not belong to the deployment group: {1}", clone.Id, mDgDo.Id);
-                  throw new InvalidParameterException("sviCloneIds", InvalidParameterException.Reason.InvalidParameter);
+                  throw new InvalidParameterException("sviCloneIds", InvalidParameterException.Reason.ValidationFailure);
                }
             }
          }
@@ -116,7 +116,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          // A master snapshot with no virtual disks cannot be the parent of a resync, so the
          // request fails before any clone is touched.
          if (parentVMDisks == 0) {
-            throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.NoVirtualDisk);
+            throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.InvalidSnapshotDiskConfiguration);
          }
          // Do a vc lookup to get VM with multiple snapshots and to check if the clones' refrenced in DB are actually there or not in vc.
          IDictionary<string, VirtualMachine> vms;
@@ -343,11 +343,11 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          Assert.That(dgDo != null, "ValidateMasterVmHardwareConfig: empty dg passed.");
          Assert.That(allCloneVms != null, "ValidateMasterVmHardwareConfig: empty allCloneVms passed.");
          //Starting 3.5 this validation is no longer required.
-         if(dgDo.VcApiLevel == VcConstants.VcApiLevel.VC_2pt5_API) {
+         if(dgDo.VcApiLevel == VcConstants.VcApiLevel.VC25) {
             foreach (VirtualMachine vm in allCloneVms) {
                if (!masterVm.IsMinBusScsiControllerMatchedWith(vm)) {
                   mLog.Warning("ResyncSimClonesTask: master vm with moid: {0} has a different scsi controller type than the resync clone with moid: {1} which is not supported under 2.5 API.", masterVm.VmMoId, vm.VmMoId);
-                  throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.ScsiControllerMismatch);
+                  throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.MismatchedScsiControllerForResyncUnder25Api);
                }
             }
          }

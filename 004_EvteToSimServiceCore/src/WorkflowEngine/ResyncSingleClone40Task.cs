@@ -1,18 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
-using EvteTo.Sim.CommonLib.InternalVimService;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.ServiceCore.Action;
-using EvteTo.Sim.ServiceCore.DataAccess;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
-using EvteTo.Sim.ServiceCore.Jobs;
 using EvteTo.Sim.Service;
 
 namespace EvteTo.Sim.ServiceCore.WorkflowEngine

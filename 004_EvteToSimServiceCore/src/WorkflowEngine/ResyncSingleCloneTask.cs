@@ -17,13 +17,12 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
     using EvteTo.Sim.SimResources;
     using EvteTo.Sim.ServiceCore.ActiveDirectory;
     using EvteTo.Sim.ServiceCore.Action;
-    using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+    using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
     using EvteTo.Sim.ServiceCore.DataObject;
     using EvteTo.Sim.ServiceCore.Exception;
     using EvteTo.Sim.ServiceCore.Persistence;
     using EvteTo.Sim.ServiceCore.Persistence.Database;
     using EvteTo.Sim.ServiceCore.RequestManager;
-    using EvteTo.Sim.ServiceCore.Util;
     using EvteTo.Sim.Service;
 
     public abstract class ResyncSingleCloneTask : SingleCloneTask
@@ -313,15 +312,15 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 // seSparse is downgraded to redo logs when the setting exists and is disabled. A
                 // missing setting leaves seSparse in use.
                 var deltaDiskFormat = rSpec.UseSeSparseDiskFormat
-                    ? VirtualDisk.DeltaDiskFormat.seSparse
+                    ? VirtualDisk.DeltaDiskFormat.seSparseFormat
                     : rSpec.UseNativeSnapshot
-                        ? VirtualDisk.DeltaDiskFormat.nativeSnapshot
-                        : VirtualDisk.DeltaDiskFormat.redoLogs;
-                if (deltaDiskFormat == VirtualDisk.DeltaDiskFormat.seSparse &&
+                        ? VirtualDisk.DeltaDiskFormat.nativeFormat
+                        : VirtualDisk.DeltaDiskFormat.redoLogFormat;
+                if (deltaDiskFormat == VirtualDisk.DeltaDiskFormat.seSparseFormat &&
                     SimSettings.SeSparseDisk != null &&
                     !SimSettings.SeSparseDisk.Enable)
                 {
-                    deltaDiskFormat = VirtualDisk.DeltaDiskFormat.redoLogs;
+                    deltaDiskFormat = VirtualDisk.DeltaDiskFormat.redoLogFormat;
                     mLog.Log("Clone: {0} specified in sesparse format will be resynced as default datastore's disk format " +
                              "as sesparse if disabled.", this.SimClone.VmName);
                 }
@@ -507,7 +506,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                              "that has hardware version: {4}",
                     ResyncTaskState.ParentMoId, parentVm.VmConfigOptions.HardwareVersion,
                     simClone.Id, simClone.SimCloneMoId, cloneVm.VmConfigOptions.HardwareVersion);
-                throw new SimInvalidOperationException(SimInvalidOperationException.Reason.ResyncHwVersionIssue);
+                throw new SimInvalidOperationException(SimInvalidOperationException.Reason.MismatchedHardwareVersions);
             }
         }
 
@@ -672,7 +671,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 {
                     throw new SimVirtualDiskException(
                             "Fail to locate a policy disk for writing the updated policy.",
-                            SimVirtualDiskException.Reason.DiskMissing);
+                            SimVirtualDiskException.Reason.DiskNotFound);
                 }
 
                 SimDisk simDisk = new SimDisk(policyDisk.FullDiskPath);
@@ -855,7 +854,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                     // ExecutePreAction when executing the prepared actions can fail and change the ActionLinks
                     // state which is used below to determine what action is executed next and how.
 
-                    mActionLinks[nextActionIdx].ExecutePreAction();
+                    mActionLinks[(int)nextActionIdx].ExecutePreAction();
 
                     // ExecutePreAction can call SetFailed itself, for example when a VM lookup
                     // throws, so the state must be checked again before executing.
@@ -895,7 +894,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             // advances over every action index.
             TaskState.SharesDone += currentAction.Shares;
 
-            ActionLink currentActionLink = mActionLinks[currentActionIdx];
+            ActionLink currentActionLink = mActionLinks[(int)currentActionIdx];
 
             // Once the task has failed, later actions still pass through here, but only their
             // shares and the index move on. No post action runs and no earlier fault is

@@ -8,7 +8,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
    using EvteTo.Sim.CommonLib.Log;
    using EvteTo.Sim.CommonLib.Util;
    using EvteTo.Sim.CommonLib.VcSubsystem;
-   using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+   using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 
    using EvteTo.Sim.ServiceCore.Action;
    using EvteTo.Sim.ServiceCore.Exception;
@@ -18,7 +18,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
    using EvteTo.Sim.Service;
    using EvteTo.Sim.Fault;
    using System.Linq;
-   using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+   using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 
    /// <summary>
    /// Base for workflow tasks that work on one clone. A derived class fills mActionLinks with one
@@ -319,7 +319,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
             string[] hosts = poolHostDsMap.GetHosts(dsMoId);
             if (hosts == null || hosts.Length != 1) {
                mLog.Warning("Datastore with MoId = {0} has MultipleHostAccess == false, but still has no hosts or more than one host attached to it.", dsMoId);
-               throw new CommonLib.Exception.InvalidParameterException("cSpec.VcLocation.DatastoreMoId", CommonLib.Exception.InvalidParameterException.Reason.InvalidProperty);
+               throw new CommonLib.Exception.InvalidParameterException("cSpec.VcLocation.DatastoreMoId", CommonLib.Exception.InvalidParameterException.Reason.ValidationFailure);
             }
             hostMoId = hosts[0];
          } else {

@@ -5,8 +5,8 @@ using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.DataObject;
@@ -44,10 +44,10 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                                                                      VcApiLevel vcApiLevel)
         {
             // The richer 40 task is chosen only when both hold: the subsystem implements
-            // IVcSubsystemEx and the caller's level is VSpherev4. An IVcSubsystemEx at a lower
+            // IVcSubsystemEx and the caller's level is VC40. An IVcSubsystemEx at a lower
             // level still takes the 25 path, so the level passed in decides, not the runtime type
             // alone.
-            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VSpherev4)
+            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VC40)
             {
                 // This starts as true and is cleared only when the master VM reports that no
                 // controller can be added. The 25 task never receives the flag.
@@ -103,9 +103,9 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                                                              string diskProfileId,
                                                              VcApiLevel vcApiLevel)
         {
-            // The selection rule matches GetCreateSingleCloneTask: IVcSubsystemEx plus VSpherev4,
+            // The selection rule matches GetCreateSingleCloneTask: IVcSubsystemEx plus VC40,
             // otherwise the legacy path.
-            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VSpherev4)
+            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VC40)
             {
                 // Only the 40 task receives enableCbrc and the two profile ids.
                 return new CreateReplica40Task(requestId, replicaDo, dg, vcSubsystem as IVcSubsystemEx, datastore, resourcePoolMoId, computeResourceMoId, hostMoId, skipReplication, enableCbrc, configProfileId, diskProfileId);
@@ -145,7 +145,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
         {
             // The same two-part test as the other factories, so resync behaviour follows the API
             // level captured when the task was created.
-            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VSpherev4)
+            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VC40)
             {
                 // The 40 resync task is the only one that receives updateClone.
                 return new ResyncSingleClone40Task(requestId, dgDo, vcSubsystem as IVcSubsystemEx,
@@ -176,9 +176,9 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                                                                  VcApiLevel vcApiLevel)
         {
             // Both overloads of GetHandleResyncFailureTask use the same IVcSubsystemEx plus
-            // VSpherev4 test, so a failed task and its failure handler pick the same generation
+            // VC40 test, so a failed task and its failure handler pick the same generation
             // when given the same level.
-            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VSpherev4)
+            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VC40)
             {
                 // The failed resync task is passed as is, so the handler can inspect what the
                 // failed resync did.
@@ -203,7 +203,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
         {
             // This overload is used for rebalance. It builds the handler from persisted task
             // state, not from a live request id and clone.
-            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VSpherev4)
+            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VC40)
             {
                 // There is no request id on this path. The handler must get its context from the
                 // SingleCloneTaskStateDo.
@@ -236,7 +236,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
         {
             // The force, detach and destroy flags pass through unchanged to whichever generation
             // is chosen, so both generations see the same removal options.
-            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VSpherev4)
+            if (vcSubsystem is IVcSubsystemEx && vcApiLevel == VcApiLevel.VC40)
             {
                 return new RemoveSingleClone40Task(requestId, vcSubsystem as IVcSubsystemEx, simClone, force, detachUserProfileDisks, destroyFlags);
             }

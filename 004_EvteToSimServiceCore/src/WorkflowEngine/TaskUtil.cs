@@ -3,20 +3,17 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 
-using EvteTo.Sim.CommonLib.Config;
-using EvteTo.Sim.CommonLib.Constant;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.CommonLib.Types;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcConstants;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 
 using EvteTo.Sim.Fault;
-using EvteTo.Sim.ServiceCore.ScheduledTask;
 using EvteTo.Sim.ServiceCore.Persistence;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
+using EvteTo.Sim.ServiceCore.Action;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 
@@ -67,7 +64,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             {
                 mLog.Log("No snapshots found for vm {0}", dgDo.MasterVmMoRef);
                 //Force fault as there is nothing we can do with the vm any more
-                throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.NO_SNAPSHOTS_AVAILABLE);
+                throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.SnapshotNotFound);
             }
 
             // The reference snapshot is matched by its creation time, not by MoId, because the
@@ -77,7 +74,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             {
                 mLog.Log("Snapshot {0} not found for vm {1}", dgDo.MasterVmSnapshotMoRef, dgDo.MasterVmMoRef);
                 //Force fault as there is nothing we can do with the vm any more
-                throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.NO_SNAPSHOTS_AVAILABLE);
+                throw new SimInvalidParentVmException(SimInvalidParentVmException.Reason.SnapshotNotFound);
             }
 
             // A sync is needed only if the VM MoId moved or the matched snapshot's MoId differs
@@ -174,7 +171,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             // These are written by the callback thread and read after WaitOne. The event's signal
             // orders the write before the read.
             Object vcCallResult = null;
-            VcTaskStatus callStatus = VcTaskStatus.INIT;
+            VcTaskStatus callStatus = VcTaskStatus.Waiting;
 
             // The search runs asynchronously. The delegate stores the status and result, then
             // releases the waiting thread.
@@ -190,7 +187,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             syncEvent.WaitOne();
 
             // check for VC task status
-            if (callStatus != VcTaskStatus.SUCCESS)
+            if (callStatus != VcTaskStatus.Success)
             {
                 // A failed search is reported as "does not exist", so callers cannot tell it apart
                 // from an absent file.

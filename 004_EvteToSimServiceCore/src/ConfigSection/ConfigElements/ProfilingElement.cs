@@ -1,5 +1,4 @@
 using System.Configuration;
-using EvteTo.Sim.CommonLib.Vasa;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 using EvteTo.Sim.CommonLib.Util;
-using Settings = EvteTo.Sim.ServiceCore.ConfigSection.SimSettingsSection.Settings;
+using Settings = EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 
 namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using EvteTo.Sim.CommonLib.File.Producers;
 using EvteTo.Sim.CommonLib.Util;
 
 namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements

@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using EvteTo.Vim;
 
 namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
 {

@@ -5,8 +5,7 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Util;
 
 using EvteTo.Sim.ServiceCore.DataObject;
-using EvteTo.Sim.ServiceCore.Exceptions;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHibernate;
 
 

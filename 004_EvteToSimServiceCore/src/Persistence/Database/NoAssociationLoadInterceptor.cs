@@ -140,13 +140,13 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
       void DisableAssociationLoadingInComponent(object component, ComponentType componentType)
       {
          var session = mSession as SessionImpl;
-         var value = componentType.GetPropertyValues(component, session.EntityMode);
+         var value = componentType.GetPropertyValues(component, session);
          var newValue = new object[value.Length];
          for (var i = 0; i < value.Length; ++i) {
             newValue[i] = DisableAssociationLoading(value[i], componentType.Subtypes[i]);
          }
 
-         componentType.SetPropertyValues(component, newValue, session.EntityMode);
+         componentType.SetPropertyValues(component, newValue);
       }
 
       /// <summary>

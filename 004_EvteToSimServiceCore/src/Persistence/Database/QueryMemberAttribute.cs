@@ -47,6 +47,16 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
          QueryCleanupFailedTasksCountByRequestId,
       }
 
+      /// <summary>
+      /// Named orders for members taking part in a query: the id comes first, the next member
+      /// second.
+      /// </summary>
+      public enum QueryOrder
+      {
+         Id = 1,
+         Two
+      }
+
       public Query QueryType
       {
          get

@@ -197,7 +197,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
          // An empty ids array produces an IN over no values; a null array is passed straight to
          // NHibernate.
          criteria.Add (NC.Restrictions.In (members [0].Name, ids));
-         IList<SimCloneDo> values = dao.QueryCriteria (criteria);
+         ICollection<SimCloneDo> values = dao.QueryCriteria (criteria);
          // Copies the list into an array without changing the items.
          return Util.Transform (values, value => value);
       }
@@ -254,7 +254,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
          criteria.SetFirstResult (startingIndex);
          criteria.SetMaxResults (maxToReturn);
 
-         IList<SimCloneDo> values = dao.QueryCriteria (criteria);
+         ICollection<SimCloneDo> values = dao.QueryCriteria (criteria);
          return Util.Transform (values, value => value);
       }
 

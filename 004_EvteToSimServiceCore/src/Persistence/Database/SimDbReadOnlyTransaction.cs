@@ -1,6 +1,6 @@
 using System.Data;
 using NHibernate;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 
 
 namespace EvteTo.Sim.ServiceCore.Persistence.Database

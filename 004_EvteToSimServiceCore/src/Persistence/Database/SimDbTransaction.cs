@@ -9,7 +9,7 @@ using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.ServiceCore.ConfigSection;
 using EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 using SimException = EvteTo.Sim.CommonLib.Exception.SimException;

@@ -1,5 +1,4 @@
 using EvteTo.Sim.CommonLib.Diagnostics;
-using EvteTo.Sim.Infra.Util;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
@@ -106,7 +105,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
             }
             throw new SimDaoException(
                SimDaoException.Reason.DataConstraintViolation,
-               "DeploymentGroupDo: " + id + " still has sim clones: " + allSimClones);
+               "DeploymentGroupDo: " + id + " still has sim clones: " + allSimClones, null);
          }
       }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
 
                throw new SimDaoException(
                   SimDaoException.Reason.StaleState,
-                  "dg: " + internalDg.Id + " update with outdated version.");
+                  "dg: " + internalDg.Id + " update with outdated version.", null);
             }
             else
             {

@@ -8,7 +8,6 @@ using System.Reflection;
 
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.ServiceCore.DataObject;
-using EvteTo.Sim.ServiceCore.Pm;
 using EvteTo.Sim.ServiceCore.Exception;
 
 using EvteTo.Sim.CommonLib.Diagnostics;
@@ -329,7 +328,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                         bool equalCreateTime =
                                 EvteTo.Sim.CommonLib.Util.Util.IsDateEqualUptoTimeUnit(replica.GoldenSsCreateTime,
                                                              ssCreateTime,
-                                                             EvteTo.Sim.CommonLib.Util.Util.TimeUnit.SECOND);
+                                                             EvteTo.Sim.CommonLib.Util.Util.TimeUnit.Seconds);
                         // A replica still being created matches whatever the API level; a ready
                         // replica must also be compatible with vcApiLevel.
                         if (equalUuid && equalCreateTime &&

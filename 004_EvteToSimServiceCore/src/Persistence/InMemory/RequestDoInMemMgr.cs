@@ -2,11 +2,10 @@ using System;
 
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements;
-using EvteTo.Sim.ServiceCore.ConfigSection.Settings;
+using static EvteTo.Sim.ServiceCore.ConfigSection.Settings;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
-using EvteTo.Sim.Infra.Util;
 using EvteTo.Sim.CommonLib.Util;
 using System.Collections.Generic;
 
@@ -102,7 +101,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
             }
             throw new SimDaoException(
                SimDaoException.Reason.DataConstraintViolation,
-               "RequestDo: " + id + " still has tasks: " + allTasks);
+               "RequestDo: " + id + " still has tasks: " + allTasks, null);
          }
       }
 

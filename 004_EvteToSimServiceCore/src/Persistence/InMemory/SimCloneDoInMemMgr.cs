@@ -4,12 +4,10 @@ using System.Collections.Generic;
 
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
-using EvteTo.Sim.Infra.Util;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.Persistence.Database;
 using EvteTo.Sim.Service;
-using EvteTo.Sim.Service.SimAdminFault;
 
 namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
 {
@@ -85,7 +83,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
             string errorMessage = string.Format(
                "Encountered a duplicated clone name: {0}.",
                simClone.VmName);
-            throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage);
+            throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage, null);
          }
 
          if (mCloneGuestNames.ContainsKey(simClone.GuestComputerName))
@@ -93,7 +91,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
             string errorMessage = string.Format(
                "Encountered a duplicated clone's guest machine name: {0}.",
                simClone.GuestComputerName);
-            throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage);
+            throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage, null);
          }
 
          mCloneNames.Add(simClone.VmName, simClone.VmName);
@@ -211,7 +209,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                   string errorMessage = string.Format(
                      "Encountered a duplicated clone name: {0}.",
                      simClone.VmName);
-                  throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage);
+                  throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage, null);
                }
             }
 
@@ -225,7 +223,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                   string errorMessage = string.Format(
                      "Encountered a duplicated clone's guest machine name: {0}.",
                      simClone.GuestComputerName);
-                  throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage);
+                  throw new SimDaoException(SimDaoException.Reason.UniqueConstraintViolation, errorMessage, null);
                }
             }
 

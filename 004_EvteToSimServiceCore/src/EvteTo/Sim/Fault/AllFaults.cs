@@ -194,32 +194,31 @@ namespace EvteTo.Sim.Fault {
             returnVal.AccessPort = diskCustomException.AccessPort;
             returnVal.DiskDatastorePath = diskCustomException.DiskDatastorePath;
             // Each internal reason maps to a client-facing reason. Some are renamed here:
-            // ConnectionFailed becomes ServiceUnreachable, DiskNotFound becomes DiskUnreachable,
-            // and SingleVolumeTooLarge becomes DiskSizeTooLarge. Any reason not listed, including
-            // ones added later, falls through to InternalFailure.
+            // DiskMissing becomes DiskUnreachable. Any reason not listed, including ones added
+            // later, falls through to InternalFailure.
             switch(diskCustomException.ExceptionReason) {
-                case SimDiskCustomException.Reason.ConnectionFailed:
+                case SimDiskCustomException.Reason.ServiceUnreachable:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.ServiceUnreachable;
                     break;
-                case SimDiskCustomException.Reason.DiskNotFound:
+                case SimDiskCustomException.Reason.DiskMissing:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.DiskUnreachable;
                     break;
-                case SimDiskCustomException.Reason.ExistingDiskNotFormatted:
+                case SimDiskCustomException.Reason.DiskNotFormatted:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.ExistingDiskNotFormatted;
                     break;
-                case SimDiskCustomException.Reason.ExistingDiskNotSingleVolume:
+                case SimDiskCustomException.Reason.DiskNotSingleVolume:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.ExistingDiskNotSingleVolume;
                     break;
-                case SimDiskCustomException.Reason.SingleVolumeTooLarge:
+                case SimDiskCustomException.Reason.DiskSizeTooLarge:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.DiskSizeTooLarge;
                     break;
-                case SimDiskCustomException.Reason.ExistingDiskNotSupportedVolume:
+                case SimDiskCustomException.Reason.DiskNotSupportedVolume:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.ExistingDiskNotSupportedVolume;
                     break;
-                case SimDiskCustomException.Reason.ExistingDiskDuplicatedSignature:
+                case SimDiskCustomException.Reason.DiskDuplicatedSignature:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.ExistingDiskDuplicatedSignature;
                     break;
-                case SimDiskCustomException.Reason.SslThumbprintMismatch:
+                case SimDiskCustomException.Reason.SslCertificateThumbprintMismatch:
                     returnVal.FailedReason = DiskCustomFailedDiskInfo.Reason.SslCertificateThumbprintMismatch;
                     // The expected thumbprint is copied only for a thumbprint mismatch. For every
                     // other reason, ExpectedCertificateThumbprint is left at its default.
@@ -491,7 +490,7 @@ namespace EvteTo.Sim.Fault {
             // Unknown reasons become ValidationFailure rather than failing, so this constructor
             // always produces a usable detail.
             switch(invalidParam.ExceptionReason) {
-                case EvteTo.Sim.CommonLib.Exception.InvalidParameterException.Reason.AlreadyExist:
+                case EvteTo.Sim.CommonLib.Exception.InvalidParameterException.Reason.AlreadyExists:
                     mDetail = InvalidParameterFault.InvalidParameterDetail.AlreadyExist;
                     break;
                 case EvteTo.Sim.CommonLib.Exception.InvalidParameterException.Reason.DoesNotExist:

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using EvteTo.Sim.Fault;
-using InternalVim;
 
 namespace EvteTo.Sim.Service
 {

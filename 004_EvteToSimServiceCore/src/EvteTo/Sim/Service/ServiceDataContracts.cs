@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography.X509Certificates;
 
 using EvteTo.Sim.Fault;
-using EvteTo.VirtualManagement.Common.Logging;
 
 
 namespace EvteTo.Sim.Service

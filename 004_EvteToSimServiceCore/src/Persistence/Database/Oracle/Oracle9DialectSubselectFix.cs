@@ -7,7 +7,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database.Oracle
     /// Oracle dialect that wraps the query in a subselect and filters on rownum, with the limit
     /// values written into the SQL text.
     /// </summary>
-    public class Oracle9DialectSubselectFix : Oracle9Dialect
+    public class Oracle9DialectSubselectFix : Oracle9iDialect
     {
         /// <summary>
         /// No support for use of parameters in LIMIT statements.
@@ -29,9 +29,9 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database.Oracle
         /// <param name="offset">Start limit position.</param>
         /// <param name="limit">Limit span.</param>
         /// <returns>Output SQL having embedded limitations.</returns>
-        public override SqlString GetLimitString(SqlString querySqlString, int offset, int limit)
+        public override SqlString GetLimitString(SqlString querySqlString, SqlString offset, SqlString limit)
         {
-            return PrepareLimitString(querySqlString, offset, limit);
+            return PrepareLimitString(querySqlString, offset == null ? 0 : int.Parse(offset.ToString()), int.Parse(limit.ToString()));
         }
 
         public static SqlString PrepareLimitString(

@@ -1,0 +1,298 @@
+using System;
+using System.DirectoryServices;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Text;
+
+using EvteTo.Sim.CommonLib.Crypto;
+using EvteTo.Sim.CommonLib.Diagnostics;
+using EvteTo.Sim.CommonLib.Exception;
+using EvteTo.Sim.CommonLib.Log;
+using EvteTo.Sim.ServiceCore.DataObject;
+
+namespace EvteTo.Sim.ServiceCore.ActiveDirectory
+{
+   /// <summary>
+   /// Computer account handling in the Active Directory named by an AD configuration entry, over
+   /// LDAP with the entry's credentials.
+   /// </summary>
+   public static class AdUtil
+   {
+      private static readonly SimLogger mLog = SimLogBuilder.GetLogger(MethodBase.GetCurrentMethod().DeclaringType.FullName);
+
+      /// <summary>
+      /// NetBIOS computer names are at most 15 characters long.
+      /// </summary>
+      private const int MAX_COMPUTER_NAME_LENGTH = 15;
+
+      /// <summary>
+      /// Characters a NetBIOS computer name must not contain.
+      /// </summary>
+      private static readonly char[] ILLEGAL_COMPUTER_NAME_CHARS =
+         "\\/:*?\"<>|,~!@#$%^&'.(){}_ ".ToCharArray();
+
+      private const int MACHINE_PASSWORD_LENGTH = 64;
+
+      // userAccountControl flags of a workstation account.
+      private const int UF_PASSWD_NOTREQD = 0x0020;
+      private const int UF_WORKSTATION_TRUST_ACCOUNT = 0x1000;
+
+      // ADSI errors: wrong credentials, access denied, object not found, server down.
+      private const int E_LOGON_FAILURE = unchecked((int)0x8007052E);
+      private const int E_ACCESS_DENIED = unchecked((int)0x80070005);
+      private const int E_NO_SUCH_OBJECT = unchecked((int)0x80072030);
+      private const int E_SERVER_DOWN = unchecked((int)0x8007203A);
+
+      /// <summary>
+      /// Binds to the directory, and to the container when one is given, with the credentials of
+      /// the configuration entry.
+      /// </summary>
+      public static void ValidateAdConnection(AdConfigEntryDo adConfig, string containerDn)
+      {
+         Assert.That(adConfig != null, "Null AD configuration.");
+         Execute(adConfig, containerDn, null, delegate(DirectoryEntry root)
+            {
+               // Reading the cache performs the bind.
+               root.RefreshCache();
+               mLog.Debug("Bound to {0}.", root.Path);
+            });
+      }
+
+      /// <summary>
+      /// Whether the name is a valid computer (NetBIOS) name.
+      /// </summary>
+      public static bool ValidateComputerName(string name)
+      {
+         return !string.IsNullOrEmpty(name)
+                && name.Length <= MAX_COMPUTER_NAME_LENGTH
+                && name.IndexOfAny(ILLEGAL_COMPUTER_NAME_CHARS) < 0;
+      }
+
+      /// <summary>
+      /// Generates a random password for a computer account.
+      /// </summary>
+      public static string GenerateMachineDomainPwd()
+      {
+         const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789!#$%*+-=?";
+         byte[] random = new byte[MACHINE_PASSWORD_LENGTH];
+         using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+         {
+            rng.GetBytes(random);
+         }
+         StringBuilder password = new StringBuilder(MACHINE_PASSWORD_LENGTH);
+         foreach (byte b in random)
+         {
+            password.Append(chars[b % chars.Length]);
+         }
+         return password.ToString();
+      }
+
+      /// <summary>
+      /// Whether a computer account with the name exists in the container.
+      /// </summary>
+      public static bool AccountExists(AdConfigEntryDo adConfig, string containerDn, string computerName)
+      {
+         bool exists = false;
+         Execute(adConfig, containerDn, computerName, delegate(DirectoryEntry container)
+            {
+               using (DirectoryEntry account = FindAccount(container, computerName))
+               {
+                  exists = account != null;
+               }
+            });
+         return exists;
+      }
+
+      /// <summary>
+      /// Creates the computer account in the container and sets its password. With
+      /// reuseExistingAccount the account already exists and only gets the new password.
+      /// </summary>
+      public static void AddAccount(AdConfigEntryDo adConfig, string containerDn, string computerName,
+                                    string password, string description, bool reuseExistingAccount)
+      {
+         Execute(adConfig, containerDn, computerName, delegate(DirectoryEntry container)
+            {
+               DirectoryEntry account = reuseExistingAccount ? FindAccount(container, computerName) : null;
+               try
+               {
+                  if (account == null)
+                  {
+                     if (reuseExistingAccount)
+                     {
+                        throw AdsError(SimAdsException.Reason.AdObjectNotFound, adConfig, containerDn, computerName,
+                           "The computer account to reuse does not exist.", 0, null);
+                     }
+                     if (FindAccount(container, computerName) != null)
+                     {
+                        throw AdsError(SimAdsException.Reason.AdComputerAccountExists, adConfig, containerDn, computerName,
+                           "The computer account already exists.", 0, null);
+                     }
+                     account = container.Children.Add("CN=" + computerName, "computer");
+                     account.Properties["sAMAccountName"].Value = computerName + "$";
+                     account.Properties["userAccountControl"].Value = UF_WORKSTATION_TRUST_ACCOUNT | UF_PASSWD_NOTREQD;
+                     if (!string.IsNullOrEmpty(description))
+                     {
+                        account.Properties["description"].Value = description;
+                     }
+                     account.CommitChanges();
+                     mLog.Log("Created computer account {0} in {1}.", computerName, containerDn);
+                  }
+                  SetPassword(account, password);
+               }
+               finally
+               {
+                  if (account != null)
+                  {
+                     account.Dispose();
+                  }
+               }
+            });
+      }
+
+      /// <summary>
+      /// Moves a clone's computer account to a new configuration or container, or only gives it a
+      /// new password when both stay the same.
+      /// </summary>
+      public static void ResetAccount(AdConfigEntryDo prevAdConfig, AdConfigEntryDo adConfig,
+                                      string prevContainerDn, string containerDn, string computerName,
+                                      string password, string description, bool reuseExistingAccount,
+                                      bool reusedExistingAccountPreviously)
+      {
+         if (string.Equals(prevAdConfig.Id, adConfig.Id) && string.Equals(prevContainerDn, containerDn))
+         {
+            Execute(adConfig, containerDn, computerName, delegate(DirectoryEntry container)
+               {
+                  using (DirectoryEntry account = FindAccount(container, computerName))
+                  {
+                     if (account == null)
+                     {
+                        throw AdsError(SimAdsException.Reason.AdObjectNotFound, adConfig, containerDn, computerName,
+                           "The computer account does not exist.", 0, null);
+                     }
+                     SetPassword(account, password);
+                  }
+               });
+         }
+         else
+         {
+            DeleteAccount(prevAdConfig, computerName, reusedExistingAccountPreviously);
+            AddAccount(adConfig, containerDn, computerName, password, description, reuseExistingAccount);
+         }
+      }
+
+      /// <summary>
+      /// Deletes the clone's computer account from the directory. A reused account was not
+      /// created for the clone and stays.
+      /// </summary>
+      public static void DeleteAccount(AdConfigEntryDo adConfig, string computerName, bool reusedExistingAccount)
+      {
+         if (reusedExistingAccount)
+         {
+            mLog.Log("Computer account {0} was reused and is kept.", computerName);
+            return;
+         }
+
+         Execute(adConfig, null, computerName, delegate(DirectoryEntry root)
+            {
+               using (DirectoryEntry account = FindAccount(root, computerName))
+               {
+                  if (account == null)
+                  {
+                     mLog.Log("Computer account {0} does not exist, nothing to delete.", computerName);
+                     return;
+                  }
+                  account.DeleteTree();
+                  mLog.Log("Deleted computer account {0}.", computerName);
+               }
+            });
+      }
+
+      #region Private methods
+
+      private delegate void DirectoryOperation(DirectoryEntry entry);
+
+      /// <summary>
+      /// Runs the operation on the container (or the domain root) bound with the configuration
+      /// entry's credentials, and turns directory errors into the matching exceptions.
+      /// </summary>
+      private static void Execute(AdConfigEntryDo adConfig, string containerDn, string computerName,
+                                  DirectoryOperation operation)
+      {
+         string path = string.IsNullOrEmpty(containerDn)
+            ? string.Format("LDAP://{0}", adConfig.Fqdn)
+            : string.Format("LDAP://{0}/{1}", adConfig.Fqdn, containerDn);
+         string userName = adConfig.UserName;
+
+         try
+         {
+            SafePasswordManager.ExecuteExternal(delegate(string password)
+               {
+                  using (DirectoryEntry entry = new DirectoryEntry(path, userName, password,
+                            AuthenticationTypes.Secure | AuthenticationTypes.Sealing | AuthenticationTypes.Signing))
+                  {
+                     operation(entry);
+                  }
+               }, adConfig.EncryptedPassword);
+         }
+         catch (COMException e)
+         {
+            switch (e.ErrorCode)
+            {
+               case E_LOGON_FAILURE:
+                  throw AdsError(SimAdsException.Reason.AdsLoginError, adConfig, containerDn, computerName,
+                     "Failed to log on to the directory.", e.ErrorCode, e);
+               case E_ACCESS_DENIED:
+                  throw AdsError(SimAdsException.Reason.UnauthorizedAccess, adConfig, containerDn, computerName,
+                     "Access to the directory denied.", e.ErrorCode, e);
+               case E_NO_SUCH_OBJECT:
+                  throw AdsError(SimAdsException.Reason.AdObjectNotFound, adConfig, containerDn, computerName,
+                     "The directory object does not exist.", e.ErrorCode, e);
+               case E_SERVER_DOWN:
+                  throw new SimAdConnectionException("The directory server is not available.", e, path,
+                     adConfig.Id, userName);
+               default:
+                  throw AdsError(SimAdsException.Reason.AdsComError, adConfig, containerDn, computerName,
+                     e.Message, e.ErrorCode, e);
+            }
+         }
+         catch (UnauthorizedAccessException e)
+         {
+            throw AdsError(SimAdsException.Reason.UnauthorizedAccess, adConfig, containerDn, computerName,
+               e.Message, 0, e);
+         }
+      }
+
+      /// <summary>
+      /// Finds the computer account below the entry; null when there is none.
+      /// </summary>
+      private static DirectoryEntry FindAccount(DirectoryEntry container, string computerName)
+      {
+         using (DirectorySearcher searcher = new DirectorySearcher(container))
+         {
+            searcher.Filter = string.Format("(&(objectClass=computer)(sAMAccountName={0}$))", computerName);
+            searcher.SearchScope = SearchScope.Subtree;
+            SearchResult result = searcher.FindOne();
+            return result == null ? null : result.GetDirectoryEntry();
+         }
+      }
+
+      private static void SetPassword(DirectoryEntry account, string password)
+      {
+         account.Invoke("SetPassword", new object[] { password });
+         account.CommitChanges();
+      }
+
+      private static SimAdsException AdsError(SimAdsException.Reason reason, AdConfigEntryDo adConfig,
+                                              string containerDn, string computerName, string message,
+                                              int errorCode, System.Exception inner)
+      {
+         mLog.Warning("Active Directory operation failed: {0} ({1}), account {2}, container {3}.",
+            message, reason, computerName, containerDn);
+         return new SimAdsException(reason, adConfig.Id, adConfig.Fqdn, adConfig.UserName, containerDn,
+            computerName, message, errorCode, inner);
+      }
+
+      #endregion Private methods
+   }
+}

@@ -6,11 +6,19 @@ namespace VimApi {
     using System.ComponentModel;
 
 
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ManagedObjectReference[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreHostMount[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(string[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSession[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDevice[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutSnapshotLayout[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CbrcDigestConfigureResult[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskInfoState))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachinePowerState))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="InternalVimBinding", Namespace="urn:internalvim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="InternalVimService.XmlSerializers")]
     public partial class InternalVimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private System.Threading.SendOrPostCallback PrepareToUpgradeOperationCompleted;

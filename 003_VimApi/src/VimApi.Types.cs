@@ -6,6 +6,39 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class AboutInfo : DynamicData {
+        
+        private string apiVersionField;
+        
+        private string productLineIdField;
+        
+        /// <remarks/>
+        public string apiVersion {
+            get {
+                return this.apiVersionField;
+            }
+            set {
+                this.apiVersionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string productLineId {
+            get {
+                return this.productLineIdField;
+            }
+            set {
+                this.productLineIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class AlarmSpec : DynamicData {
     }
     
@@ -75,6 +108,44 @@ namespace VimApi {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public enum ArrayUpdateOperation {
+        
+        /// <remarks/>
+        add,
+        
+        /// <remarks/>
+        remove,
+        
+        /// <remarks/>
+        edit,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCpuIdInfoSpec))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class ArrayUpdateSpec : DynamicData {
+        
+        private ArrayUpdateOperation operationField;
+        
+        /// <remarks/>
+        public ArrayUpdateOperation operation {
+            get {
+                return this.operationField;
+            }
+            set {
+                this.operationField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
@@ -88,6 +159,63 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class CbrcDeviceSpec : DynamicData {
+        
+        private ManagedObjectReference vmField;
+        
+        private int deviceKeyField;
+        
+        /// <remarks/>
+        public ManagedObjectReference vm {
+            get {
+                return this.vmField;
+            }
+            set {
+                this.vmField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int deviceKey {
+            get {
+                return this.deviceKeyField;
+            }
+            set {
+                this.deviceKeyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class CbrcDigestConfigureResult : DynamicData {
+        
+        private CbrcDeviceSpec specField;
+        
+        private LocalizedMethodFault faultField;
+        
+        /// <remarks/>
+        public CbrcDeviceSpec spec {
+            get {
+                return this.specField;
+            }
+            set {
+                this.specField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalizedMethodFault fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -621,7 +749,61 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class DatastoreHostMount : DynamicData {
+        
+        private ManagedObjectReference keyField;
+        
+        /// <remarks/>
+        public ManagedObjectReference key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class DatastoreMountPathDatastorePair : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class Description : DynamicData {
+        
+        private string labelField;
+        
+        private string summaryField;
+        
+        /// <remarks/>
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string summary {
+            get {
+                return this.summaryField;
+            }
+            set {
+                this.summaryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -649,6 +831,30 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class DisabledMethodRequest : DynamicData {
+        
+        private string methodField;
+        
+        private string reasonIdField;
+        
+        /// <remarks/>
+        public string method {
+            get {
+                return this.methodField;
+            }
+            set {
+                this.methodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string reasonId {
+            get {
+                return this.reasonIdField;
+            }
+            set {
+                this.reasonIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -721,6 +927,42 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class DistributedVirtualSwitchPortConnection : DynamicData {
+        
+        private string switchUuidField;
+        
+        private string portgroupKeyField;
+        
+        private string portKeyField;
+        
+        /// <remarks/>
+        public string switchUuid {
+            get {
+                return this.switchUuidField;
+            }
+            set {
+                this.switchUuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string portgroupKey {
+            get {
+                return this.portgroupKeyField;
+            }
+            set {
+                this.portgroupKeyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string portKey {
+            get {
+                return this.portKeyField;
+            }
+            set {
+                this.portKeyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -746,6 +988,12 @@ namespace VimApi {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public enum DpmBehavior {
+        
+        /// <remarks/>
+        manual,
+        
+        /// <remarks/>
+        automated,
     }
     
     /// <remarks/>
@@ -785,6 +1033,7 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AboutInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AlarmState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnswerFile))]
@@ -793,8 +1042,10 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnswerFileStatusResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnswerFileValidationResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ApplyProfile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayUpdateSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AuthorizationManagerRequiredPermission))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CbrcDeviceSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CbrcDigestConfigureResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CbrcDigestInfoResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CbrcDigestRuntimeInfoResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterComputeResourceFtCompatibilityResult))]
@@ -866,8 +1117,10 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatabaseSizeParam))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatacenterConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatacenterConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreHostMount))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DatastoreMountPathDatastorePair))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Description))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogDescriptor))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiagnosticManagerLogHeader))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DisabledMethodInfo))]
@@ -920,6 +1173,9 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FaultToleranceConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FcoeConfigFcoeSpecification))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FcoeConfigVlanRange))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileQueryFlags))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileTransferInformation))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestAliases))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestAuthAliasInfo))]
@@ -932,6 +1188,7 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestListFileInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestMappedAliases))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestNicInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestOsDescriptor))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestProcessInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestProgramSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GuestRegKeyNameSpec))]
@@ -953,12 +1210,14 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostConnectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostCpuIdInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVPortgroupConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVSConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVSEvtetoConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVSPortCloneSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVSPortData))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDVSPortDeleteSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchResults))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreBrowserSearchSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreSystemCapabilities))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostDatastoreSystemVmFileAccessibilityResult))]
@@ -1088,6 +1347,7 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HttpNfcLeaseManifestEntry))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImageLibraryManagerMediaInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImportSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IntOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InternalServiceInstanceContent))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InternalStatsValue))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(IoFilterQueryIssueResult))]
@@ -1120,6 +1380,8 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ManagedEntityStatus))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MessageBusProxyConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MessageBusProxyInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MissingObject))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MissingProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetBIOSConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDhcpConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetDhcpConfigInfoDhcpOptions))]
@@ -1131,6 +1393,8 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetIpRouteConfigInfoIpRoute))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NumericRange))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectContent))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ObjectUpdate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OptionValue))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfConsumerContext))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OvfConsumerOstNode))]
@@ -1187,15 +1451,20 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileProfileStructure))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfileProfileStructureProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProfilePropertyPath))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyChange))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertyFilterUpdate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PropertySpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProxyServiceEndpointSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReplicationConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceAllocationInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceConfigOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceConfigSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetrieveOptions))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetrieveResult))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduledTaskSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SelectionSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SelectionSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceContent))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceEndpoint))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ServiceLocator))]
@@ -1224,6 +1493,8 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Tag))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskFilterSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskReason))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ToolsConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UpdateSet))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UplinkPortResourceSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserSearchResult))]
@@ -1233,28 +1504,42 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VRPEditSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VasaProviderContainerSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualAppLinkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDevice))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceBackingInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceConfigSpec))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDisk))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskId))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskManagerDiskUnit))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskManagerReparentSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskVFlashCacheConfigInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualHardware))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualHardwareOption))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineAffinityInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineBackupEventInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineBootOptions))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineBootOptionsBootableDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCapability))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCloneSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigInfoOverheadInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOption))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigOptionDescriptor))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConfigSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineConsolePreferences))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineCreateChildSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDefaultPowerOpInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDisplayTopology))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayout))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutDiskLayout))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutEx))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutExDiskLayout))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutExDiskUnit))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutExFileInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutExSnapshotLayout))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFileLayoutSnapshotLayout))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineFlagInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMemoryReservationSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMetadataManagerVmMetadataInput))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineMetadataManagerVmMetadataOwner))]
@@ -1267,14 +1552,19 @@ namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNamespaceManagerNamespaceInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNamespaceManagerNamespaceInfoNamespaceAllocation))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNamespaceManagerQueryResult))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineNetworkShaperInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineProfileSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineProvisioningPolicy))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRelocateSpecDiskLocator))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSnapshotInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineSnapshotTree))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineTicket))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualNicManagerNetConfig))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualResourcePoolSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualResourcePoolUsage))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSwitchProfile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmDiskFileQueryFlags))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmPodConfigForPlacement))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreCreateSpec))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreExpandSpec))]
@@ -1306,6 +1596,39 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class DynamicProperty {
+        
+        private string nameField;
+        
+        private object valField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public object val {
+            get {
+                return this.valField;
+            }
+            set {
+                this.valField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1525,12 +1848,109 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FolderFileInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmDiskFileInfo))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class FileInfo : DynamicData {
+        
+        private string pathField;
+        
+        /// <remarks/>
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class FileNotFound : VimFault {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmDiskFileQuery))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class FileQuery : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class FileQueryFlags : DynamicData {
+        
+        private bool fileTypeField;
+        
+        private bool fileOwnerField;
+        
+        private bool fileOwnerFieldSpecified;
+        
+        /// <remarks/>
+        public bool fileType {
+            get {
+                return this.fileTypeField;
+            }
+            set {
+                this.fileTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool fileOwner {
+            get {
+                return this.fileOwnerField;
+            }
+            set {
+                this.fileOwnerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fileOwnerSpecified {
+            get {
+                return this.fileOwnerFieldSpecified;
+            }
+            set {
+                this.fileOwnerFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class FileTransferInformation : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class FolderFileInfo : FileInfo {
     }
     
     /// <remarks/>
@@ -1594,6 +2014,27 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class GuestMappedAliases : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class GuestOsDescriptor : DynamicData {
+        
+        private string idField;
+        
+        /// <remarks/>
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1773,6 +2214,15 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class HostCpuIdInfo : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class HostDVPortgroupConfigSpec : DynamicData {
     }
     
@@ -1782,7 +2232,79 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class HostDatastoreBrowserSearchResults : DynamicData {
+        
+        private ManagedObjectReference datastoreField;
+        
+        private FileInfo[] fileField;
+        
+        /// <remarks/>
+        public ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("file")]
+        public FileInfo[] file {
+            get {
+                return this.fileField;
+            }
+            set {
+                this.fileField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class HostDatastoreBrowserSearchSpec : DynamicData {
+        
+        private FileQuery[] queryField;
+        
+        private FileQueryFlags detailsField;
+        
+        private string[] matchPatternField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("query")]
+        public FileQuery[] query {
+            get {
+                return this.queryField;
+            }
+            set {
+                this.queryField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public FileQueryFlags details {
+            get {
+                return this.detailsField;
+            }
+            set {
+                this.detailsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("matchPattern")]
+        public string[] matchPattern {
+            get {
+                return this.matchPatternField;
+            }
+            set {
+                this.matchPatternField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1970,6 +2492,12 @@ namespace VimApi {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public enum HostFirewallRulePortType {
+        
+        /// <remarks/>
+        src,
+        
+        /// <remarks/>
+        dst,
     }
     
     /// <remarks/>
@@ -2403,6 +2931,79 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class HostServiceTicket : DynamicData {
+        
+        private string hostField;
+        
+        private int portField;
+        
+        private bool portFieldSpecified;
+        
+        private string serviceField;
+        
+        private string sslThumbprintField;
+        
+        private string sessionIdField;
+        
+        /// <remarks/>
+        public string host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int port {
+            get {
+                return this.portField;
+            }
+            set {
+                this.portField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool portSpecified {
+            get {
+                return this.portFieldSpecified;
+            }
+            set {
+                this.portFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string service {
+            get {
+                return this.serviceField;
+            }
+            set {
+                this.serviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string sslThumbprint {
+            get {
+                return this.sslThumbprintField;
+            }
+            set {
+                this.sslThumbprintField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string sessionId {
+            get {
+                return this.sessionIdField;
+            }
+            set {
+                this.sessionIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -2529,6 +3130,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class HostVmfsVolume : DynamicData {
+        
+        private string versionField;
+        
+        /// <remarks/>
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -2618,7 +3231,52 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class IntOption : DynamicData {
+        
+        private int maxField;
+        
+        /// <remarks/>
+        public int max {
+            get {
+                return this.maxField;
+            }
+            set {
+                this.maxField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class InternalServiceInstanceContent : DynamicData {
+        
+        private ManagedObjectReference nfcServiceField;
+        
+        private ManagedObjectReference cbrcManagerField;
+        
+        /// <remarks/>
+        public ManagedObjectReference nfcService {
+            get {
+                return this.nfcServiceField;
+            }
+            set {
+                this.nfcServiceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference cbrcManager {
+            get {
+                return this.cbrcManagerField;
+            }
+            set {
+                this.cbrcManagerField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -2853,6 +3511,30 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class LocalizedMethodFault : DynamicData {
+        
+        private MethodFault faultField;
+        
+        private string localizedMessageField;
+        
+        /// <remarks/>
+        public MethodFault fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string localizedMessage {
+            get {
+                return this.localizedMessageField;
+            }
+            set {
+                this.localizedMessageField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -2936,6 +3618,92 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NotAuthenticated))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VimFault))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class MethodFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class MissingObject : DynamicData {
+        
+        private ManagedObjectReference objField;
+        
+        private LocalizedMethodFault faultField;
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalizedMethodFault fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class MissingProperty : DynamicData {
+        
+        private string pathField;
+        
+        private LocalizedMethodFault faultField;
+        
+        /// <remarks/>
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalizedMethodFault fault {
+            get {
+                return this.faultField;
+            }
+            set {
+                this.faultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class NotAuthenticated : MethodFault {
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2951,6 +3719,178 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class ObjectContent : DynamicData {
+        
+        private ManagedObjectReference objField;
+        
+        private DynamicProperty[] propSetField;
+        
+        private MissingProperty[] missingSetField;
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("propSet")]
+        public DynamicProperty[] propSet {
+            get {
+                return this.propSetField;
+            }
+            set {
+                this.propSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
+        public MissingProperty[] missingSet {
+            get {
+                return this.missingSetField;
+            }
+            set {
+                this.missingSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class ObjectSpec : DynamicData {
+        
+        private ManagedObjectReference objField;
+        
+        private bool skipField;
+        
+        private bool skipFieldSpecified;
+        
+        private SelectionSpec[] selectSetField;
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool skip {
+            get {
+                return this.skipField;
+            }
+            set {
+                this.skipField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool skipSpecified {
+            get {
+                return this.skipFieldSpecified;
+            }
+            set {
+                this.skipFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("selectSet")]
+        public SelectionSpec[] selectSet {
+            get {
+                return this.selectSetField;
+            }
+            set {
+                this.selectSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class ObjectUpdate : DynamicData {
+        
+        private ObjectUpdateKind kindField;
+        
+        private ManagedObjectReference objField;
+        
+        private PropertyChange[] changeSetField;
+        
+        private MissingProperty[] missingSetField;
+        
+        /// <remarks/>
+        public ObjectUpdateKind kind {
+            get {
+                return this.kindField;
+            }
+            set {
+                this.kindField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference obj {
+            get {
+                return this.objField;
+            }
+            set {
+                this.objField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("changeSet")]
+        public PropertyChange[] changeSet {
+            get {
+                return this.changeSetField;
+            }
+            set {
+                this.changeSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
+        public MissingProperty[] missingSet {
+            get {
+                return this.missingSetField;
+            }
+            set {
+                this.missingSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public enum ObjectUpdateKind {
+        
+        /// <remarks/>
+        modify,
+        
+        /// <remarks/>
+        enter,
+        
+        /// <remarks/>
+        leave,
     }
     
     /// <remarks/>
@@ -2960,6 +3900,30 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class OptionValue : DynamicData {
+        
+        private string keyField;
+        
+        private object valueField;
+        
+        /// <remarks/>
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public object value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3392,7 +4356,203 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class PropertyChange : DynamicData {
+        
+        private string nameField;
+        
+        private PropertyChangeOp opField;
+        
+        private object valField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PropertyChangeOp op {
+            get {
+                return this.opField;
+            }
+            set {
+                this.opField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public object val {
+            get {
+                return this.valField;
+            }
+            set {
+                this.valField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public enum PropertyChangeOp {
+        
+        /// <remarks/>
+        add,
+        
+        /// <remarks/>
+        remove,
+        
+        /// <remarks/>
+        assign,
+        
+        /// <remarks/>
+        indirectRemove,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class PropertyFilterSpec : DynamicData {
+        
+        private PropertySpec[] propSetField;
+        
+        private ObjectSpec[] objectSetField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("propSet")]
+        public PropertySpec[] propSet {
+            get {
+                return this.propSetField;
+            }
+            set {
+                this.propSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("objectSet")]
+        public ObjectSpec[] objectSet {
+            get {
+                return this.objectSetField;
+            }
+            set {
+                this.objectSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class PropertyFilterUpdate : DynamicData {
+        
+        private ManagedObjectReference filterField;
+        
+        private ObjectUpdate[] objectSetField;
+        
+        private MissingObject[] missingSetField;
+        
+        /// <remarks/>
+        public ManagedObjectReference filter {
+            get {
+                return this.filterField;
+            }
+            set {
+                this.filterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("objectSet")]
+        public ObjectUpdate[] objectSet {
+            get {
+                return this.objectSetField;
+            }
+            set {
+                this.objectSetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("missingSet")]
+        public MissingObject[] missingSet {
+            get {
+                return this.missingSetField;
+            }
+            set {
+                this.missingSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class PropertySpec : DynamicData {
+        
+        private string typeField;
+        
+        private bool allField;
+        
+        private bool allFieldSpecified;
+        
+        private string[] pathSetField;
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool all {
+            get {
+                return this.allField;
+            }
+            set {
+                this.allField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool allSpecified {
+            get {
+                return this.allFieldSpecified;
+            }
+            set {
+                this.allFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("pathSet")]
+        public string[] pathSet {
+            get {
+                return this.pathSetField;
+            }
+            set {
+                this.pathSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3411,6 +4571,40 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class ReplicationConfigSpec : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class ResourceAllocationInfo : DynamicData {
+        
+        private long reservationField;
+        
+        private bool reservationFieldSpecified;
+        
+        /// <remarks/>
+        public long reservation {
+            get {
+                return this.reservationField;
+            }
+            set {
+                this.reservationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reservationSpecified {
+            get {
+                return this.reservationFieldSpecified;
+            }
+            set {
+                this.reservationFieldSpecified = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3468,12 +4662,130 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TraversalSpec))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class SelectionSpec : DynamicData {
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class ServiceContent : DynamicData {
+        
+        private AboutInfo aboutField;
+        
+        private ManagedObjectReference rootFolderField;
+        
+        private ManagedObjectReference propertyCollectorField;
+        
+        private ManagedObjectReference viewManagerField;
+        
+        private ManagedObjectReference sessionManagerField;
+        
+        private ManagedObjectReference authorizationManagerField;
+        
+        private ManagedObjectReference searchIndexField;
+        
+        private ManagedObjectReference fileManagerField;
+        
+        /// <remarks/>
+        public AboutInfo about {
+            get {
+                return this.aboutField;
+            }
+            set {
+                this.aboutField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference rootFolder {
+            get {
+                return this.rootFolderField;
+            }
+            set {
+                this.rootFolderField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference propertyCollector {
+            get {
+                return this.propertyCollectorField;
+            }
+            set {
+                this.propertyCollectorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference viewManager {
+            get {
+                return this.viewManagerField;
+            }
+            set {
+                this.viewManagerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference sessionManager {
+            get {
+                return this.sessionManagerField;
+            }
+            set {
+                this.sessionManagerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference authorizationManager {
+            get {
+                return this.authorizationManagerField;
+            }
+            set {
+                this.authorizationManagerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference searchIndex {
+            get {
+                return this.searchIndexField;
+            }
+            set {
+                this.searchIndexField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference fileManager {
+            get {
+                return this.fileManagerField;
+            }
+            set {
+                this.fileManagerField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3618,6 +4930,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class Tag : DynamicData {
+        
+        private string keyField;
+        
+        /// <remarks/>
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3636,6 +4960,249 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class TaskInfo : DynamicData {
+        
+        private string keyField;
+        
+        private ManagedObjectReference taskField;
+        
+        private string nameField;
+        
+        private string descriptionIdField;
+        
+        private ManagedObjectReference entityField;
+        
+        private string entityNameField;
+        
+        private TaskInfoState stateField;
+        
+        private bool cancelledField;
+        
+        private bool cancelableField;
+        
+        private LocalizedMethodFault errorField;
+        
+        private object resultField;
+        
+        private int progressField;
+        
+        private bool progressFieldSpecified;
+        
+        private TaskReason reasonField;
+        
+        private System.DateTime queueTimeField;
+        
+        private System.DateTime startTimeField;
+        
+        private bool startTimeFieldSpecified;
+        
+        private System.DateTime completeTimeField;
+        
+        private bool completeTimeFieldSpecified;
+        
+        private int eventChainIdField;
+        
+        /// <remarks/>
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference task {
+            get {
+                return this.taskField;
+            }
+            set {
+                this.taskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descriptionId {
+            get {
+                return this.descriptionIdField;
+            }
+            set {
+                this.descriptionIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference entity {
+            get {
+                return this.entityField;
+            }
+            set {
+                this.entityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string entityName {
+            get {
+                return this.entityNameField;
+            }
+            set {
+                this.entityNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TaskInfoState state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool cancelled {
+            get {
+                return this.cancelledField;
+            }
+            set {
+                this.cancelledField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool cancelable {
+            get {
+                return this.cancelableField;
+            }
+            set {
+                this.cancelableField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalizedMethodFault error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public object result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int progress {
+            get {
+                return this.progressField;
+            }
+            set {
+                this.progressField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool progressSpecified {
+            get {
+                return this.progressFieldSpecified;
+            }
+            set {
+                this.progressFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TaskReason reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime queueTime {
+            get {
+                return this.queueTimeField;
+            }
+            set {
+                this.queueTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime startTime {
+            get {
+                return this.startTimeField;
+            }
+            set {
+                this.startTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool startTimeSpecified {
+            get {
+                return this.startTimeFieldSpecified;
+            }
+            set {
+                this.startTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime completeTime {
+            get {
+                return this.completeTimeField;
+            }
+            set {
+                this.completeTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool completeTimeSpecified {
+            get {
+                return this.completeTimeFieldSpecified;
+            }
+            set {
+                this.completeTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int eventChainId {
+            get {
+                return this.eventChainIdField;
+            }
+            set {
+                this.eventChainIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3663,7 +5230,146 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class TaskReason : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class ToolsConfigInfo : DynamicData {
+        
+        private bool syncTimeWithHostField;
+        
+        private bool syncTimeWithHostFieldSpecified;
+        
+        /// <remarks/>
+        public bool syncTimeWithHost {
+            get {
+                return this.syncTimeWithHostField;
+            }
+            set {
+                this.syncTimeWithHostField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool syncTimeWithHostSpecified {
+            get {
+                return this.syncTimeWithHostFieldSpecified;
+            }
+            set {
+                this.syncTimeWithHostFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class TraversalSpec : SelectionSpec {
+        
+        private string typeField;
+        
+        private string pathField;
+        
+        private bool skipField;
+        
+        private bool skipFieldSpecified;
+        
+        private SelectionSpec[] selectSetField;
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool skip {
+            get {
+                return this.skipField;
+            }
+            set {
+                this.skipField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool skipSpecified {
+            get {
+                return this.skipFieldSpecified;
+            }
+            set {
+                this.skipFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("selectSet")]
+        public SelectionSpec[] selectSet {
+            get {
+                return this.selectSetField;
+            }
+            set {
+                this.selectSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class UpdateSet : DynamicData {
+        
+        private string versionField;
+        
+        private PropertyFilterUpdate[] filterSetField;
+        
+        /// <remarks/>
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterSet")]
+        public PropertyFilterUpdate[] filterSet {
+            get {
+                return this.filterSetField;
+            }
+            set {
+                this.filterSetField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3691,6 +5397,18 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class UserSession : DynamicData {
+        
+        private string keyField;
+        
+        /// <remarks/>
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3730,6 +5448,17 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FileNotFound))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmConfigFault))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VimFault : MethodFault {
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3739,6 +5468,177 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualBusLogicController : VirtualSCSIController {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualIDEController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSCSIController))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualController : VirtualDevice {
+        
+        private int busNumberField;
+        
+        private int[] deviceField;
+        
+        /// <remarks/>
+        public int busNumber {
+            get {
+                return this.busNumberField;
+            }
+            set {
+                this.busNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("device")]
+        public int[] device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualControllerOption : VirtualDeviceOption {
+        
+        private IntOption devicesField;
+        
+        /// <remarks/>
+        public IntOption devices {
+            get {
+                return this.devicesField;
+            }
+            set {
+                this.devicesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDisk))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEthernetCard))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineVideoCard))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPCIPassthrough))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDevice : DynamicData {
+        
+        private int keyField;
+        
+        private Description deviceInfoField;
+        
+        private VirtualDeviceBackingInfo backingField;
+        
+        private int controllerKeyField;
+        
+        private bool controllerKeyFieldSpecified;
+        
+        private int unitNumberField;
+        
+        private bool unitNumberFieldSpecified;
+        
+        /// <remarks/>
+        public int key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Description deviceInfo {
+            get {
+                return this.deviceInfoField;
+            }
+            set {
+                this.deviceInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualDeviceBackingInfo backing {
+            get {
+                return this.backingField;
+            }
+            set {
+                this.backingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int controllerKey {
+            get {
+                return this.controllerKeyField;
+            }
+            set {
+                this.controllerKeyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool controllerKeySpecified {
+            get {
+                return this.controllerKeyFieldSpecified;
+            }
+            set {
+                this.controllerKeyFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int unitNumber {
+            get {
+                return this.unitNumberField;
+            }
+            set {
+                this.unitNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool unitNumberSpecified {
+            get {
+                return this.unitNumberFieldSpecified;
+            }
+            set {
+                this.unitNumberFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDeviceFileBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEthernetCardDistributedVirtualPortBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEthernetCardNetworkBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPCIPassthroughDeviceBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPCIPassthroughVmiopBackingInfo))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3754,6 +5654,172 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualDeviceConfigSpec : DynamicData {
+        
+        private VirtualDeviceConfigSpecOperation operationField;
+        
+        private bool operationFieldSpecified;
+        
+        private VirtualDeviceConfigSpecFileOperation fileOperationField;
+        
+        private bool fileOperationFieldSpecified;
+        
+        private VirtualDevice deviceField;
+        
+        private VirtualMachineProfileSpec[] profileField;
+        
+        /// <remarks/>
+        public VirtualDeviceConfigSpecOperation operation {
+            get {
+                return this.operationField;
+            }
+            set {
+                this.operationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool operationSpecified {
+            get {
+                return this.operationFieldSpecified;
+            }
+            set {
+                this.operationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualDeviceConfigSpecFileOperation fileOperation {
+            get {
+                return this.fileOperationField;
+            }
+            set {
+                this.fileOperationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fileOperationSpecified {
+            get {
+                return this.fileOperationFieldSpecified;
+            }
+            set {
+                this.fileOperationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualDevice device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("profile")]
+        public VirtualMachineProfileSpec[] profile {
+            get {
+                return this.profileField;
+            }
+            set {
+                this.profileField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public enum VirtualDeviceConfigSpecFileOperation {
+        
+        /// <remarks/>
+        create,
+        
+        /// <remarks/>
+        destroy,
+        
+        /// <remarks/>
+        replace,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public enum VirtualDeviceConfigSpecOperation {
+        
+        /// <remarks/>
+        add,
+        
+        /// <remarks/>
+        remove,
+        
+        /// <remarks/>
+        edit,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer2BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSeSparseBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer1BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskSparseVer2BackingInfo))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo {
+        
+        private string fileNameField;
+        
+        private ManagedObjectReference datastoreField;
+        
+        /// <remarks/>
+        public string fileName {
+            get {
+                return this.fileNameField;
+            }
+            set {
+                this.fileNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualControllerOption))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDeviceOption : DynamicData {
+        
+        private string typeField;
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3762,7 +5828,114 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
-    public partial class VirtualDisk : DynamicData {
+    public partial class VirtualDisk : VirtualDevice {
+        
+        private long capacityInKBField;
+        
+        /// <remarks/>
+        public long capacityInKB {
+            get {
+                return this.capacityInKBField;
+            }
+            set {
+                this.capacityInKBField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo {
+        
+        private string diskModeField;
+        
+        private bool thinProvisionedField;
+        
+        private bool thinProvisionedFieldSpecified;
+        
+        private VirtualDiskFlatVer2BackingInfo parentField;
+        
+        private string deltaDiskFormatField;
+        
+        private int deltaGrainSizeField;
+        
+        private bool deltaGrainSizeFieldSpecified;
+        
+        /// <remarks/>
+        public string diskMode {
+            get {
+                return this.diskModeField;
+            }
+            set {
+                this.diskModeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool thinProvisioned {
+            get {
+                return this.thinProvisionedField;
+            }
+            set {
+                this.thinProvisionedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool thinProvisionedSpecified {
+            get {
+                return this.thinProvisionedFieldSpecified;
+            }
+            set {
+                this.thinProvisionedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualDiskFlatVer2BackingInfo parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string deltaDiskFormat {
+            get {
+                return this.deltaDiskFormatField;
+            }
+            set {
+                this.deltaDiskFormatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int deltaGrainSize {
+            get {
+                return this.deltaGrainSizeField;
+            }
+            set {
+                this.deltaGrainSizeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deltaGrainSizeSpecified {
+            get {
+                return this.deltaGrainSizeFieldSpecified;
+            }
+            set {
+                this.deltaGrainSizeFieldSpecified = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3798,6 +5971,45 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDiskSeSparseBackingInfo : VirtualDeviceFileBackingInfo {
+        
+        private VirtualDiskSeSparseBackingInfo parentField;
+        
+        /// <remarks/>
+        public VirtualDiskSeSparseBackingInfo parent {
+            get {
+                return this.parentField;
+            }
+            set {
+                this.parentField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDiskSparseVer1BackingInfo : VirtualDeviceFileBackingInfo {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualDiskSparseVer2BackingInfo : VirtualDeviceFileBackingInfo {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualDiskSpec : DynamicData {
     }
     
@@ -3816,6 +6028,176 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualEthernetCard : VirtualDevice {
+        
+        private string macAddressField;
+        
+        private string externalIdField;
+        
+        /// <remarks/>
+        public string macAddress {
+            get {
+                return this.macAddressField;
+            }
+            set {
+                this.macAddressField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string externalId {
+            get {
+                return this.externalIdField;
+            }
+            set {
+                this.externalIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualEthernetCardDistributedVirtualPortBackingInfo : VirtualDeviceBackingInfo {
+        
+        private DistributedVirtualSwitchPortConnection portField;
+        
+        /// <remarks/>
+        public DistributedVirtualSwitchPortConnection port {
+            get {
+                return this.portField;
+            }
+            set {
+                this.portField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualEthernetCardNetworkBackingInfo : VirtualDeviceBackingInfo {
+        
+        private string deviceNameField;
+        
+        /// <remarks/>
+        public string deviceName {
+            get {
+                return this.deviceNameField;
+            }
+            set {
+                this.deviceNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualHardware : DynamicData {
+        
+        private int numCPUField;
+        
+        private int memoryMBField;
+        
+        private VirtualDevice[] deviceField;
+        
+        /// <remarks/>
+        public int numCPU {
+            get {
+                return this.numCPUField;
+            }
+            set {
+                this.numCPUField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int memoryMB {
+            get {
+                return this.memoryMBField;
+            }
+            set {
+                this.memoryMBField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("device")]
+        public VirtualDevice[] device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualHardwareOption : DynamicData {
+        
+        private VirtualDeviceOption[] virtualDeviceOptionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("virtualDeviceOption")]
+        public VirtualDeviceOption[] virtualDeviceOption {
+            get {
+                return this.virtualDeviceOptionField;
+            }
+            set {
+                this.virtualDeviceOptionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualIDEController : VirtualController {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualLsiLogicController : VirtualSCSIController {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineAffinityInfo : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineBackupEventInfo : DynamicData {
     }
     
@@ -3825,7 +6207,189 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineBootOptions : DynamicData {
+        
+        private VirtualMachineBootOptionsBootableDevice[] bootOrderField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("bootOrder")]
+        public VirtualMachineBootOptionsBootableDevice[] bootOrder {
+            get {
+                return this.bootOrderField;
+            }
+            set {
+                this.bootOrderField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineBootOptionsBootableDiskDevice))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineBootOptionsBootableDevice : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineBootOptionsBootableDiskDevice : VirtualMachineBootOptionsBootableDevice {
+        
+        private int deviceKeyField;
+        
+        /// <remarks/>
+        public int deviceKey {
+            get {
+                return this.deviceKeyField;
+            }
+            set {
+                this.deviceKeyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineCapability : DynamicData {
+        
+        private bool consolePreferencesSupportedField;
+        
+        private bool toolsSyncTimeSupportedField;
+        
+        private bool cpuFeatureMaskSupportedField;
+        
+        private bool bootOptionsSupportedField;
+        
+        private bool swapPlacementSupportedField;
+        
+        /// <remarks/>
+        public bool consolePreferencesSupported {
+            get {
+                return this.consolePreferencesSupportedField;
+            }
+            set {
+                this.consolePreferencesSupportedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool toolsSyncTimeSupported {
+            get {
+                return this.toolsSyncTimeSupportedField;
+            }
+            set {
+                this.toolsSyncTimeSupportedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool cpuFeatureMaskSupported {
+            get {
+                return this.cpuFeatureMaskSupportedField;
+            }
+            set {
+                this.cpuFeatureMaskSupportedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool bootOptionsSupported {
+            get {
+                return this.bootOptionsSupportedField;
+            }
+            set {
+                this.bootOptionsSupportedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool swapPlacementSupported {
+            get {
+                return this.swapPlacementSupportedField;
+            }
+            set {
+                this.swapPlacementSupportedField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineCloneSpec : DynamicData {
+        
+        private VirtualMachineRelocateSpec locationField;
+        
+        private bool templateField;
+        
+        private ManagedObjectReference snapshotField;
+        
+        private CustomizationSpec customizationField;
+        
+        private bool powerOnField;
+        
+        /// <remarks/>
+        public VirtualMachineRelocateSpec location {
+            get {
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool template {
+            get {
+                return this.templateField;
+            }
+            set {
+                this.templateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference snapshot {
+            get {
+                return this.snapshotField;
+            }
+            set {
+                this.snapshotField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CustomizationSpec customization {
+            get {
+                return this.customizationField;
+            }
+            set {
+                this.customizationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool powerOn {
+            get {
+                return this.powerOnField;
+            }
+            set {
+                this.powerOnField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3835,6 +6399,272 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineConfigInfo : DynamicData {
+        
+        private string nameField;
+        
+        private bool templateField;
+        
+        private string versionField;
+        
+        private string uuidField;
+        
+        private string guestIdField;
+        
+        private string alternateGuestNameField;
+        
+        private string annotationField;
+        
+        private VirtualMachineFileInfo filesField;
+        
+        private ToolsConfigInfo toolsField;
+        
+        private VirtualMachineFlagInfo flagsField;
+        
+        private VirtualMachineConsolePreferences consolePreferencesField;
+        
+        private VirtualMachineDefaultPowerOpInfo defaultPowerOpsField;
+        
+        private VirtualHardware hardwareField;
+        
+        private ResourceAllocationInfo cpuAllocationField;
+        
+        private ResourceAllocationInfo memoryAllocationField;
+        
+        private VirtualMachineAffinityInfo cpuAffinityField;
+        
+        private VirtualMachineAffinityInfo memoryAffinityField;
+        
+        private VirtualMachineNetworkShaperInfo networkShaperField;
+        
+        private OptionValue[] extraConfigField;
+        
+        private HostCpuIdInfo[] cpuFeatureMaskField;
+        
+        private string swapPlacementField;
+        
+        private VirtualMachineBootOptions bootOptionsField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool template {
+            get {
+                return this.templateField;
+            }
+            set {
+                this.templateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string uuid {
+            get {
+                return this.uuidField;
+            }
+            set {
+                this.uuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string guestId {
+            get {
+                return this.guestIdField;
+            }
+            set {
+                this.guestIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string alternateGuestName {
+            get {
+                return this.alternateGuestNameField;
+            }
+            set {
+                this.alternateGuestNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string annotation {
+            get {
+                return this.annotationField;
+            }
+            set {
+                this.annotationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineFileInfo files {
+            get {
+                return this.filesField;
+            }
+            set {
+                this.filesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ToolsConfigInfo tools {
+            get {
+                return this.toolsField;
+            }
+            set {
+                this.toolsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineFlagInfo flags {
+            get {
+                return this.flagsField;
+            }
+            set {
+                this.flagsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineConsolePreferences consolePreferences {
+            get {
+                return this.consolePreferencesField;
+            }
+            set {
+                this.consolePreferencesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineDefaultPowerOpInfo defaultPowerOps {
+            get {
+                return this.defaultPowerOpsField;
+            }
+            set {
+                this.defaultPowerOpsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualHardware hardware {
+            get {
+                return this.hardwareField;
+            }
+            set {
+                this.hardwareField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResourceAllocationInfo cpuAllocation {
+            get {
+                return this.cpuAllocationField;
+            }
+            set {
+                this.cpuAllocationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResourceAllocationInfo memoryAllocation {
+            get {
+                return this.memoryAllocationField;
+            }
+            set {
+                this.memoryAllocationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineAffinityInfo cpuAffinity {
+            get {
+                return this.cpuAffinityField;
+            }
+            set {
+                this.cpuAffinityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineAffinityInfo memoryAffinity {
+            get {
+                return this.memoryAffinityField;
+            }
+            set {
+                this.memoryAffinityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineNetworkShaperInfo networkShaper {
+            get {
+                return this.networkShaperField;
+            }
+            set {
+                this.networkShaperField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("extraConfig")]
+        public OptionValue[] extraConfig {
+            get {
+                return this.extraConfigField;
+            }
+            set {
+                this.extraConfigField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("cpuFeatureMask")]
+        public HostCpuIdInfo[] cpuFeatureMask {
+            get {
+                return this.cpuFeatureMaskField;
+            }
+            set {
+                this.cpuFeatureMaskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string swapPlacement {
+            get {
+                return this.swapPlacementField;
+            }
+            set {
+                this.swapPlacementField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineBootOptions bootOptions {
+            get {
+                return this.bootOptionsField;
+            }
+            set {
+                this.bootOptionsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3853,6 +6683,56 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineConfigOption : DynamicData {
+        
+        private VirtualMachineCapability capabilitiesField;
+        
+        private GuestOsDescriptor[] guestOSDescriptorField;
+        
+        private VirtualHardwareOption hardwareOptionsField;
+        
+        private VirtualDevice[] defaultDeviceField;
+        
+        /// <remarks/>
+        public VirtualMachineCapability capabilities {
+            get {
+                return this.capabilitiesField;
+            }
+            set {
+                this.capabilitiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("guestOSDescriptor")]
+        public GuestOsDescriptor[] guestOSDescriptor {
+            get {
+                return this.guestOSDescriptorField;
+            }
+            set {
+                this.guestOSDescriptorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualHardwareOption hardwareOptions {
+            get {
+                return this.hardwareOptionsField;
+            }
+            set {
+                this.hardwareOptionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("defaultDevice")]
+        public VirtualDevice[] defaultDevice {
+            get {
+                return this.defaultDeviceField;
+            }
+            set {
+                this.defaultDeviceField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3871,6 +6751,318 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineConfigSpec : DynamicData {
+        
+        private string versionField;
+        
+        private string guestIdField;
+        
+        private string alternateGuestNameField;
+        
+        private string annotationField;
+        
+        private ToolsConfigInfo toolsField;
+        
+        private VirtualMachineFlagInfo flagsField;
+        
+        private VirtualMachineConsolePreferences consolePreferencesField;
+        
+        private VirtualMachineDefaultPowerOpInfo powerOpInfoField;
+        
+        private int numCPUsField;
+        
+        private bool numCPUsFieldSpecified;
+        
+        private long memoryMBField;
+        
+        private bool memoryMBFieldSpecified;
+        
+        private VirtualDeviceConfigSpec[] deviceChangeField;
+        
+        private ResourceAllocationInfo cpuAllocationField;
+        
+        private ResourceAllocationInfo memoryAllocationField;
+        
+        private VirtualMachineAffinityInfo cpuAffinityField;
+        
+        private VirtualMachineAffinityInfo memoryAffinityField;
+        
+        private VirtualMachineNetworkShaperInfo networkShaperField;
+        
+        private VirtualMachineCpuIdInfoSpec[] cpuFeatureMaskField;
+        
+        private OptionValue[] extraConfigField;
+        
+        private string swapPlacementField;
+        
+        private VirtualMachineBootOptions bootOptionsField;
+        
+        private VirtualMachineProfileSpec[] vmProfileField;
+        
+        /// <remarks/>
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string guestId {
+            get {
+                return this.guestIdField;
+            }
+            set {
+                this.guestIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string alternateGuestName {
+            get {
+                return this.alternateGuestNameField;
+            }
+            set {
+                this.alternateGuestNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string annotation {
+            get {
+                return this.annotationField;
+            }
+            set {
+                this.annotationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ToolsConfigInfo tools {
+            get {
+                return this.toolsField;
+            }
+            set {
+                this.toolsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineFlagInfo flags {
+            get {
+                return this.flagsField;
+            }
+            set {
+                this.flagsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineConsolePreferences consolePreferences {
+            get {
+                return this.consolePreferencesField;
+            }
+            set {
+                this.consolePreferencesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineDefaultPowerOpInfo powerOpInfo {
+            get {
+                return this.powerOpInfoField;
+            }
+            set {
+                this.powerOpInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int numCPUs {
+            get {
+                return this.numCPUsField;
+            }
+            set {
+                this.numCPUsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numCPUsSpecified {
+            get {
+                return this.numCPUsFieldSpecified;
+            }
+            set {
+                this.numCPUsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long memoryMB {
+            get {
+                return this.memoryMBField;
+            }
+            set {
+                this.memoryMBField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool memoryMBSpecified {
+            get {
+                return this.memoryMBFieldSpecified;
+            }
+            set {
+                this.memoryMBFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("deviceChange")]
+        public VirtualDeviceConfigSpec[] deviceChange {
+            get {
+                return this.deviceChangeField;
+            }
+            set {
+                this.deviceChangeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResourceAllocationInfo cpuAllocation {
+            get {
+                return this.cpuAllocationField;
+            }
+            set {
+                this.cpuAllocationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ResourceAllocationInfo memoryAllocation {
+            get {
+                return this.memoryAllocationField;
+            }
+            set {
+                this.memoryAllocationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineAffinityInfo cpuAffinity {
+            get {
+                return this.cpuAffinityField;
+            }
+            set {
+                this.cpuAffinityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineAffinityInfo memoryAffinity {
+            get {
+                return this.memoryAffinityField;
+            }
+            set {
+                this.memoryAffinityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineNetworkShaperInfo networkShaper {
+            get {
+                return this.networkShaperField;
+            }
+            set {
+                this.networkShaperField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("cpuFeatureMask")]
+        public VirtualMachineCpuIdInfoSpec[] cpuFeatureMask {
+            get {
+                return this.cpuFeatureMaskField;
+            }
+            set {
+                this.cpuFeatureMaskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("extraConfig")]
+        public OptionValue[] extraConfig {
+            get {
+                return this.extraConfigField;
+            }
+            set {
+                this.extraConfigField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string swapPlacement {
+            get {
+                return this.swapPlacementField;
+            }
+            set {
+                this.swapPlacementField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineBootOptions bootOptions {
+            get {
+                return this.bootOptionsField;
+            }
+            set {
+                this.bootOptionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("vmProfile")]
+        public VirtualMachineProfileSpec[] vmProfile {
+            get {
+                return this.vmProfileField;
+            }
+            set {
+                this.vmProfileField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineConsolePreferences : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineCpuIdInfoSpec : ArrayUpdateSpec {
+        
+        private HostCpuIdInfo infoField;
+        
+        /// <remarks/>
+        public HostCpuIdInfo info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -3888,7 +7080,192 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineDefaultPowerOpInfo : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineDefinedProfileSpec : VirtualMachineProfileSpec {
+        
+        private string profileIdField;
+        
+        /// <remarks/>
+        public string profileId {
+            get {
+                return this.profileIdField;
+            }
+            set {
+                this.profileIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineDisplayTopology : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineEmptyProfileSpec : VirtualMachineProfileSpec {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineFileInfo : DynamicData {
+        
+        private string vmPathNameField;
+        
+        /// <remarks/>
+        public string vmPathName {
+            get {
+                return this.vmPathNameField;
+            }
+            set {
+                this.vmPathNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineFileLayout : DynamicData {
+        
+        private string[] configFileField;
+        
+        private VirtualMachineFileLayoutDiskLayout[] diskField;
+        
+        private VirtualMachineFileLayoutSnapshotLayout[] snapshotField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("configFile")]
+        public string[] configFile {
+            get {
+                return this.configFileField;
+            }
+            set {
+                this.configFileField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("disk")]
+        public VirtualMachineFileLayoutDiskLayout[] disk {
+            get {
+                return this.diskField;
+            }
+            set {
+                this.diskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("snapshot")]
+        public VirtualMachineFileLayoutSnapshotLayout[] snapshot {
+            get {
+                return this.snapshotField;
+            }
+            set {
+                this.snapshotField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineFileLayoutDiskLayout : DynamicData {
+        
+        private int keyField;
+        
+        private string[] diskFileField;
+        
+        /// <remarks/>
+        public int key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("diskFile")]
+        public string[] diskFile {
+            get {
+                return this.diskFileField;
+            }
+            set {
+                this.diskFileField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineFileLayoutSnapshotLayout : DynamicData {
+        
+        private ManagedObjectReference keyField;
+        
+        private string[] snapshotFileField;
+        
+        /// <remarks/>
+        public ManagedObjectReference key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("snapshotFile")]
+        public string[] snapshotFile {
+            get {
+                return this.snapshotFileField;
+            }
+            set {
+                this.snapshotFileField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineFlagInfo : DynamicData {
     }
     
     /// <remarks/>
@@ -3991,6 +7368,15 @@ namespace VimApi {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineNetworkShaperInfo : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public enum VirtualMachinePowerState {
         
@@ -4005,6 +7391,8 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineDefinedProfileSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineEmptyProfileSpec))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -4029,6 +7417,175 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualMachineRelocateSpec : DynamicData {
+        
+        private ManagedObjectReference datastoreField;
+        
+        private string diskMoveTypeField;
+        
+        private ManagedObjectReference poolField;
+        
+        private ManagedObjectReference hostField;
+        
+        private VirtualMachineRelocateSpecDiskLocator[] diskField;
+        
+        private VirtualMachineRelocateTransformation transformField;
+        
+        private bool transformFieldSpecified;
+        
+        private VirtualMachineProfileSpec[] profileField;
+        
+        /// <remarks/>
+        public ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string diskMoveType {
+            get {
+                return this.diskMoveTypeField;
+            }
+            set {
+                this.diskMoveTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference pool {
+            get {
+                return this.poolField;
+            }
+            set {
+                this.poolField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("disk")]
+        public VirtualMachineRelocateSpecDiskLocator[] disk {
+            get {
+                return this.diskField;
+            }
+            set {
+                this.diskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachineRelocateTransformation transform {
+            get {
+                return this.transformField;
+            }
+            set {
+                this.transformField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool transformSpecified {
+            get {
+                return this.transformFieldSpecified;
+            }
+            set {
+                this.transformFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("profile")]
+        public VirtualMachineProfileSpec[] profile {
+            get {
+                return this.profileField;
+            }
+            set {
+                this.profileField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineRelocateSpecDiskLocator : DynamicData {
+        
+        private int diskIdField;
+        
+        private ManagedObjectReference datastoreField;
+        
+        private string diskMoveTypeField;
+        
+        private VirtualDeviceBackingInfo diskBackingInfoField;
+        
+        private VirtualMachineProfileSpec[] profileField;
+        
+        /// <remarks/>
+        public int diskId {
+            get {
+                return this.diskIdField;
+            }
+            set {
+                this.diskIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string diskMoveType {
+            get {
+                return this.diskMoveTypeField;
+            }
+            set {
+                this.diskMoveTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualDeviceBackingInfo diskBackingInfo {
+            get {
+                return this.diskBackingInfoField;
+            }
+            set {
+                this.diskBackingInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("profile")]
+        public VirtualMachineProfileSpec[] profile {
+            get {
+                return this.profileField;
+            }
+            set {
+                this.profileField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4042,6 +7599,98 @@ namespace VimApi {
         
         /// <remarks/>
         sparse,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineSnapshotInfo : DynamicData {
+        
+        private VirtualMachineSnapshotTree[] rootSnapshotListField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("rootSnapshotList")]
+        public VirtualMachineSnapshotTree[] rootSnapshotList {
+            get {
+                return this.rootSnapshotListField;
+            }
+            set {
+                this.rootSnapshotListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineSnapshotTree : DynamicData {
+        
+        private ManagedObjectReference snapshotField;
+        
+        private string nameField;
+        
+        private System.DateTime createTimeField;
+        
+        private VirtualMachinePowerState stateField;
+        
+        private VirtualMachineSnapshotTree[] childSnapshotListField;
+        
+        /// <remarks/>
+        public ManagedObjectReference snapshot {
+            get {
+                return this.snapshotField;
+            }
+            set {
+                this.snapshotField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime createTime {
+            get {
+                return this.createTimeField;
+            }
+            set {
+                this.createTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public VirtualMachinePowerState state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("childSnapshotList")]
+        public VirtualMachineSnapshotTree[] childSnapshotList {
+            get {
+                return this.childSnapshotListField;
+            }
+            set {
+                this.childSnapshotListField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4078,7 +7727,80 @@ namespace VimApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualMachineVideoCard : VirtualDevice {
+        
+        private long videoRamSizeInKBField;
+        
+        private bool videoRamSizeInKBFieldSpecified;
+        
+        /// <remarks/>
+        public long videoRamSizeInKB {
+            get {
+                return this.videoRamSizeInKBField;
+            }
+            set {
+                this.videoRamSizeInKBField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool videoRamSizeInKBSpecified {
+            get {
+                return this.videoRamSizeInKBFieldSpecified;
+            }
+            set {
+                this.videoRamSizeInKBFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualNicManagerNetConfig : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualPCIPassthrough : VirtualDevice {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualPCIPassthroughDeviceBackingInfo : VirtualDeviceBackingInfo {
+        
+        private string idField;
+        
+        /// <remarks/>
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualPCIPassthroughVmiopBackingInfo : VirtualDeviceBackingInfo {
     }
     
     /// <remarks/>
@@ -4100,12 +7822,145 @@ namespace VimApi {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualBusLogicController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualLsiLogicController))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VirtualSCSIController : VirtualController {
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
     public partial class VirtualSwitchProfile : DynamicData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VmConfigFault : VimFault {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VmDiskFileInfo : FileInfo {
+        
+        private string controllerTypeField;
+        
+        /// <remarks/>
+        public string controllerType {
+            get {
+                return this.controllerTypeField;
+            }
+            set {
+                this.controllerTypeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VmDiskFileQuery : FileQuery {
+        
+        private VmDiskFileQueryFlags detailsField;
+        
+        /// <remarks/>
+        public VmDiskFileQueryFlags details {
+            get {
+                return this.detailsField;
+            }
+            set {
+                this.detailsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:internalvim25")]
+    public partial class VmDiskFileQueryFlags : DynamicData {
+        
+        private bool controllerTypeField;
+        
+        private bool controllerTypeFieldSpecified;
+        
+        private bool fileTypeField;
+        
+        private bool fileOwnerField;
+        
+        private bool fileOwnerFieldSpecified;
+        
+        /// <remarks/>
+        public bool controllerType {
+            get {
+                return this.controllerTypeField;
+            }
+            set {
+                this.controllerTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool controllerTypeSpecified {
+            get {
+                return this.controllerTypeFieldSpecified;
+            }
+            set {
+                this.controllerTypeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool fileType {
+            get {
+                return this.fileTypeField;
+            }
+            set {
+                this.fileTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool fileOwner {
+            get {
+                return this.fileOwnerField;
+            }
+            set {
+                this.fileOwnerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fileOwnerSpecified {
+            get {
+                return this.fileOwnerFieldSpecified;
+            }
+            set {
+                this.fileOwnerFieldSpecified = value;
+            }
+        }
     }
     
     /// <remarks/>

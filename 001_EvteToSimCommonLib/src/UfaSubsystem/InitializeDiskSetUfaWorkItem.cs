@@ -4,7 +4,7 @@ using System.Reflection;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using Telnetra;
@@ -80,7 +80,7 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                 bool ret;
                 // A status asking for the aux pool is consumed here, and the item is re-queued
                 // rather than counted, so the completion count only sees final results.
-                UfaWorkItemCompletionCallbackProxy.ProcessCompletionStatusForAuxThreadPoolSwitch(
+                UfaSubsystem.UfaWorkItemCompletionCallbackProxy.ProcessCompletionStatusForAuxThreadPoolSwitch(
                     ref status, ref result, out ret);
 
                 if (ret)

@@ -6,7 +6,7 @@ using Telnetra;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.CommonLib.Diagnostics;
 
@@ -129,8 +129,8 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                     string mountedPath = mSysimgSrv.Mount(volumes[0]);
 
                     // Create the desired docs on the specified disk
-                    const TelnetraFileAccessMode fileAccessMode = TelnetraFileAccessMode.TelnetraFile_ModeWrite;
-                    const TelnetraFileCreationMode fileCreateMode = TelnetraFileCreationMode.TelnetraFile_ModeCreateAlways;
+                    const TelnetraFileAccessMode fileAccessMode = TelnetraFileAccessMode.write;
+                    const TelnetraFileCreationMode fileCreateMode = TelnetraFileCreationMode.createEmpty;
 
                     foreach (DiskCustomFileSpec fileSpec in mDiskInfo.FileSpecs)
                     {

@@ -12,7 +12,7 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using EvteTo.Sim.CommonLib.Log;
 
 
@@ -97,7 +97,7 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                 } catch (System.Exception e) {
                     mLog.Warning(e, "UFA error: fail to terminate restart reset thread.");
                     // This is not even critical.
-                    if (shutdownExcp != null)
+                    if (shutdownExcp == null)
                     {
                         shutdownExcp = e;
                     }

@@ -4,7 +4,7 @@ using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.VcSubsystem;
-using EvteTo.Sim.CommonLib.VcSubsystem.VcType;
+using static EvteTo.Sim.CommonLib.VcSubsystem.VcType;
 using Telnetra;
 
 namespace EvteTo.Sim.CommonLib.UfaSubsystem

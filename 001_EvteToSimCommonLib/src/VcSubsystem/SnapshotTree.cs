@@ -6,6 +6,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
 {
     using EvteTo.Sim.CommonLib.Exception;
     using EvteTo.Sim.CommonLib.Util;
+    using EvteTo.Sim.CommonLib.Diagnostics;
     
     /// <summary>
     /// Holds details about a snapshot tree associated with a VM
@@ -78,7 +79,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             return GetSnapshot(tree, delegate(SnapshotTree treeNode)
             {
                 // Compares to whole seconds, matching the truncation done in the constructor.
-                return Util.Util.IsDateEqualUptoTimeUnit(treeNode.UtcCreateTime, utcCreateTime, Util.Util.TimeUnit.Seconds);
+                return Util.IsDateEqualUptoTimeUnit(treeNode.UtcCreateTime, utcCreateTime, Util.TimeUnit.Seconds);
             });
         }
 
@@ -123,7 +124,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             mChildren = children;
             // Truncating to seconds lets a time with a different sub-second part still match, for
             // example 12:00:05.900 matches 12:00:05.
-            mUtcCreateTime = createTime.TruncateDateTime( Util.Util.TimeUnit.Seconds);
+            mUtcCreateTime = createTime.TruncateDateTime( Util.TimeUnit.Seconds);
         }
 
         public String Name

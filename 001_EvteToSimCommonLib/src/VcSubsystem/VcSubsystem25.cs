@@ -10,7 +10,6 @@ using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.Exception;
-using EvteTo.Sim.CommonLib.HostSubsystem;
 using System.Web.Services.Protocols;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
@@ -58,7 +57,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
       #endregion Static members
 
       #region Member variables
-      private VimClientConfig mConfig = null;     // VC login information
+      private VimClientConfig mConfig;     // VC login information
 
       /// <summary>
       /// A reference to the internal VIM client. Should access this reference via the 
@@ -2811,7 +2810,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             {
                string dsPath = String.Format("{0}{1}{2}", datastorePath, "/", fileInfo.path);
                VcType.FileType fileType =
-                  (fileInfo is FolderFileInfo) ? VcType.FileType.Folder : VcType.FileType.File;
+                  (fileInfo is FolderFileInfo) ? VcType.FileType.Directory : VcType.FileType.File;
 
                datastoreFiles.Add(new VcType.DatastoreFile(dcMoId, dstore, dsPath, fileType));
             }

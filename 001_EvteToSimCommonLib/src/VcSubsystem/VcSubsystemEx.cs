@@ -3,14 +3,10 @@ using System.Reflection;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.CommonLib.Vim;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.CommonLib.Entity;
 
 namespace EvteTo.Sim.CommonLib.VcSubsystem
 {
-   using VimApi = Vim.Api.LatestApi;
-
    public class VcSubsystemEx : VcSubsystem25, IVcSubsystemEx
    {
       internal VcSubsystemEx(VimClientConfig config, VimClientConnection connection)
@@ -48,8 +44,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
          // The move type is applied once for the whole VM here, not per disk.
          relocateSpec = ConstructVmRelocateSpecWithNoDiskLocator(resourcePoolMoRef, hostMoRef, datastoreMoRef, isSparse, diskMoveOptions);
 
-         // The task is started on the user session and the callback gets the task's final status
-         // and result.
+         // The callback gets the task's final status and result.
          CreateCloneInvokeVcCloneTask(relocateSpec, snapshotMoId, vmMoRef, folderMoRef, vmName, vcTaskCb);
       }
 
@@ -186,8 +181,8 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
          cloneSpec.location = relocateSpec;
          cloneSpec.snapshot = MoType.SNAPSHOT.GetMoRef(snapshotMoId);
 
-         CallVcMethod(() => Service.CloneVM_Task(vmMor, folderMor, vmName, cloneSpec), (status, res) => { vcTaskCb(status, res); }, useUserSession: true,
-            opContext: new VcOperationContext(VcOperationContext.VcOperation.CloneVm, vmMor));
+         CallVcMethod(() => Service.CloneVM_Task(vmMor, folderMor, vmName, cloneSpec), (status, res) => { vcTaskCb(status, res); }, isResultsExpected: true,
+            vcOperationContext: new VcOperationContext(VcOperationContext.VcOperation.CloneVm, vmMor));
       }
 
       protected void AssignVmRelocateSpecCommonProperties(ref VimApi.VirtualMachineRelocateSpec relocateSpec, VimApi.ManagedObjectReference resourcePoolMoRef, VimApi.ManagedObjectReference hostMoRef, VimApi.ManagedObjectReference datastoreMoRef)

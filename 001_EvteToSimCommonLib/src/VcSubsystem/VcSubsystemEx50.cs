@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using System.Reflection;
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.CommonLib.Vim;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.CommonLib.Entity;
 
 namespace EvteTo.Sim.CommonLib.VcSubsystem
 {
-   using VimApi = Vim.Api.LatestApi;
-
    public class VcSubsystemEx50 : VcSubsystemEx, IVcSubsystemEx50
    {
       internal VcSubsystemEx50(VimClientConfig config, VimClientConnection connection)
@@ -91,7 +87,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
          // callback.
          CallVcMethod(() =>
                Service.ConfigureDigest_Task(CbrcManager, digestSpecs.ToArray(), true, false, false, false, false),
-               vcTaskCb, useUserSession: true, opContext: new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, CbrcManager));
+               vcTaskCb, isResultsExpected: true, vcOperationContext: new VcOperationContext(VcOperationContext.VcOperation.ConfigureDigest, CbrcManager));
       }
 
       #endregion

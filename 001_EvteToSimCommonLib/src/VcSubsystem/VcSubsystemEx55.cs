@@ -1,14 +1,10 @@
 using System.Reflection;
 using EvteTo.Sim.CommonLib.Log;
-using EvteTo.Sim.CommonLib.Vim;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Util;
-using EvteTo.Sim.CommonLib.Entity;
 
 namespace EvteTo.Sim.CommonLib.VcSubsystem
 {
-   using VimApi = Vim.Api.LatestApi;
-
    public class VcSubsystemEx55 : VcSubsystemEx50, IVcSubsystemEx55
    {
       internal VcSubsystemEx55(VimClientConfig config, VimClientConnection connection)

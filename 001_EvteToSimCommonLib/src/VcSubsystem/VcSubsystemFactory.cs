@@ -149,7 +149,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                   // released, so later keys of a group trigger the shutdown.
                   UnregisterVcClientNoLock(vimKey);
                }
-               catch(Exception ex)
+               catch(System.Exception ex)
                {
                   // A failed unregister leaves its key in the map, so the lookup here still finds
                   // it; the loop goes on with the next key.

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using EvteTo.Sim.CommonLib.Entity;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 

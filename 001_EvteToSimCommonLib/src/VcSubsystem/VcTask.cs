@@ -121,7 +121,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             {
             // If this is a SimVcTaskTimedOutException, the task didn't complete within the timeout period. Otherwise, something else 
             // caused the task to fail.
-            mVcTaskCb( e is SimVcTaskTimedOutException ? VcTaskStatus.Timeout : VcTaskStatus.Failure, e );
+            mVcTaskCb( e is SimVcTaskTimedOutException ? VcTaskStatus.Timeout : VcTaskStatus.Error, e );
             }
          }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using VimApi;
 
-using EvteTo.Sim.CommonLib.Constants;
 using EvteTo.Sim.CommonLib.Util;
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Log;

@@ -6,7 +6,6 @@ using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Exception;
 using EvteTo.Sim.CommonLib.Log;
 using System.Reflection;
-using VimApi = Vim.Api.LatestApi;
 
 namespace EvteTo.Sim.CommonLib.VcSubsystem
 {

@@ -266,7 +266,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                   config.ServiceUrl + " - " + config.Username, config.Id);
             }
          }
-         catch (Exception e)
+         catch (System.Exception e)
          {
             mLog.Warning(e, "Invalid VC configuration. Either service URL is  invalid or credential provided is wrong.");
             throw new SimVcConnectionException(
@@ -325,7 +325,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                throw new SimVcConnectionException("Unable to retrive VC target namespace. ", url, mConfig.Id);
             }
          }
-         catch (Exception e)
+         catch (System.Exception e)
          {
             mLog.Warning(e,e.Message);
             throw new SimVcVersionException(
@@ -387,7 +387,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             mLog.Debug("Successfully disconnected from Vc url: {0} with user: {1}",
                mConfig.ServiceUrl, mConfig.Username);
          }
-         catch(Exception e)
+         catch(System.Exception e)
          {
             mLog.Log(e,
                "Unable either to logout from url: {0} with username: {1} or to dispose the connection.",
@@ -404,7 +404,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                   CertificateValidation.RemoveCertificateInfo(mCertificateMapKey);
                }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 mLog.Log(ex, "There is an error when call RemoveCertificateInfo.");
             }

@@ -525,8 +525,8 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          IList<PDiskInfo> pDisks = SimClone.PersistentDiskInfo;
 
          // List the disks which we expect vc to have added
-         IList<VirtualDisk> newDisks = simCloneVm.VirtualDisks.FindAll(sDisk =>
-            !pDisks.Exists(info => info.DiskKey == sDisk.DiskKey)
+         IList<VirtualDisk> newDisks = Util.FindAll(simCloneVm.VirtualDisks, sDisk =>
+            !Util.Exists(pDisks, info => info.DiskKey == sDisk.DiskKey)
          );
 
          int diskIndex = 0;
@@ -538,7 +538,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
             // Matching is by file name only. A match on the parent disk path covers a disk that
             // was added as a child of the source. When several new disks match, the first one
             // wins, and an unmatched source adds no key.
-            VirtualDisk pickVDisk = newDisks.Find(sDisk => {
+            VirtualDisk pickVDisk = Util.Find(newDisks, sDisk => {
                bool findMatched = string.Equals(srcDiskName,
                                                 VcUtil.GetVirtualDiskFile(sDisk.FullDiskPath));
 

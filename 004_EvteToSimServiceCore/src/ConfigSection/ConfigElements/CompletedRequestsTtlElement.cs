@@ -13,7 +13,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// database after is has completed before it gets discarded by the scheduler.
       /// </summary>
       [ConfigurationProperty("Value")]
-      [LongValidator(MinValue = 0)]
+      [LongValidator(MinValue = 0, MaxValue = Int64.MaxValue)]
       public Int64 Value
       {
          get { return (Int64)base["Value"]; }

@@ -41,7 +41,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// Sets the value of interval.
       /// </summary>
       [ConfigurationProperty("Interval")]
-      [LongValidator(MinValue = 0)]
+      [LongValidator(MinValue = 0, MaxValue = Int64.MaxValue)]
       public Int64 Interval
       {
          get

@@ -124,6 +124,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             clonedMe.mSimCloneDo = this.mSimCloneDo;
             clonedMe.mRemovedCloneId = this.mRemovedCloneId;
             clonedMe.mRemovedCloneVmMoId = this.mRemovedCloneVmMoId;
+            clonedMe.mCurrentVersion = this.mCurrentVersion;
         }
 
         #endregion

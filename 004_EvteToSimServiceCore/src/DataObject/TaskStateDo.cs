@@ -368,6 +368,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject {
          target.mCompletionResult = this.mCompletionResult;
          target.mFailedActionIndex = this.mFailedActionIndex;
          target.mLastUpdateTime = this.mLastUpdateTime;
+         target.mFaultString = this.mFaultString;
       }
       static SimLogger mLog = SimLogBuilder.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.FullName);
       

@@ -1,4 +1,5 @@
 using System;
+using EvteTo.Sim.Fault;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
@@ -25,6 +26,7 @@ namespace EvteToSim.Tests
             {
                SimCloneDoInMemMgr.Init();
                DeploymentGroupDoInMemMgr.Init(SimCloneDoInMemMgr.Instance);
+               TaskStateDoInMemMgr.Init();
                LockManager.Init();
                mInitialized = true;
             }
@@ -73,6 +75,30 @@ namespace EvteToSim.Tests
          DeploymentGroupDo stored = mgr.GetById(dg.Id, null);
          Assert.Equal("vm-1", stored.MasterVmMoRef);
          Assert.Equal(5u, stored.GenerationNumber);
+      }
+
+      [Fact]
+      public void TaskStateStoreKeepsTheVersionAndFaultOfAnUpdate()
+      {
+         Init();
+         TaskStateDoInMemMgr mgr = TaskStateDoInMemMgr.Instance;
+         string requestId = Guid.NewGuid().ToString();
+         FakeTaskStateDo older = new FakeTaskStateDo(requestId);
+         FakeTaskStateDo newer = new FakeTaskStateDo(requestId);
+         mgr.Add(older, null);
+         mgr.Add(newer, null);
+
+         // Progress queries ask for the tasks changed since the version the client has seen.
+         older.CurrentVersion = 1;
+         mgr.Update(older, null);
+         newer.CurrentVersion = 2;
+         newer.SetFailed(new UnknownInternalErrorFault());
+         mgr.Update(newer, null);
+
+         SingleCloneTaskStateDo changed =
+            Assert.Single(mgr.GetSingleCloneTaskStatesByRequestAndVersion(requestId, 2, null));
+         Assert.Equal(newer.TaskId, changed.TaskId);
+         Assert.IsType<UnknownInternalErrorFault>(changed.FaultObject);
       }
 
       [Fact]

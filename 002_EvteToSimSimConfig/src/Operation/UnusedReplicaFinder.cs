@@ -468,7 +468,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                // with no timeout, a callback that never fires hangs here.
                AutoResetEvent done = new AutoResetEvent(false);
                string errorMessage = String.Empty;
-               VcTaskStatus taskStatus = VcTaskStatus.WAITING;
+               VcTaskStatus taskStatus = VcTaskStatus.Waiting;
 
                vcSubsystem.MoveIntoFolder(folderId, moIds,
                   delegate(VcTaskStatus vcStatus, Object result)
@@ -484,7 +484,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                done.WaitOne();
 
                // Any failure stops moving for the remaining VCs.
-               if (taskStatus == VcTaskStatus.FAILURE)
+               if (taskStatus == VcTaskStatus.Error)
                {
                   mLog.Warning("Failed to move unused replicas. Error: {0}", errorMessage);
                   ec = ExitStatus.FailedToMoveIntoFolder;

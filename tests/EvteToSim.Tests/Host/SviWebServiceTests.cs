@@ -1,0 +1,129 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.ServiceModel;
+using System.Threading;
+using EvteTo.Sim.CommonLib.Crypto;
+using EvteTo.Sim.CommonLib.Security;
+using EvteTo.Sim.Fault;
+using EvteTo.Sim.Service;
+using Xunit;
+
+namespace EvteToSim.Tests
+{
+   /// <summary>
+   /// Starts SviWebService.exe as the README does (its config: https on 127.0.0.1:19443, in-memory
+   /// store) and calls it through 004's contracts. Needs the port's certificate that .ci/run binds.
+   /// </summary>
+   public class SviWebServiceTests
+   {
+      private const string BASE_ADDRESS = "https://127.0.0.1:19443/";
+#if DEBUG
+      private const string CONFIGURATION = "Debug";
+#else
+      private const string CONFIGURATION = "Release";
+#endif
+
+      [Fact]
+      public void HostAnswersFromInMemoryStoreAndRejectsEmptyDeploymentGroupId()
+      {
+         // The key container the host's config names; an installed service gets it from SviConfig.
+         RSAKeyContainer.Initialize("SviKeyContainer", 2048);
+         // The project's own check: loopback certificates are taken as they are.
+         CertificateValidation.UseCustomCertificateValidation();
+
+         using (Process host = StartHost())
+         {
+            try
+            {
+               BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+               ISviService service = new ChannelFactory<ISviService>(
+                  binding, new EndpointAddress(BASE_ADDRESS + "SviService/v2_0")).CreateChannel();
+               ISviServiceAdmin admin = new ChannelFactory<ISviServiceAdmin>(
+                  binding, new EndpointAddress(BASE_ADDRESS + "SviServiceAdmin/v2_0")).CreateChannel();
+
+               Assert.Equal("3.5", service.GetVersion());
+               AboutInfo about = service.GetAboutInfo();
+               Assert.Equal("3.5", about.ApiVersion);
+               Assembly core = typeof(ISviService).Assembly;
+               Assert.Equal(core.GetCustomAttribute<AssemblyProductAttribute>().Product, about.Name);
+               Assert.Equal(core.GetCustomAttribute<AssemblyCompanyAttribute>().Company, about.Vendor);
+               Assert.Empty(service.EnumerateDeploymentGroups());
+               Assert.Empty(admin.EnumerateVcConfigEntries());
+               Assert.Empty(admin.EnumerateAdConfigEntries());
+
+               InvalidParameterFault fault =
+                  Assert.Throws<FaultException<InvalidParameterFault>>(() => service.GetDeploymentGroup("")).Detail;
+               Assert.Equal("dgId", fault.ParamName);
+               Assert.Equal(InvalidParameterFault.InvalidParameterDetail.NullOrEmpty, fault.Detail);
+               // Audited: the audit log reads the caller's security context.
+               fault = Assert.Throws<FaultException<InvalidParameterFault>>(() => service.RemoveDeploymentGroup("none")).Detail;
+               Assert.Equal(InvalidParameterFault.InvalidParameterDetail.DoesNotExist, fault.Detail);
+            }
+            finally
+            {
+               Stop(host);
+            }
+            Assert.Equal(0, host.ExitCode);
+         }
+      }
+
+      /// <summary>
+      /// Starts the host and waits for the line it writes once its endpoints are open.
+      /// </summary>
+      private static Process StartHost()
+      {
+         string dir = AppDomain.CurrentDomain.BaseDirectory;
+         while (dir != null && !File.Exists(Path.Combine(dir, "EvteToSim.sln")))
+         {
+            dir = Path.GetDirectoryName(dir);
+         }
+         Assert.True(dir != null, "No EvteToSim.sln above " + AppDomain.CurrentDomain.BaseDirectory);
+         string exe = Path.Combine(dir, "SviWebService", "bin", CONFIGURATION, "SviWebService.exe");
+         Assert.True(File.Exists(exe), exe + " is not built.");
+
+         ProcessStartInfo startInfo = new ProcessStartInfo("mono", "\"" + exe + "\"");
+         startInfo.WorkingDirectory = Path.GetDirectoryName(exe);
+         startInfo.UseShellExecute = false;
+         startInfo.RedirectStandardOutput = true;
+         Process host = Process.Start(startInfo);
+         ManualResetEvent started = new ManualResetEvent(false);
+         host.OutputDataReceived += (sender, e) =>
+         {
+            if (e.Data == "SviWebService started.")
+            {
+               started.Set();
+            }
+         };
+         host.BeginOutputReadLine();
+
+         DateTime deadline = DateTime.UtcNow.AddSeconds(60);
+         while (!started.WaitOne(500))
+         {
+            if (host.HasExited || DateTime.UtcNow > deadline)
+            {
+               Stop(host);
+               Assert.Fail("SviWebService did not start.");
+            }
+         }
+         return host;
+      }
+
+      /// <summary>
+      /// SIGTERM, which the host answers by shutting down.
+      /// </summary>
+      private static void Stop(Process host)
+      {
+         if (!host.HasExited)
+         {
+            Process.Start("kill", "-TERM " + host.Id).WaitForExit();
+            if (!host.WaitForExit(30000))
+            {
+               host.Kill();
+               host.WaitForExit();
+            }
+         }
+      }
+   }
+}

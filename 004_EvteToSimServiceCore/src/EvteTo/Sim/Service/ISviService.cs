@@ -14,7 +14,7 @@ namespace EvteTo.Sim.Service
    ///     - sviClone:  indicate a sviClone object
    ///     - vmSnapshot:  indicate a vmSnapshot object
    /// </summary>
-   [ServiceContract(Name = "SviService", Namespace = "http://vendor.example/SviService")]
+   [ServiceContract(Name = "SviService", Namespace = "http://evteto.com/SviService")]
    public interface ISviService
    {
       /// <summary>
@@ -22,8 +22,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "GetVersion",
-                         Action = "http://vendor.example/SviService/Actions/" + "GetVersion",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "GetVersionResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "GetVersion",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "GetVersionResponse")]
       [return: MessageParameter(Name = "version")]
       string GetVersion();
 
@@ -32,8 +32,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "GetAboutInfo",
-                         Action = "http://vendor.example/SviService/Actions/" + "GetAboutInfo",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "GetAboutInfoResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "GetAboutInfo",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "GetAboutInfoResponse")]
       [return: MessageParameter(Name = "aboutInfo")]
       AboutInfo GetAboutInfo();
 
@@ -44,8 +44,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "AddDeploymentGroup",
-                         Action = "http://vendor.example/SviService/Actions/" + "AddDeploymentGroup",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "AddDeploymentGroupResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "AddDeploymentGroup",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "AddDeploymentGroupResponse")]
       [FaultContract(typeof(AdAuthenticationFault))]
       [FaultContract(typeof(AdHostsUnavailableFault))]
       [FaultContract(typeof(AdOperationErrorFault))]
@@ -68,8 +68,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "EnumerateDeploymentGroups",
-                         Action = "http://vendor.example/SviService/Actions/" + "EnumerateDeploymentGroups",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "EnumerateDeploymentGroupsResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "EnumerateDeploymentGroups",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "EnumerateDeploymentGroupsResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(UnknownInternalErrorFault))]
@@ -81,8 +81,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "GetDeploymentGroup",
-                         Action = "http://vendor.example/SviService/Actions/" + "GetDeploymentGroup",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "GetDeploymentGroupResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "GetDeploymentGroup",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "GetDeploymentGroupResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -95,8 +95,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "RemoveDeploymentGroup",
-                         Action = "http://vendor.example/SviService/Actions/" + "RemoveDeploymentGroup",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "RemoveDeploymentGroupResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "RemoveDeploymentGroup",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "RemoveDeploymentGroupResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -110,8 +110,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "ChangeParentVm",
-                         Action = "http://vendor.example/SviService/Actions/" + "ChangeParentVm",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "ChangeParentVmResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "ChangeParentVm",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "ChangeParentVmResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -133,8 +133,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "ChangeGuestPolicy",
-                         Action = "http://vendor.example/SviService/Actions/" + "ChangeGuestPolicy",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "ChangeGuestPolicyResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "ChangeGuestPolicy",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "ChangeGuestPolicyResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -150,8 +150,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "ChangeCustomProperties",
-                         Action = "http://vendor.example/SviService/Actions/" + "ChangeCustomProperties",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "ChangeCustomPropertiesResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "ChangeCustomProperties",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "ChangeCustomPropertiesResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -167,8 +167,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "CreateSviClones",
-                         Action = "http://vendor.example/SviService/Actions/" + "CreateSviClones",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "CreateSviClonesResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "CreateSviClones",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "CreateSviClonesResponse")]
       [FaultContract(typeof(AdAuthenticationFault))]
       [FaultContract(typeof(AdHostsUnavailableFault))]
       [FaultContract(typeof(AdOperationErrorFault))]
@@ -202,8 +202,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "ResyncSviClones",
-                         Action = "http://vendor.example/SviService/Actions/" + "ResyncSviClones",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "ResyncSviClonesResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "ResyncSviClones",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "ResyncSviClonesResponse")]
       [return: MessageParameter(Name = "requestId")]
       [FaultContract(typeof(AdAuthenticationFault))]
       [FaultContract(typeof(AdHostsUnavailableFault))]
@@ -241,8 +241,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "MoveSviClones",
-                         Action = "http://vendor.example/SviService/Actions/" + "MoveSviClones",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "MoveSviClonesResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "MoveSviClones",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "MoveSviClonesResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -258,8 +258,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "DestroySviClones",
-                         Action = "http://vendor.example/SviService/Actions/" + "DestroySviClones",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "DestroySviClonesResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "DestroySviClones",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "DestroySviClonesResponse")]
       [FaultContract(typeof(AdAuthenticationFault))]
       [FaultContract(typeof(AdHostsUnavailableFault))]
       [FaultContract(typeof(DbConnectionLostFault))]
@@ -291,8 +291,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "QuerySviClones",
-                         Action = "http://vendor.example/SviService/Actions/" + "QuerySviClones",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "QuerySviClonesResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "QuerySviClones",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "QuerySviClonesResponse")]
       [return: MessageParameter(Name = "sviCloneArray")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
@@ -309,8 +309,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "GetRequestProgress",
-                         Action = "http://vendor.example/SviService/Actions/" + "GetRequestProgress",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "GetRequestProgressResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "GetRequestProgress",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "GetRequestProgressResponse")]
       [return: MessageParameter(Name = "requestProgress")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
@@ -326,8 +326,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "CancelRequest",
-                         Action = "http://vendor.example/SviService/Actions/" + "CancelRequest",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "CancelRequestResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "CancelRequest",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "CancelRequestResponse")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]
       [FaultContract(typeof(InvalidParameterFault))]
@@ -340,8 +340,8 @@ namespace EvteTo.Sim.Service
       /// </summary>
       ///
       [OperationContract(Name = "GetSviClonesDependency",
-                         Action = "http://vendor.example/SviService/Actions/" + "GetSviClonesDependency",
-                         ReplyAction = "http://vendor.example/SviService/Actions/" + "GetSviClonesDependencyResponse")]
+                         Action = "http://evteto.com/SviService/Actions/" + "GetSviClonesDependency",
+                         ReplyAction = "http://evteto.com/SviService/Actions/" + "GetSviClonesDependencyResponse")]
       [return: MessageParameter(Name = "linkDependencyPathArray")]
       [FaultContract(typeof(DbConnectionLostFault))]
       [FaultContract(typeof(DbOperationFailedFault))]

@@ -184,8 +184,10 @@ namespace EvteTo.Sim.WebService
 
       /// <summary>
       /// Mono's OperationContext.ServiceSecurityContext throws where a message has no security
-      /// property, as the messages of endpoints without client credentials have; with an empty
-      /// property it is null there, as it is on .NET. SimAuditLogger reads it on every audited call.
+      /// property, as the messages of endpoints without client credentials have; with a property
+      /// that holds no context it is null there, as it is on .NET. (A new property holds Mono's
+      /// anonymous context, whose WindowsIdentity Mono does not implement.) SimAuditLogger reads
+      /// it on every audited call.
       /// </summary>
       private class EmptySecurityPropertyBehavior : IServiceBehavior, IDispatchMessageInspector
       {

@@ -91,6 +91,15 @@ namespace EvteTo.Sim.CommonLib.Util
       private const string ODBC_CONNECTION_STATE_CLASS = "08";
       private const string ODBC_CONNECTION_TIMEOUT_STATE = "HYT01";
 
+      /// <summary>
+      /// PostgreSQL reports its errors by SQL state (OdbcError.SQLState), not by native code: a unique
+      /// violation, the integrity constraint violation class, and the operator intervention class
+      /// (57P01-57P03: the server shuts down or cannot take connections now).
+      /// </summary>
+      public const string PostgreSqlUniqueViolation = "23505";
+      public const string PostgreSqlIntegrityViolationClass = "23";
+      private const string POSTGRESQL_SHUTDOWN_STATE_CLASS = "57P0";
+
       public static bool IsMsSQLConnectionError(int nativeError)
       {
          return Array.IndexOf(MSSQL_CONNECTION_ERRORS, (MsSQLErrorCodes)nativeError) >= 0;
@@ -107,6 +116,12 @@ namespace EvteTo.Sim.CommonLib.Util
          return state != null &&
                 (state.StartsWith(ODBC_CONNECTION_STATE_CLASS, StringComparison.Ordinal) ||
                  state.Equals(ODBC_CONNECTION_TIMEOUT_STATE, StringComparison.OrdinalIgnoreCase));
+      }
+
+      public static bool IsPostgreSqlConnectionError(OdbcError error)
+      {
+         return IsOdbcConnectionError(error) ||
+                (error.SQLState != null && error.SQLState.StartsWith(POSTGRESQL_SHUTDOWN_STATE_CLASS, StringComparison.Ordinal));
       }
    }
 }

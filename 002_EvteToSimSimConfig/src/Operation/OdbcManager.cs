@@ -44,7 +44,8 @@ namespace EvteTo.Sim.SimConfig.Operation
       {
          Unknown,
          MsSql,
-         Oracle
+         Oracle,
+         PostgreSql
       }
       #endregion Nested Types
 
@@ -61,6 +62,7 @@ namespace EvteTo.Sim.SimConfig.Operation
          typeof(EvteTo.Sim.ServiceCore.Persistence.Database.Oracle.OracleDialectSubselectFix).AssemblyQualifiedName;
       private readonly string[] SQL_SUPPORTED_DRIVERS = {"SQLNCLI.DLL", "SQLNCLI10.DLL", "SQLSRV32.DLL", "SQLNCLI11.DLL", "MSODBCSQL11.DLL"};
       private readonly string[] ORACLE_SUPPORTED_DRIVERS = {"MSORCL32.DLL", "SQORA32.DLL"};
+      private readonly string[] POSTGRESQL_SUPPORTED_DRIVERS = {"PSQLODBCW.SO", "PSQLODBCA.SO"};
       #endregion Fields
 
       #region Methods
@@ -267,7 +269,7 @@ namespace EvteTo.Sim.SimConfig.Operation
          Assert.That(mConnection != null, "The connection to the database is not initialized");
          OdbcState state = OdbcState.Valid;
 
-         // Only the SQL Server branch appends to this prefix; the Oracle branches replace it with
+         // Only the SQL Server and PostgreSQL branches append to this prefix; the Oracle branches replace it with
          // an assembly-qualified type name, and the Unknown branch leaves the bare prefix.
          mNHibernateDialect = "NHibernate.Dialect.";
          mDatabaseType = DbProductType;
@@ -293,6 +295,9 @@ namespace EvteTo.Sim.SimConfig.Operation
                   mNHibernateDialect = ORACLE_SUBSELECT_FIX_DIALECT_CLASS;
                }
             }
+            break;
+            case DatabaseType.PostgreSql:
+               mNHibernateDialect += "PostgreSQL83Dialect";
             break;
             default:
             {
@@ -335,6 +340,10 @@ namespace EvteTo.Sim.SimConfig.Operation
             else if (CheckDrivers(ORACLE_SUPPORTED_DRIVERS, currentDriver))
             {
                databaseType = DatabaseType.Oracle;
+            }
+            else if (CheckDrivers(POSTGRESQL_SUPPORTED_DRIVERS, currentDriver))
+            {
+               databaseType = DatabaseType.PostgreSql;
             }
 
             return databaseType;

@@ -49,7 +49,8 @@ namespace EvteTo.Sim.ServiceCore.DataObject
 
       [QueryMember(1, QueryMemberAttribute.Query.Exist)]
       private string mId;
-      private uint mGenerationNumber;
+      // Stored as the mapping's version column; ODBC has no parameter type for uint.
+      private int mGenerationNumber;
       private string mVcConfigId;
       private string mMasterVmMoRef;
       private string mMasterVmUuid;
@@ -118,7 +119,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
          Assert.That(masterVm != null, "Null master VM.");
          Assert.That(dg.ParentVm != null, "Null parent VM.");
 
-         mGenerationNumber = dg.GenerationNumber;
+         mGenerationNumber = (int)dg.GenerationNumber;
          mVcConfigId = dg.VcConfigId;
          mMasterVmMoRef = dg.ParentVm.VmMoId;
          mMasterVmUuid = masterVm.BiosUuid;
@@ -159,8 +160,8 @@ namespace EvteTo.Sim.ServiceCore.DataObject
       /// </summary>
       public virtual uint GenerationNumber
       {
-         get { return mGenerationNumber; }
-         set { mGenerationNumber = value; }
+         get { return (uint)mGenerationNumber; }
+         set { mGenerationNumber = (int)value; }
       }
 
       public virtual string VcConfigId

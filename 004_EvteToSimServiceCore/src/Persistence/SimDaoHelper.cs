@@ -35,6 +35,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
          Oracle8Db = 0x10,
          Oracle9Db = 0x20,
          UnknownDb = 0x40,
+         PostgreSqlDb = 0x80,
       }
 
       private static readonly SimLogger mLog = SimLogBuilder.GetLogger(
@@ -101,6 +102,9 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
          if (dialect is Oracle9iDialect) {
             return SimDaoDbType.OracleDb | SimDaoDbType.Oracle9Db;
          }
+         if (dialect is PostgreSQLDialect) {
+            return SimDaoDbType.PostgreSqlDb;
+         }
 
          // Reached for any other dialect; the assertion reports it, and if assertions do not
          // throw, the value 0 matches no family bit.
@@ -165,6 +169,17 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
                            simException = new SimDbConnectionException(error.Message, ex, string.Empty);
                         }
                         break;
+                  }
+               } else if ((dbType & SimDaoDbType.PostgreSqlDb) != 0) {
+                  // PostgreSQL's codes are SQL states; its native codes are the driver's own.
+                  if (error.SQLState == DbErrorCodes.PostgreSqlUniqueViolation) {
+                     simException = new SimDaoException(
+                         SimDaoException.Reason.UniqueConstraintViolation, error.Message, ex);
+                  } else if (error.SQLState.StartsWith(DbErrorCodes.PostgreSqlIntegrityViolationClass)) {
+                     simException = new SimDaoException(
+                         SimDaoException.Reason.DataConstraintViolation, error.Message, ex);
+                  } else if (DbErrorCodes.IsPostgreSqlConnectionError(error)) {
+                     simException = new SimDbConnectionException(error.Message, ex, string.Empty);
                   }
                }
 

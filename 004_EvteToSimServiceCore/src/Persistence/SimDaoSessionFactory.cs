@@ -24,7 +24,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
 
       private readonly ISessionFactory mSessionFactory;
       private readonly Configuration mCfg;
-      private const string CONNECTION_STRING_FULL_FORMAT = "DSN={0}; Uid={1}; Pwd={2}";
+      private const string CONNECTION_STRING_FULL_FORMAT = "DSN={0};Uid={1};Pwd={2}";
 
       public static SimDaoSessionFactory Instance {
          get {

@@ -305,6 +305,8 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             // Prevents the WSDL from pulling in external resources during parsing.
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(stream);
+            // Closing the response hands its connection back to the pool (two per server).
+            response.Close();
             nameSpace = xmlDoc.DocumentElement.Attributes["targetNamespace"].Value;
             // e.g. "urn:vim25Service" becomes "vim25", which is the form IsNamespaceSupported
             // compares against.

@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Reflection;
 using System.ServiceModel;
-using System.Threading;
 using EvteTo.Sim.CommonLib.Crypto;
 using EvteTo.Sim.CommonLib.Security;
 using EvteTo.Sim.Fault;
@@ -19,11 +17,6 @@ namespace EvteToSim.Tests
    public class SviWebServiceTests
    {
       private const string BASE_ADDRESS = "https://127.0.0.1:19443/";
-#if DEBUG
-      private const string CONFIGURATION = "Debug";
-#else
-      private const string CONFIGURATION = "Release";
-#endif
 
       [Fact]
       public void HostAnswersFromInMemoryStoreAndRejectsEmptyDeploymentGroupId()
@@ -33,7 +26,7 @@ namespace EvteToSim.Tests
          // The project's own check: loopback certificates are taken as they are.
          CertificateValidation.UseCustomCertificateValidation();
 
-         using (Process host = StartHost())
+         using (Process host = Exes.StartHost())
          {
             try
             {
@@ -63,66 +56,9 @@ namespace EvteToSim.Tests
             }
             finally
             {
-               Stop(host);
+               Exes.Stop(host);
             }
             Assert.Equal(0, host.ExitCode);
-         }
-      }
-
-      /// <summary>
-      /// Starts the host and waits for the line it writes once its endpoints are open.
-      /// </summary>
-      private static Process StartHost()
-      {
-         string dir = AppDomain.CurrentDomain.BaseDirectory;
-         while (dir != null && !File.Exists(Path.Combine(dir, "EvteToSim.sln")))
-         {
-            dir = Path.GetDirectoryName(dir);
-         }
-         Assert.True(dir != null, "No EvteToSim.sln above " + AppDomain.CurrentDomain.BaseDirectory);
-         string exe = Path.Combine(dir, "SviWebService", "bin", CONFIGURATION, "SviWebService.exe");
-         Assert.True(File.Exists(exe), exe + " is not built.");
-
-         ProcessStartInfo startInfo = new ProcessStartInfo("mono", "\"" + exe + "\"");
-         startInfo.WorkingDirectory = Path.GetDirectoryName(exe);
-         startInfo.UseShellExecute = false;
-         startInfo.RedirectStandardOutput = true;
-         Process host = Process.Start(startInfo);
-         ManualResetEvent started = new ManualResetEvent(false);
-         host.OutputDataReceived += (sender, e) =>
-         {
-            if (e.Data == "SviWebService started.")
-            {
-               started.Set();
-            }
-         };
-         host.BeginOutputReadLine();
-
-         DateTime deadline = DateTime.UtcNow.AddSeconds(60);
-         while (!started.WaitOne(500))
-         {
-            if (host.HasExited || DateTime.UtcNow > deadline)
-            {
-               Stop(host);
-               Assert.Fail("SviWebService did not start.");
-            }
-         }
-         return host;
-      }
-
-      /// <summary>
-      /// SIGTERM, which the host answers by shutting down.
-      /// </summary>
-      private static void Stop(Process host)
-      {
-         if (!host.HasExited)
-         {
-            Process.Start("kill", "-TERM " + host.Id).WaitForExit();
-            if (!host.WaitForExit(30000))
-            {
-               host.Kill();
-               host.WaitForExit();
-            }
          }
       }
    }

@@ -1,0 +1,159 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace EvteToSim.Tests
+{
+   /// <summary>
+   /// Starts the built exes as the README does (SviWebService.exe, the VC stand-in) and stops them.
+   /// </summary>
+   internal static class Exes
+   {
+#if DEBUG
+      private const string CONFIGURATION = "Debug";
+#else
+      private const string CONFIGURATION = "Release";
+#endif
+
+      /// <summary>
+      /// Starts SviWebService.exe and waits for the line it writes once its endpoints are open.
+      /// </summary>
+      public static Process StartHost()
+      {
+         return StartHost(HostExe);
+      }
+
+      /// <summary>
+      /// Starts the host exe at the path (a copy with its own config, say).
+      /// </summary>
+      public static Process StartHost(string exe)
+      {
+         return Start(exe, "", line => line == "SviWebService started.");
+      }
+
+      /// <summary>
+      /// The built SviWebService.exe.
+      /// </summary>
+      public static string HostExe
+      {
+         get { return Path.Combine(SolutionDir, "SviWebService", "bin", CONFIGURATION, "SviWebService.exe"); }
+      }
+
+      /// <summary>
+      /// Starts the VC stand-in on the port and waits for the line that gives its URL.
+      /// </summary>
+      public static Process StartVcServer(int port)
+      {
+         return Start(Path.Combine(SolutionDir, "stubs", "VcServer", "bin", CONFIGURATION, "VcServer.exe"), port.ToString(),
+            line => line.StartsWith("VC stand-in: "));
+      }
+
+      /// <summary>
+      /// Starts OpenLDAP's slapd on the port as the directory the AD configuration binds to
+      /// (AdUtil, over LDAP): base DN dc=standin,dc=test with ou=Computers, bound to as rootDn.
+      /// Its database is made in dataDir, which the caller deletes after Stop.
+      /// </summary>
+      public static Process StartDirectory(int port, string dataDir, string rootDn, string password)
+      {
+         Directory.CreateDirectory(dataDir);
+         string conf = Path.Combine(dataDir, "slapd.conf");
+         File.WriteAllText(conf, string.Join("\n", "include /etc/ldap/schema/core.schema",
+            "include /etc/ldap/schema/cosine.schema", "modulepath /usr/lib/ldap", "moduleload back_mdb",
+            "database mdb", "suffix \"dc=standin,dc=test\"", "rootdn \"" + rootDn + "\"", "rootpw " + password,
+            "directory " + dataDir, ""));
+         string ldif = Path.Combine(dataDir, "base.ldif");
+         File.WriteAllText(ldif, string.Join("\n", "dn: dc=standin,dc=test", "objectClass: dcObject",
+            "objectClass: organization", "dc: standin", "o: standin", "", "dn: ou=Computers,dc=standin,dc=test",
+            "objectClass: organizationalUnit", "ou: Computers", ""));
+         Process slapadd = Process.Start(new ProcessStartInfo("slapadd", "-q -f \"" + conf + "\" -l \"" + ldif + "\"")
+            { UseShellExecute = false });
+         slapadd.WaitForExit();
+         Assert.True(slapadd.ExitCode == 0, "slapadd failed.");
+
+         Process slapd = Process.Start(new ProcessStartInfo("slapd",
+            "-d 0 -f \"" + conf + "\" -h ldap://127.0.0.1:" + port + "/") { UseShellExecute = false });
+         DateTime deadline = DateTime.UtcNow.AddSeconds(20);
+         while (true)
+         {
+            try
+            {
+               new TcpClient("127.0.0.1", port).Close();
+               return slapd;
+            }
+            catch (SocketException)
+            {
+               if (slapd.HasExited || DateTime.UtcNow > deadline)
+               {
+                  Stop(slapd);
+                  Assert.Fail("slapd did not start.");
+               }
+               Thread.Sleep(200);
+            }
+         }
+      }
+
+      private static string SolutionDir
+      {
+         get
+         {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "EvteToSim.sln")))
+            {
+               dir = Path.GetDirectoryName(dir);
+            }
+            Assert.True(dir != null, "No EvteToSim.sln above " + AppDomain.CurrentDomain.BaseDirectory);
+            return dir;
+         }
+      }
+
+      private static Process Start(string exe, string arguments, Func<string, bool> isStartLine)
+      {
+         Assert.True(File.Exists(exe), exe + " is not built.");
+
+         ProcessStartInfo startInfo = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments);
+         startInfo.WorkingDirectory = Path.GetDirectoryName(exe);
+         startInfo.UseShellExecute = false;
+         startInfo.RedirectStandardOutput = true;
+         Process process = Process.Start(startInfo);
+         ManualResetEvent started = new ManualResetEvent(false);
+         process.OutputDataReceived += (sender, e) =>
+         {
+            if (e.Data != null && isStartLine(e.Data))
+            {
+               started.Set();
+            }
+         };
+         process.BeginOutputReadLine();
+
+         DateTime deadline = DateTime.UtcNow.AddSeconds(60);
+         while (!started.WaitOne(500))
+         {
+            if (process.HasExited || DateTime.UtcNow > deadline)
+            {
+               Stop(process);
+               Assert.Fail(Path.GetFileName(exe) + " did not start.");
+            }
+         }
+         return process;
+      }
+
+      /// <summary>
+      /// SIGTERM, which the host answers by shutting down.
+      /// </summary>
+      public static void Stop(Process process)
+      {
+         if (!process.HasExited)
+         {
+            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            if (!process.WaitForExit(30000))
+            {
+               process.Kill();
+               process.WaitForExit();
+            }
+         }
+      }
+   }
+}

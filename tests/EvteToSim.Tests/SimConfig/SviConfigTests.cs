@@ -49,7 +49,7 @@ namespace EvteToSim.Tests
          return writer.ToString();
       }
 
-      private static string Run(params string[] args)
+      internal static string Run(params string[] args)
       {
          return Capture(() => OperationManager.Run(args));
       }

@@ -1,0 +1,190 @@
+using System;
+using System.Data.Odbc;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using EvteTo.Sim.CommonLib.Crypto;
+using EvteTo.Sim.CommonLib.Security;
+using EvteTo.Sim.Service;
+using Xunit;
+
+namespace EvteToSim.Tests
+{
+   /// <summary>
+   /// SviConfig's database jobs and the host's database store, on the PostgreSQL database and DSN that
+   /// .ci/run sets up and names in SVI_DB_DSN, SVI_DB_USER and SVI_DB_PASSWORD.
+   /// </summary>
+   [Collection("Console")]
+   public class DatabaseTests
+   {
+      private static string Env(string name)
+      {
+         string value = Environment.GetEnvironmentVariable(name);
+         Assert.False(string.IsNullOrEmpty(value), name + " is not set: the database tests need the database .ci/run sets up.");
+         return value;
+      }
+
+      private static string Job(string operation, string password = null, string dsn = null)
+      {
+         return SviConfigTests.Run("-operation=" + operation, "-dsnname=" + (dsn ?? Env("SVI_DB_DSN")),
+            "-username=" + Env("SVI_DB_USER"), "-password=" + (password ?? Env("SVI_DB_PASSWORD")));
+      }
+
+      private static OdbcConnection Connect()
+      {
+         OdbcConnection connection = new OdbcConnection(string.Format("DSN={0};Uid={1};Pwd={2}",
+            Env("SVI_DB_DSN"), Env("SVI_DB_USER"), Env("SVI_DB_PASSWORD")));
+         connection.Open();
+         return connection;
+      }
+
+      private static object Sql(string text, params object[] values)
+      {
+         using (OdbcConnection connection = Connect())
+         using (OdbcCommand command = new OdbcCommand(text, connection))
+         {
+            foreach (object value in values)
+            {
+               command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
+            }
+            return command.ExecuteScalar();
+         }
+      }
+
+      [Fact]
+      public void DatabaseInitCreatesTheLatestSchema()
+      {
+         Job("DatabaseDelete");
+         string output = Job("DatabaseInit");
+         Assert.Contains("Execute 'DropScript' script.", output);
+         Assert.Contains("Execute 'CreateScript' script.", output);
+         Assert.Contains("Database is created successfully.", output);
+         Assert.Equal(0, Environment.ExitCode);
+         output = Job("DatabaseConnection");
+         Assert.Contains("SchemaPresent=1", output);
+         Assert.Contains("LatestSchema=1", output);
+      }
+
+      [Fact]
+      public void DatabaseConnectionPrintsConnectionStringAndDialect()
+      {
+         string output = Job("DatabaseConnection");
+         Assert.Contains("ConnectionString=\"DSN=" + Env("SVI_DB_DSN") + ";Uid=" + Env("SVI_DB_USER") + ";Pwd=****\"", output);
+         Assert.Contains("HibernateDialect=\"NHibernate.Dialect.PostgreSQL83Dialect\"", output);
+         Assert.Contains("The connection to the database is established successfully.", output);
+         Assert.Equal(0, Environment.ExitCode);
+      }
+
+      [Fact]
+      public void FixDbRemovesClonesWithoutDeploymentGroup()
+      {
+         Job("DatabaseInit");
+         Sql("INSERT INTO SVI_SIM_CLONE (ID, DEPLOYMENT_GROUP_ID) VALUES (?, ?)", "orphan-clone", "no-such-group");
+         string output = Job("FixDb");
+         Assert.Contains("Database is cleaned up successfully.", output);
+         Assert.Equal(0, Environment.ExitCode);
+         Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM SVI_SIM_CLONE WHERE ID = ?", "orphan-clone")));
+      }
+
+      [Fact]
+      public void DatabaseDeleteDropsTheSchema()
+      {
+         Job("DatabaseInit");
+         string output = Job("DatabaseDelete");
+         Assert.Contains("Database is deleted successfully.", output);
+         Assert.Equal(0, Environment.ExitCode);
+         Assert.Contains("SchemaPresent=0", Job("DatabaseConnection"));
+      }
+
+      [Fact]
+      public void DatabaseInitOnUnknownDsnExits1()
+      {
+         Assert.Contains("Invalid DSN name.", Job("DatabaseInit", dsn: "NoSuchSviDsn"));
+         Assert.Equal(1, Environment.ExitCode);
+      }
+
+      [Fact]
+      public void DatabaseInitWithWrongPasswordExits18()
+      {
+         // psqlodbc reports a refused login as a connection failure (SQL state 08001).
+         Assert.Contains("Unable to connect to database server.", Job("DatabaseInit", password: "wrong-password"));
+         Assert.Equal(18, Environment.ExitCode);
+      }
+
+      [Fact]
+      public void HostWithDatabaseStoreKeepsVcConfigsAndDeploymentGroupsAcrossRestart()
+      {
+         RSAKeyContainer.Initialize("SviKeyContainer", 2048);
+         CertificateValidation.UseCustomCertificateValidation();
+         Job("DatabaseInit");
+
+         // A copy of the built host whose config SaveConfiguration points at the database.
+         string dir = Path.Combine(Path.GetTempPath(), "SviWebServiceDb-" + Guid.NewGuid().ToString("N"));
+         Directory.CreateDirectory(dir);
+         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Exes.HostExe)))
+         {
+            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+         }
+         string exe = Path.Combine(dir, Path.GetFileName(Exes.HostExe));
+         string config = exe + ".config";
+         SviConfigTests.Run("-operation=SaveConfiguration", "-configpath=" + config, "-dsnname=" + Env("SVI_DB_DSN"),
+            "-username=" + Env("SVI_DB_USER"), "-password=" + Env("SVI_DB_PASSWORD"), "-passwordchanged=true");
+         Assert.Equal(0, Environment.ExitCode);
+         File.WriteAllText(config, File.ReadAllText(config).Replace("UseDbPersistence=\"false\"", "UseDbPersistence=\"true\""));
+
+         BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+         ISviService service = new ChannelFactory<ISviService>(
+            binding, new EndpointAddress("https://127.0.0.1:19443/SviService/v2_0")).CreateChannel();
+         ISviServiceAdmin admin = new ChannelFactory<ISviServiceAdmin>(
+            binding, new EndpointAddress("https://127.0.0.1:19443/SviServiceAdmin/v2_0")).CreateChannel();
+         string vcId;
+         using (Process vc = Exes.StartVcServer(18443))
+         using (Process host = Exes.StartHost(exe))
+         {
+            try
+            {
+               VcConfigEntry entry = new VcConfigEntry();
+               entry.VcServiceEndPoint = "http://127.0.0.1:18443/sdk";
+               entry.LogonUser = "vcadmin";
+               entry.LogonPassword = "StandIn-Pass1";
+               vcId = admin.AddVcConfig(entry);
+               // AddDeploymentGroup needs an AD config, and that a domain controller: the group is
+               // stored as it would store it (every value-typed column set), and changed through the host.
+               Sql("INSERT INTO SVI_DEPLOYMENT_GROUP (ID, GENERATION_NUMBER, VC_CONFIG_ID, MASTER_VM_MO_REF, MASTER_VM_SNAPSHOT_MO_REF, " +
+                   "MASTER_VM_SNAPSHOT_CREATE_TIME, CUSTOMIZATION_TYPE, SEQUENCE_NUM, VC_API_LEVEL, IS_CHECKPOINT_ENABLED, " +
+                   "REUSE_COMPUTER_ACCOUNT) VALUES (?, 1, ?, ?, ?, LOCALTIMESTAMP, 0, 0, 1, FALSE, FALSE)",
+                   "dg-1", vcId, "vm-20", "snapshot-21");
+               NameValue property = new NameValue();
+               property.Name = "Note";
+               property.Value = "kept";
+               service.ChangeCustomProperties("dg-1", 1, new[] { property });
+            }
+            finally
+            {
+               Exes.Stop(host);
+               Exes.Stop(vc);
+            }
+         }
+
+         using (Process host = Exes.StartHost(exe))
+         {
+            try
+            {
+               VcConfigEntry stored = Assert.Single(admin.EnumerateVcConfigEntries());
+               Assert.Equal(new[] { vcId, "http://127.0.0.1:18443/sdk", "vcadmin" },
+                  new[] { stored.Id, stored.VcServiceEndPoint, stored.LogonUser });
+               DeploymentGroup dg = Assert.Single(service.EnumerateDeploymentGroups());
+               Assert.Equal(new object[] { "dg-1", 2u, vcId, "vm-20", "snapshot-21", "Note=kept" },
+                  new object[] { dg.Id, dg.GenerationNumber, dg.VcConfigId, dg.ParentVm.VmMoId, dg.ParentVm.SsMoId,
+                     string.Join(",", dg.CustomProperties.Select(p => p.Name + "=" + p.Value)) });
+            }
+            finally
+            {
+               Exes.Stop(host);
+            }
+         }
+         Directory.Delete(dir, true);
+      }
+   }
+}

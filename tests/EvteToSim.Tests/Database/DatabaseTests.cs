@@ -2,7 +2,6 @@ using System;
 using System.Data.Odbc;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.ServiceModel;
 using EvteTo.Sim.CommonLib.Crypto;
 using EvteTo.Sim.CommonLib.Security;
@@ -138,51 +137,66 @@ namespace EvteToSim.Tests
             binding, new EndpointAddress("https://127.0.0.1:19443/SviService/v2_0")).CreateChannel();
          ISviServiceAdmin admin = new ChannelFactory<ISviServiceAdmin>(
             binding, new EndpointAddress("https://127.0.0.1:19443/SviServiceAdmin/v2_0")).CreateChannel();
+         // The VC stand-in and the LDAP directory that AddVcConfig and AddAdConfig check their logins on.
+         string ldapDir = Path.Combine(dir, "ldap");
+         Process directory = Exes.StartDirectory(3890, ldapDir, VcStandInAndHost.AD_USER, VcStandInAndHost.VC_PASSWORD);
+         Process vc = Exes.StartVcServer(18443);
          string vcId;
-         using (Process vc = Exes.StartVcServer(18443))
-         using (Process host = Exes.StartHost(exe))
+         DeploymentGroup added;
+         try
          {
-            try
+            using (Process host = Exes.StartHost(exe))
             {
-               VcConfigEntry entry = new VcConfigEntry();
-               entry.VcServiceEndPoint = "http://127.0.0.1:18443/sdk";
-               entry.LogonUser = "vcadmin";
-               entry.LogonPassword = "StandIn-Pass1";
-               vcId = admin.AddVcConfig(entry);
-               // AddDeploymentGroup needs an AD config, and that a domain controller: the group is
-               // stored as it would store it (every value-typed column set), and changed through the host.
-               Sql("INSERT INTO SVI_DEPLOYMENT_GROUP (ID, GENERATION_NUMBER, VC_CONFIG_ID, MASTER_VM_MO_REF, MASTER_VM_SNAPSHOT_MO_REF, " +
-                   "MASTER_VM_SNAPSHOT_CREATE_TIME, CUSTOMIZATION_TYPE, SEQUENCE_NUM, VC_API_LEVEL, IS_CHECKPOINT_ENABLED, " +
-                   "REUSE_COMPUTER_ACCOUNT) VALUES (?, 1, ?, ?, ?, LOCALTIMESTAMP, 0, 0, 1, FALSE, FALSE)",
-                   "dg-1", vcId, "vm-20", "snapshot-21");
-               NameValue property = new NameValue();
-               property.Name = "Note";
-               property.Value = "kept";
-               service.ChangeCustomProperties("dg-1", 1, new[] { property });
+               try
+               {
+                  vcId = admin.AddVcConfig(new VcConfigEntry
+                     {
+                        VcServiceEndPoint = VcStandInAndHost.VC_URL, LogonUser = VcStandInAndHost.VC_USER,
+                        LogonPassword = VcStandInAndHost.VC_PASSWORD
+                     });
+                  string adId = admin.AddAdConfig(new AdConfigEntry
+                     {
+                        Fqdn = VcStandInAndHost.AD_FQDN, LogonUser = VcStandInAndHost.AD_USER,
+                        LogonPassword = VcStandInAndHost.VC_PASSWORD
+                     });
+                  string dgId = service.AddDeploymentGroup(new DeploymentGroup
+                     {
+                        VcConfigId = vcId,
+                        ParentVm = new VmSnapshot { VmMoId = "vm-20", SsMoId = "snapshot-21" },
+                        CustomizationType = CloneCustomizationType.None,
+                        GuestPolicy = new GOSPolicy { AdConfigId = adId, ContainerPath = "ou=Computers,dc=standin,dc=test" },
+                        CustomProperties = new[] { new NameValue { Name = "Use40API", Value = "1" } }
+                     });
+                  // A change stores the next generation (the mapping's version column).
+                  service.ChangeCustomProperties(dgId, 0, new[] { new NameValue { Name = "Mode", Value = "x" } });
+                  added = service.GetDeploymentGroup(dgId);
+                  Assert.Equal(1u, added.GenerationNumber);
+               }
+               finally
+               {
+                  Exes.Stop(host);
+               }
             }
-            finally
+
+            using (Process host = Exes.StartHost(exe))
             {
-               Exes.Stop(host);
-               Exes.Stop(vc);
+               try
+               {
+                  VcConfigEntry stored = Assert.Single(admin.EnumerateVcConfigEntries());
+                  Assert.Equal(new[] { vcId, VcStandInAndHost.VC_URL, VcStandInAndHost.VC_USER },
+                     new[] { stored.Id, stored.VcServiceEndPoint, stored.LogonUser });
+                  Assert.Equal(added, Assert.Single(service.EnumerateDeploymentGroups()));
+               }
+               finally
+               {
+                  Exes.Stop(host);
+               }
             }
          }
-
-         using (Process host = Exes.StartHost(exe))
+         finally
          {
-            try
-            {
-               VcConfigEntry stored = Assert.Single(admin.EnumerateVcConfigEntries());
-               Assert.Equal(new[] { vcId, "http://127.0.0.1:18443/sdk", "vcadmin" },
-                  new[] { stored.Id, stored.VcServiceEndPoint, stored.LogonUser });
-               DeploymentGroup dg = Assert.Single(service.EnumerateDeploymentGroups());
-               Assert.Equal(new object[] { "dg-1", 2u, vcId, "vm-20", "snapshot-21", "Note=kept" },
-                  new object[] { dg.Id, dg.GenerationNumber, dg.VcConfigId, dg.ParentVm.VmMoId, dg.ParentVm.SsMoId,
-                     string.Join(",", dg.CustomProperties.Select(p => p.Name + "=" + p.Value)) });
-            }
-            finally
-            {
-               Exes.Stop(host);
-            }
+            Exes.Stop(vc);
+            Exes.Stop(directory);
          }
          Directory.Delete(dir, true);
       }

@@ -34,6 +34,8 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
 
       private const int MACHINE_PASSWORD_LENGTH = 64;
 
+      private const int LDAP_CLOSE_DELAY_MS = 200;
+
       // userAccountControl flags of a workstation account.
       private const int UF_PASSWD_NOTREQD = 0x0020;
       private const int UF_WORKSTATION_TRUST_ACCOUNT = 0x1000;
@@ -232,6 +234,9 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                             AuthenticationTypes.Secure | AuthenticationTypes.Sealing | AuthenticationTypes.Signing))
                   {
                      operation(entry);
+                     // Mono's LDAP client kills the process when the connection is closed while its
+                     // reader thread is between two reads: let that thread get back into its read first.
+                     System.Threading.Thread.Sleep(LDAP_CLOSE_DELAY_MS);
                   }
                }, adConfig.EncryptedPassword);
          }

@@ -60,6 +60,8 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                 {
                     mLog.Log("Need to switch to aux thread pool for 41- host {0}, disk: {1}",
                              ticket.Host, mDiskInfo.DiskDatastore);
+                    // As InitializeDiskUfaWorkItem: on the aux pool the item skips this check.
+                    mUseAuxThreadPool = true;
                     return DiskCustomWorkCompletionStatus.NeedToSwitchToAuxThreadPool;
                 }
 

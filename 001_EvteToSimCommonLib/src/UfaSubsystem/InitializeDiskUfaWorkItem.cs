@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Security.AccessControl;
+using Mono.Unix.Native;
 using Telnetra;
 using EvteTo.Sim.CommonLib.Log;
 using EvteTo.Sim.CommonLib.Exception;
@@ -184,6 +185,14 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                         // set the required attributes
                         // Hide the newly created file and mark it as a System file
                         File.SetAttributes(localPath, FileAttributes.Hidden | FileAttributes.System);
+
+                        // Unix has no file ACLs (Mono can map no "SYSTEM" nor set one): there SYSTEM is the account
+                        // the service runs as, the file's owner, and only the owner keeps read/write access.
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            Syscall.chmod(localPath, FilePermissions.S_IRUSR | FilePermissions.S_IWUSR);
+                            continue;
+                        }
 
                         // Remove any user permissions and allow only SYSTEM to Read/Modify/Write/Delete the newly created file
                         FileSecurity fileAfterSet = new FileSecurity();

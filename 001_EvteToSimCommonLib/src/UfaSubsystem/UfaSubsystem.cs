@@ -283,6 +283,10 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
         private void StartUfaSrv(bool forceRestart)
         {
             ServiceController ufaSrv = GetUfaSrv();
+            if (ufaSrv == null)
+            {
+                return;
+            }
 
             try {
                 ServiceControllerStatus ufaState = ufaSrv.Status;
@@ -407,6 +411,12 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
         }
         private static ServiceController GetUfaSrv()
         {
+            // Unix has no service control manager (Mono does not implement ServiceController): there
+            // the service is one started by hand, and null stands for it.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                return null;
+            }
             ServiceController controller = new ServiceController(UFA_PROCESS_NAME);
             // ServiceController fails only on first use when the service is missing. Reading
             // DisplayName forces that check here.

@@ -8,7 +8,7 @@ using Xunit;
 namespace EvteToSim.Tests
 {
    /// <summary>
-   /// Starts the built exes as the README does (SviWebService.exe, the VC stand-in) and stops them.
+   /// Starts the built exes as the README does (SviWebService.exe, the VC and UFA stand-ins) and stops them.
    /// </summary>
    internal static class Exes
    {
@@ -49,6 +49,16 @@ namespace EvteToSim.Tests
       {
          return Start(Path.Combine(SolutionDir, "stubs", "VcServer", "bin", CONFIGURATION, "VcServer.exe"), port.ToString(),
             line => line.StartsWith("VC stand-in: "));
+      }
+
+      /// <summary>
+      /// Starts the UFA stand-in on the port (the one stubs/UfaServer/install.sh wrote into the
+      /// registry, where the host reads it) and waits for the line that gives its URL.
+      /// </summary>
+      public static Process StartUfaServer(int port)
+      {
+         return Start(Path.Combine(SolutionDir, "stubs", "UfaServer", "bin", CONFIGURATION, "UfaServer.exe"), port.ToString(),
+            line => line.StartsWith("UFA stand-in: "));
       }
 
       /// <summary>

@@ -65,7 +65,7 @@ namespace UfaServer
       private const string UfaClient = "UfaClient", PropertyCollector = "UfaPropertyCollector";
 
       /// <summary>protocol://[datastore] path@host:port!session, with |thumbprint when the host's certificate is checked.</summary>
-      private static readonly Regex DiskName = new Regex(@"^[\w-]+://(?<path>\[[^\]]+\].+)@(?<host>[^@:]+):\d+![^|]*(\|.*)?$");
+      private static readonly Regex DiskName = new Regex(@"^[\w-]+://(?<path>\[[^\]]+\].+)@[^@:]+:\d+![^|]*(\|.*)?$");
 
       private static readonly XName This = Program.Ufa + "_this";
       private readonly string mRoot;

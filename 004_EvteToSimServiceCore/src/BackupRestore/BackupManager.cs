@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
+using NHibernate.Collection;
 
 using EvteTo.Sim.CommonLib.Diagnostics;
 using EvteTo.Sim.CommonLib.Log;
@@ -92,6 +93,7 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
          builder.OpenDataObjectsElement(typeof(T).Name);
          foreach (T obj in objects)
          {
+            DetachCollections(obj);
             using (MemoryStream stream = new MemoryStream())
             {
                formatter.Serialize(stream, obj);
@@ -100,6 +102,32 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
          }
          builder.CloseDataObjectsElement();
          mLog.Log("Backed up {0} objects of type {1}.", objects.Count, typeof(T).Name);
+      }
+
+      /// <summary>
+      /// Puts plain lists of the items in place of NHibernate's collection objects in the object and
+      /// in the components it holds, so that the backup holds the items (a restore saves them anew).
+      /// The read-only transaction never flushes these changes.
+      /// </summary>
+      private static void DetachCollections(object obj)
+      {
+         for (Type type = obj.GetType(); type != typeof(object); type = type.BaseType)
+         {
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public |
+               BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            {
+               object value = field.GetValue(obj);
+               if (value is IPersistentCollection)
+               {
+                  field.SetValue(obj, Activator.CreateInstance(
+                     typeof(List<>).MakeGenericType(field.FieldType.GetGenericArguments()), value));
+               }
+               else if (value is DataObject.DataObject)
+               {
+                  DetachCollections(value);
+               }
+            }
+         }
       }
    }
 }

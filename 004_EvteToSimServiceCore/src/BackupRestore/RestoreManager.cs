@@ -131,7 +131,7 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
       }
 
       /// <summary>
-      /// Stores the data objects of the backup into the database, one transaction per type.
+      /// Stores the data objects of the backup into the database, all in one transaction.
       /// </summary>
       public void Process()
       {
@@ -146,18 +146,26 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
          }
 
          // Restored in the order of the backup: every object after the objects it refers to.
-         RestoreType<VcConfigEntryDo>();
-         RestoreType<AdConfigEntryDo>();
-         RestoreType<AuthorizedUserDo>();
-         RestoreType<DeploymentGroupDo>();
-         RestoreType<ReplicaDo>();
-         RestoreType<SimCloneDo>();
-         RestoreType<VmNameDo>();
-         RestoreType<GuestComputerNameDo>();
-         RestoreType<SequenceNumDo>();
+         using (SimDbTransaction tran = new SimDbTransaction(false, true))
+         {
+            RestoreType<VcConfigEntryDo>(tran);
+            RestoreType<AdConfigEntryDo>(tran);
+            RestoreType<AuthorizedUserDo>(tran);
+            RestoreType<DeploymentGroupDo>(tran);
+            RestoreType<ReplicaDo>(tran);
+            RestoreType<SimCloneDo>(tran);
+            RestoreType<VmNameDo>(tran);
+            RestoreType<GuestComputerNameDo>(tran);
+            RestoreType<SequenceNumDo>(tran);
+            tran.Commit();
+         }
       }
 
-      private void RestoreType<T>() where T : DataObject.DataObject
+      /// <summary>
+      /// Saves the objects of one type through the session (the data access objects' lock ordinals
+      /// would order the types the other way round) and writes them before the next type.
+      /// </summary>
+      private void RestoreType<T>(SimDbTransaction tran) where T : DataObject.DataObject
       {
          List<object> objects;
          if (!mDataObjects.TryGetValue(typeof(T).Name, out objects) || objects.Count == 0)
@@ -165,11 +173,19 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
             return;
          }
 
-         using (SimDbTransaction tran = new SimDbTransaction(false, true))
+         foreach (object obj in objects)
          {
-            new SimDaoGeneric<T, string>(tran).AddArray(objects.ConvertAll(obj => (T)obj).ToArray());
-            tran.Commit();
+            // DatabaseInit seeds the VM name sequence: the backup's row takes its place.
+            if (obj is SequenceNumDo)
+            {
+               tran.Session.SaveOrUpdate(obj);
+            }
+            else
+            {
+               tran.Session.Save(obj);
+            }
          }
+         tran.Session.Flush();
          mLog.Log("Restored {0} objects of type {1}.", objects.Count, typeof(T).Name);
          mProgress(string.Format("Restored {0} objects of type {1}.", objects.Count, typeof(T).Name));
       }

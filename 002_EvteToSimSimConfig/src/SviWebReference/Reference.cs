@@ -108,7 +108,7 @@ namespace EvteTo.Sim.SimConfig.SviWebReference {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://evteto.com/SviService/Actions/DestroySviClones", RequestNamespace="http://evteto.com/SviService", ResponseNamespace="http://evteto.com/SviService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("requestId", IsNullable=true)]
-        public string DestroySviClones([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] string[] sviCloneIds, bool force, [System.Xml.Serialization.XmlIgnoreAttribute()] bool forceSpecified, bool detachUserProfileDisks, [System.Xml.Serialization.XmlIgnoreAttribute()] bool detachUserProfileDisksSpecified, DestroyCloneFlags destroyFlags, [System.Xml.Serialization.XmlIgnoreAttribute()] bool destroyFlagsSpecified) {
+        public string DestroySviClones([System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] sviCloneIds, bool force, [System.Xml.Serialization.XmlIgnoreAttribute()] bool forceSpecified, bool detachUserProfileDisks, [System.Xml.Serialization.XmlIgnoreAttribute()] bool detachUserProfileDisksSpecified, DestroyCloneFlags destroyFlags, [System.Xml.Serialization.XmlIgnoreAttribute()] bool destroyFlagsSpecified) {
             object[] results = this.Invoke("DestroySviClones", new object[] {
                         sviCloneIds,
                         force,
@@ -122,8 +122,8 @@ namespace EvteTo.Sim.SimConfig.SviWebReference {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://evteto.com/SviService/Actions/QuerySviClones", RequestNamespace="http://evteto.com/SviService", ResponseNamespace="http://evteto.com/SviService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlArrayAttribute("sviCloneArray", IsNullable=true)]
-        public SviClone[] QuerySviClones([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] SviCloneQueryFilterSpec queryFilterSpec, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] SviCloneQuerySortField[] sortingFields, int startingIndex, [System.Xml.Serialization.XmlIgnoreAttribute()] bool startingIndexSpecified, int maxToReturn, [System.Xml.Serialization.XmlIgnoreAttribute()] bool maxToReturnSpecified) {
+        [return: System.Xml.Serialization.XmlArrayAttribute("sviCloneArray")]
+        public SviClone[] QuerySviClones([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] SviCloneQueryFilterSpec queryFilterSpec, [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://svi.example/SviService", IsNullable=false)] SviCloneQuerySortField[] sortingFields, int startingIndex, [System.Xml.Serialization.XmlIgnoreAttribute()] bool startingIndexSpecified, int maxToReturn, [System.Xml.Serialization.XmlIgnoreAttribute()] bool maxToReturnSpecified) {
             object[] results = this.Invoke("QuerySviClones", new object[] {
                         queryFilterSpec,
                         sortingFields,

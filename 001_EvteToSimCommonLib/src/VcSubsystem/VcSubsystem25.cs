@@ -188,19 +188,13 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
       /// <summary> Implements IVcSubsystem.Shutdown. </summary>
       public void Shutdown()
       {
-         // Order matters here: set the flag, stop the tracker, join it, then disconnect. The
-         // tracker can still issue calls until Join returns, so the connection has to outlive it.
+         // Order matters here: stop the tracker, join it, set the flag, then disconnect. The
+         // tracker can still issue calls until Join returns, so the connection has to outlive it,
+         // and so has the flag's clear state (each call asserts it).
          mLog.Debug("Starting shutdown of vc subsystem with vc url {0} and user {1}.", mConfig.ServiceUrl, mConfig.Username);
          if (VcSubsystemFactory.ProfilingInfo.Enable) {
             mLog.Debug("Total VC invocations: {0}", 
                Interlocked.Read(ref mVcInvocationCount));
-         }
-
-         // The flag is set under the lock so it is seen by RequestStartupTaskUpdateThread, and by
-         // ShutdownInitiated in every VcExceptionHandler.
-         lock (mPadlock)
-         {
-            mShutdownInitiated = true;
          }
 
          // Stop thread and wait for it to shutdown
@@ -208,6 +202,13 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
          // Join is outside mPadlock. The tracker thread may need that lock (via Service and the
          // other properties) to finish its last iteration.
          mUpdateTrackerThread.Join();
+
+         // The flag is set under the lock so it is seen by RequestStartupTaskUpdateThread, and by
+         // ShutdownInitiated in every VcExceptionHandler.
+         lock (mPadlock)
+         {
+            mShutdownInitiated = true;
+         }
 
          lock (mPadlock)
          {

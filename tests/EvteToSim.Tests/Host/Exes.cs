@@ -43,11 +43,13 @@ namespace EvteToSim.Tests
       }
 
       /// <summary>
-      /// Starts the VC stand-in on the port and waits for the line that gives its URL.
+      /// Starts the VC stand-in on the port (on its inventory.xml, or the inventory file given) and
+      /// waits for the line that gives its URL.
       /// </summary>
-      public static Process StartVcServer(int port)
+      public static Process StartVcServer(int port, string inventory = null)
       {
-         return Start(Path.Combine(SolutionDir, "stubs", "VcServer", "bin", CONFIGURATION, "VcServer.exe"), port.ToString(),
+         return Start(Path.Combine(SolutionDir, "stubs", "VcServer", "bin", CONFIGURATION, "VcServer.exe"),
+            port + (inventory == null ? "" : " \"" + inventory + "\""),
             line => line.StartsWith("VC stand-in: "));
       }
 

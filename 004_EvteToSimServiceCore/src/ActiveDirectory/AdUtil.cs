@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.DirectoryServices;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -45,6 +46,13 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
       private const int E_ACCESS_DENIED = unchecked((int)0x80070005);
       private const int E_NO_SUCH_OBJECT = unchecked((int)0x80072030);
       private const int E_SERVER_DOWN = unchecked((int)0x8007203A);
+
+      // Mono's System.DirectoryServices throws its LDAP library's exception with the LDAP result code
+      // where ADSI throws a COMException: the same causes (invalid credentials, insufficient access,
+      // no such object, server down, connect error) as the ADSI errors above.
+      private const string LDAP_EXCEPTION = "Novell.Directory.Ldap.LdapException";
+      private static readonly Dictionary<int, int> LDAP_RESULT_TO_ADSI_ERROR = new Dictionary<int, int>
+         { { 49, E_LOGON_FAILURE }, { 50, E_ACCESS_DENIED }, { 32, E_NO_SUCH_OBJECT }, { 81, E_SERVER_DOWN }, { 91, E_SERVER_DOWN } };
 
       /// <summary>
       /// Binds to the directory, and to the container when one is given, with the credentials of
@@ -131,8 +139,11 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                            "The computer account already exists.", 0, null);
                      }
                      account = container.Children.Add("CN=" + computerName, "computer");
+                     // Mono's Children.Add leaves the class out of the new entry, and its CommitChanges
+                     // sends string values only.
+                     account.Properties["objectClass"].Value = "computer";
                      account.Properties["sAMAccountName"].Value = computerName + "$";
-                     account.Properties["userAccountControl"].Value = UF_WORKSTATION_TRUST_ACCOUNT | UF_PASSWD_NOTREQD;
+                     account.Properties["userAccountControl"].Value = (UF_WORKSTATION_TRUST_ACCOUNT | UF_PASSWD_NOTREQD).ToString();
                      if (!string.IsNullOrEmpty(description))
                      {
                         account.Properties["description"].Value = description;
@@ -240,25 +251,32 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                   }
                }, adConfig.EncryptedPassword);
          }
-         catch (COMException e)
+         catch (System.Exception e) when (e is COMException || e.GetType().FullName == LDAP_EXCEPTION)
          {
-            switch (e.ErrorCode)
+            int errorCode = e is COMException ? ((COMException)e).ErrorCode
+               : (int)e.GetType().GetProperty("ResultCode").GetValue(e, null);
+            int adsiError;
+            if (!(e is COMException) && LDAP_RESULT_TO_ADSI_ERROR.TryGetValue(errorCode, out adsiError))
+            {
+               errorCode = adsiError;
+            }
+            switch (errorCode)
             {
                case E_LOGON_FAILURE:
                   throw AdsError(SimAdsException.Reason.AdsLoginError, adConfig, containerDn, computerName,
-                     "Failed to log on to the directory.", e.ErrorCode, e);
+                     "Failed to log on to the directory.", errorCode, e);
                case E_ACCESS_DENIED:
                   throw AdsError(SimAdsException.Reason.UnauthorizedAccess, adConfig, containerDn, computerName,
-                     "Access to the directory denied.", e.ErrorCode, e);
+                     "Access to the directory denied.", errorCode, e);
                case E_NO_SUCH_OBJECT:
                   throw AdsError(SimAdsException.Reason.AdObjectNotFound, adConfig, containerDn, computerName,
-                     "The directory object does not exist.", e.ErrorCode, e);
+                     "The directory object does not exist.", errorCode, e);
                case E_SERVER_DOWN:
                   throw new SimAdConnectionException("The directory server is not available.", e, path,
                      adConfig.Id, userName);
                default:
                   throw AdsError(SimAdsException.Reason.AdsComError, adConfig, containerDn, computerName,
-                     e.Message, e.ErrorCode, e);
+                     e.Message, errorCode, e);
             }
          }
          catch (UnauthorizedAccessException e)
@@ -273,18 +291,28 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
       /// </summary>
       private static DirectoryEntry FindAccount(DirectoryEntry container, string computerName)
       {
-         using (DirectorySearcher searcher = new DirectorySearcher(container))
+         // Under Mono the entry found goes over the searcher's connection, which the searcher's Dispose
+         // closes: the searcher is disposed when nothing is found, else the entry's Dispose closes it.
+         DirectorySearcher searcher = new DirectorySearcher(container);
+         searcher.Filter = string.Format("(&(objectClass=computer)(sAMAccountName={0}$))", computerName);
+         searcher.SearchScope = SearchScope.Subtree;
+         SearchResult result = searcher.FindOne();
+         if (result == null)
          {
-            searcher.Filter = string.Format("(&(objectClass=computer)(sAMAccountName={0}$))", computerName);
-            searcher.SearchScope = SearchScope.Subtree;
-            SearchResult result = searcher.FindOne();
-            return result == null ? null : result.GetDirectoryEntry();
+            searcher.Dispose();
+            return null;
          }
+         return result.GetDirectoryEntry();
       }
 
+      /// <summary>
+      /// Writes the password into unicodePwd as Active Directory takes it, the quoted password in
+      /// UTF-16LE: Mono's DirectoryEntry has no SetPassword and sends strings (as UTF-8) only, so the
+      /// bytes go as the characters they are (the generated passwords are ASCII).
+      /// </summary>
       private static void SetPassword(DirectoryEntry account, string password)
       {
-         account.Invoke("SetPassword", new object[] { password });
+         account.Properties["unicodePwd"].Value = Encoding.ASCII.GetString(Encoding.Unicode.GetBytes("\"" + password + "\""));
          account.CommitChanges();
       }
 

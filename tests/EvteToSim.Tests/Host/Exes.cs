@@ -53,15 +53,18 @@ namespace EvteToSim.Tests
 
       /// <summary>
       /// Starts OpenLDAP's slapd on the port as the directory the AD configuration binds to
-      /// (AdUtil, over LDAP): base DN dc=standin,dc=test with ou=Computers, bound to as rootDn.
-      /// Its database is made in dataDir, which the caller deletes after Stop.
+      /// (AdUtil, over LDAP): base DN dc=standin,dc=test with ou=Computers, bound to as rootDn,
+      /// holding computer accounts (stubs/ldap/computer.schema); a search from the root searches the
+      /// base DN, as one from an AD domain's root does. Its database is made in dataDir, which the
+      /// caller deletes after Stop.
       /// </summary>
       public static Process StartDirectory(int port, string dataDir, string rootDn, string password)
       {
          Directory.CreateDirectory(dataDir);
          string conf = Path.Combine(dataDir, "slapd.conf");
          File.WriteAllText(conf, string.Join("\n", "include /etc/ldap/schema/core.schema",
-            "include /etc/ldap/schema/cosine.schema", "modulepath /usr/lib/ldap", "moduleload back_mdb",
+            "include /etc/ldap/schema/cosine.schema", "include " + Path.Combine(SolutionDir, "stubs", "ldap", "computer.schema"),
+            "modulepath /usr/lib/ldap", "moduleload back_mdb", "defaultsearchbase \"dc=standin,dc=test\"",
             "database mdb", "suffix \"dc=standin,dc=test\"", "rootdn \"" + rootDn + "\"", "rootpw " + password,
             "directory " + dataDir, ""));
          string ldif = Path.Combine(dataDir, "base.ldif");

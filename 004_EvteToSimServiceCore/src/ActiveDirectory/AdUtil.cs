@@ -109,6 +109,7 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                using (DirectoryEntry account = FindAccount(container, computerName))
                {
                   exists = account != null;
+                  ReadyForClose(account);
                }
             });
          return exists;
@@ -133,8 +134,9 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                         throw AdsError(SimAdsException.Reason.AdObjectNotFound, adConfig, containerDn, computerName,
                            "The computer account to reuse does not exist.", 0, null);
                      }
-                     if (FindAccount(container, computerName) != null)
+                     if ((account = FindAccount(container, computerName)) != null)
                      {
+                        ReadyForClose(account);
                         throw AdsError(SimAdsException.Reason.AdComputerAccountExists, adConfig, containerDn, computerName,
                            "The computer account already exists.", 0, null);
                      }
@@ -217,6 +219,7 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                   }
                   account.DeleteTree();
                   mLog.Log("Deleted computer account {0}.", computerName);
+                  ReadyForClose(account);
                }
             });
       }
@@ -245,9 +248,7 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
                             AuthenticationTypes.Secure | AuthenticationTypes.Sealing | AuthenticationTypes.Signing))
                   {
                      operation(entry);
-                     // Mono's LDAP client kills the process when the connection is closed while its
-                     // reader thread is between two reads: let that thread get back into its read first.
-                     System.Threading.Thread.Sleep(LDAP_CLOSE_DELAY_MS);
+                     ReadyForClose(entry);
                   }
                }, adConfig.EncryptedPassword);
          }
@@ -299,6 +300,7 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
          SearchResult result = searcher.FindOne();
          if (result == null)
          {
+            ReadyForClose(searcher);
             searcher.Dispose();
             return null;
          }
@@ -314,6 +316,28 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
       {
          account.Properties["unicodePwd"].Value = Encoding.ASCII.GetString(Encoding.Unicode.GetBytes("\"" + password + "\""));
          account.CommitChanges();
+         ReadyForClose(account);
+      }
+
+      /// <summary>
+      /// Readies the LDAP connection of the entry or searcher for its close (Dispose) under Mono, whose
+      /// LDAP library has a reader thread per connection: the thread is let back into its read (a close
+      /// between two reads fails its next read and ends the process), and the connection is made to
+      /// forget it, as aborting it on close crashes Mono's runtime now and then; it ends on the closed
+      /// socket instead.
+      /// </summary>
+      private static void ReadyForClose(System.ComponentModel.Component owner)
+      {
+         const BindingFlags PRIVATE_FIELD = BindingFlags.NonPublic | BindingFlags.Instance;
+         FieldInfo ldapField = owner == null ? null : owner.GetType().GetField("_conn", PRIVATE_FIELD);
+         object ldapConnection = ldapField == null ? null : ldapField.GetValue(owner);
+         FieldInfo connectionField = ldapConnection == null ? null : ldapConnection.GetType().GetField("conn", PRIVATE_FIELD);
+         object connection = connectionField == null ? null : connectionField.GetValue(ldapConnection);
+         if (connection != null)
+         {
+            System.Threading.Thread.Sleep(LDAP_CLOSE_DELAY_MS);
+            connection.GetType().GetField("reader", PRIVATE_FIELD).SetValue(connection, null);
+         }
       }
 
       private static SimAdsException AdsError(SimAdsException.Reason reason, AdConfigEntryDo adConfig,

@@ -68,7 +68,7 @@ namespace VcServer
          { "CloneVM_Task", CloneVm },
          { "CreateLinkedClone_Task", CreateLinkedClone },
          { "RegisterVM_Task", RegisterVm },
-         { "ReconfigVM_Task", c => { Mo vm = c.This; return StartTask(c, vm, () => { Reconfigure(c.Inv, vm, (Obj)c["spec"]); return null; }); } },
+         { "ReconfigVM_Task", c => { Mo vm = c.This; return StartTask(c, vm, () => { Reconfigure(c.Inv, vm, c["spec"] as Obj ?? V.O("VirtualMachineConfigSpec")); return null; }); } },
          { "CreateSnapshot_Task", CreateSnapshot },
          { "PowerOnVM_Task", c => PowerTask(c, "poweredOn") },
          { "PowerOffVM_Task", c => PowerTask(c, "poweredOff") },
@@ -496,8 +496,14 @@ namespace VcServer
                      string file = backing.Str("fileName");
                      if (fileOperation == "create")
                      {
-                        if (string.IsNullOrEmpty(file) || file.TrimEnd().EndsWith("]"))
-                           file = Inventory.Directory((string)vm["vmx"]) + vm.Name + "_" + (key - 2000) + ".vmdk";
+                        if (string.IsNullOrEmpty(file) || file.TrimEnd().EndsWith("]") || file.EndsWith("/"))
+                        {
+                           // No file name, or only the datastore or a folder: the disk gets the first free name there.
+                           string dir = file != null && file.EndsWith("/") ? Inventory.Norm(file) : Inventory.Directory((string)vm["vmx"]);
+                           int n = key - 2000;
+                           while (inv.Files.ContainsKey(dir + vm.Name + "_" + n + ".vmdk")) n++;
+                           file = dir + vm.Name + "_" + n + ".vmdk";
+                        }
                         if (inv.Files.ContainsKey(Inventory.Norm(file))) throw FileAlreadyExists(file);
                         inv.AddFile(file, device["capacityInKB"]);
                      }

@@ -92,7 +92,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 
             var algorithmIdentifier = new Win32Imports.CRYPT_ALGORITHM_IDENTIFIER();
             algorithmIdentifier.pszObjId = Win32Imports.szOID_RSA_SHA256RSA;
-            algorithmIdentifier.Parameters = new Win32Imports.CRYPT_OBJID_BLOB { cbData = 0, pbData = null };
+            algorithmIdentifier.Parameters = new Win32Imports.CRYPT_OBJID_BLOB { cbData = 0, pbData = IntPtr.Zero };
 
             certificatePointer = Win32Imports.CertCreateSelfSignCertificate(IntPtr.Zero,
                                                                             ref encodedName,
@@ -115,9 +115,12 @@ namespace EvteTo.Sim.SimConfig.Operation
                Marshal.FreeHGlobal(encodedName.pbData);
             }
          }
-         // X509Certificate2 makes a copy of the certificate context, so this instance does not
-         // depend on the native pointer staying valid.
-         return new X509Certificate2(certificatePointer);
+         // Mono makes no X509Certificate2 from a native certificate context: it is made from the
+         // context's encoded certificate, a copy that does not depend on the native pointer.
+         var context = (Win32Imports.CERT_CONTEXT)Marshal.PtrToStructure(certificatePointer, typeof(Win32Imports.CERT_CONTEXT));
+         var encodedCertificate = new byte[context.cbCertEncoded];
+         Marshal.Copy(context.pbCertEncoded, encodedCertificate, 0, encodedCertificate.Length);
+         return new X509Certificate2(encodedCertificate);
       }
       /// <summary>
       /// Import X509 certificate into the local machine's certificate store.

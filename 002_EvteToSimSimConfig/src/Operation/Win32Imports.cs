@@ -49,7 +49,7 @@ namespace EvteTo.Sim.SimConfig.Operation
       public struct CRYPT_OBJID_BLOB
       {
          public int cbData;
-         public byte[] pbData;
+         public IntPtr pbData;
       }
 
       [StructLayout(LayoutKind.Sequential)]
@@ -100,6 +100,19 @@ namespace EvteTo.Sim.SimConfig.Operation
          {
             return new DateTime(wYear, wMonth, wDay, wHour, wMinute, wSecond, wMilliseconds);
          }
+      }
+
+      /// <summary>
+      /// The certificate context CertCreateSelfSignCertificate hands back: the encoded certificate.
+      /// </summary>
+      [StructLayout(LayoutKind.Sequential)]
+      public struct CERT_CONTEXT
+      {
+         public uint dwCertEncodingType;
+         public IntPtr pbCertEncoded;
+         public int cbCertEncoded;
+         public IntPtr pCertInfo;
+         public IntPtr hCertStore;
       }
 
       [DllImport("crypt32.dll", CharSet = CharSet.Unicode, EntryPoint = "CertStrToNameW", SetLastError = true)]

@@ -1,0 +1,112 @@
+/*
+ * Stand-in for Windows' CryptoAPI (advapi32.dll key containers, crypt32.dll certificates) on this
+ * machine, for SviConfig's GenerateCertificate (see 002_EvteToSimSimConfig/src/Operation/
+ * Win32Imports.cs and CertUtils.cs). Shared by advapi32.c and crypt32.c: the Win32 types as
+ * Win32Imports marshals them (64-bit), the error codes, and the key container files.
+ *
+ * A key container is a file holding the container's RSA key (PEM, written by CryptGenKey):
+ * machine containers (CRYPT_MACHINE_KEYSET) in /var/lib/cryptoapi-standin/MachineKeys, the
+ * user's in ~/.cryptoapi-standin/Keys, the file named as the container.
+ */
+#ifndef CRYPTOAPI_STANDIN_H
+#define CRYPTOAPI_STANDIN_H
+
+#include <errno.h>
+#include <limits.h>
+#include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include <sys/stat.h>
+#include <openssl/evp.h>
+#include <openssl/pem.h>
+
+#define WINAPI __attribute__((visibility("default")))
+
+typedef int BOOL;
+typedef uint16_t WCHAR;
+typedef uintptr_t HCRYPTPROV;
+typedef uintptr_t HCRYPTKEY;
+
+#define CRYPT_NEWKEYSET      0x00000008u
+#define CRYPT_MACHINE_KEYSET 0x00000020u
+
+#define ERROR_MORE_DATA             234
+#define E_INVALIDARG                ((int)0x80070057)
+#define NTE_BAD_ALGID               ((int)0x80090008)
+#define NTE_NO_KEY                  ((int)0x8009000D)
+#define NTE_EXISTS                  ((int)0x8009000F)
+#define NTE_BAD_KEYSET              ((int)0x80090016)
+#define NTE_FAIL                    ((int)0x80090020)
+#define CRYPT_E_INVALID_X500_STRING ((int)0x80092023)
+
+/* Mono hands a SetLastError call's code to Marshal.GetLastWin32Error from errno. */
+static inline BOOL fail(int code)
+{
+   errno = code;
+   return 0;
+}
+
+/* UTF-16 (as Mono marshals CharSet.Unicode strings) to a malloc'ed UTF-8 string. */
+static char *utf16_to_utf8(const WCHAR *s)
+{
+   size_t n = 0, o = 0;
+   while (s[n])
+      n++;
+   char *out = malloc(n * 3 + 1);
+   for (size_t i = 0; i < n; i++) {
+      uint32_t c = s[i];
+      if (c >= 0xD800 && c < 0xDC00 && i + 1 < n && s[i + 1] >= 0xDC00 && s[i + 1] < 0xE000)
+         c = 0x10000 + ((c - 0xD800) << 10) + (s[++i] - 0xDC00);
+      if (c < 0x80) {
+         out[o++] = (char)c;
+      } else if (c < 0x800) {
+         out[o++] = (char)(0xC0 | c >> 6);
+         out[o++] = (char)(0x80 | (c & 0x3F));
+      } else if (c < 0x10000) {
+         out[o++] = (char)(0xE0 | c >> 12);
+         out[o++] = (char)(0x80 | (c >> 6 & 0x3F));
+         out[o++] = (char)(0x80 | (c & 0x3F));
+      } else {
+         out[o++] = (char)(0xF0 | c >> 18);
+         out[o++] = (char)(0x80 | (c >> 12 & 0x3F));
+         out[o++] = (char)(0x80 | (c >> 6 & 0x3F));
+         out[o++] = (char)(0x80 | (c & 0x3F));
+      }
+   }
+   out[o] = 0;
+   return out;
+}
+
+/* Creates each missing folder of path (a folder) with the given mode. */
+static void make_dirs(const char *path, mode_t mode)
+{
+   char buf[PATH_MAX];
+   snprintf(buf, sizeof buf, "%s", path);
+   for (char *p = buf + 1; *p; p++) {
+      if (*p == '/') {
+         *p = 0;
+         mkdir(buf, mode);
+         *p = '/';
+      }
+   }
+   mkdir(buf, mode);
+}
+
+/* The file of a key container; makes its folder when create is set. */
+static void container_path(char *out, size_t size, const WCHAR *container, BOOL machine, BOOL create)
+{
+   char dir[PATH_MAX / 2];
+   const char *home = getenv("HOME");
+   if (machine)
+      snprintf(dir, sizeof dir, "/var/lib/cryptoapi-standin/MachineKeys");
+   else
+      snprintf(dir, sizeof dir, "%s/.cryptoapi-standin/Keys", home ? home : "");
+   if (create)
+      make_dirs(dir, 0700);
+   char *name = utf16_to_utf8(container);
+   snprintf(out, size, "%s/%s", dir, name);
+   free(name);
+}
+
+#endif

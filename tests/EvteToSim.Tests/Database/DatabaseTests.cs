@@ -135,9 +135,9 @@ namespace EvteToSim.Tests
 
          BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
          ISviService service = new ChannelFactory<ISviService>(
-            binding, new EndpointAddress("https://127.0.0.1:19443/SviService/v2_0")).CreateChannel();
+            binding, new EndpointAddress("https://localhost:19443/SviService/v2_0")).CreateChannel();
          ISviServiceAdmin admin = new ChannelFactory<ISviServiceAdmin>(
-            binding, new EndpointAddress("https://127.0.0.1:19443/SviServiceAdmin/v2_0")).CreateChannel();
+            binding, new EndpointAddress("https://localhost:19443/SviServiceAdmin/v2_0")).CreateChannel();
          // The VC stand-in and the LDAP directory that AddVcConfig and AddAdConfig check their logins on.
          string ldapDir = Path.Combine(dir, "ldap");
          Process directory = Exes.StartDirectory(3890, ldapDir, VcStandInAndHost.AD_USER, VcStandInAndHost.VC_PASSWORD);

@@ -11,12 +11,12 @@ using Xunit;
 namespace EvteToSim.Tests
 {
    /// <summary>
-   /// Starts SviWebService.exe as the README does (its config: https on 127.0.0.1:19443, in-memory
+   /// Starts SviWebService.exe as the README does (its config: https on localhost:19443, in-memory
    /// store) and calls it through 004's contracts. Needs the port's certificate that .ci/run binds.
    /// </summary>
    public class SviWebServiceTests
    {
-      private const string BASE_ADDRESS = "https://127.0.0.1:19443/";
+      private const string BASE_ADDRESS = "https://localhost:19443/";
 
       [Fact]
       public void HostAnswersFromInMemoryStoreAndRejectsEmptyDeploymentGroupId()

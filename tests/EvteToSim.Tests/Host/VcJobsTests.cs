@@ -47,9 +47,9 @@ namespace EvteToSim.Tests
          }
          BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
          Service = new ChannelFactory<ISviService>(
-            binding, new EndpointAddress("https://127.0.0.1:19443/SviService/v2_0")).CreateChannel();
+            binding, new EndpointAddress("https://localhost:19443/SviService/v2_0")).CreateChannel();
          Admin = new ChannelFactory<ISviServiceAdmin>(
-            binding, new EndpointAddress("https://127.0.0.1:19443/SviServiceAdmin/v2_0")).CreateChannel();
+            binding, new EndpointAddress("https://localhost:19443/SviServiceAdmin/v2_0")).CreateChannel();
       }
 
       public VcConfigEntry NewVcConfig(string password)

@@ -22,7 +22,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
       /// </summary>
       public CreateSimClonesTaskStateDo(string requestId) : base(requestId)
       {
-         // Intentionally left blank
+         NextActionIndex = 0;
       }
 
       /// <summary>

@@ -10,14 +10,14 @@ namespace EvteTo.Sim.ServiceCore.DataObject
    /// </summary>
    public class CreateSingleCloneTaskStateDo : SingleCloneTaskStateDo
    {
-      #region Non-persisted members
+      #region Persisted members set once
 
       /// <summary>
       /// search spec index through which clone create operation information is persisted.
       /// </summary>
       private readonly int mCloneCreationSpecIndex;
 
-      #endregion Non-persisted members
+      #endregion Persisted members set once
 
       #region Persisted members
 
@@ -99,10 +99,10 @@ namespace EvteTo.Sim.ServiceCore.DataObject
       /// <summary>
       /// constructor
       /// </summary>
-      private CreateSingleCloneTaskStateDo(string requestId)
+      private CreateSingleCloneTaskStateDo(string requestId, int cloneCreationSpecIndex)
          : base(requestId)
       {
-         // Intentionally left blank.
+         mCloneCreationSpecIndex = cloneCreationSpecIndex;
       }
 
       /// <summary>
@@ -111,7 +111,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
       /// <returns></returns>
       public override TaskStateDo Clone()
       {
-         var cloned = new CreateSingleCloneTaskStateDo(RequestId);
+         var cloned = new CreateSingleCloneTaskStateDo(RequestId, mCloneCreationSpecIndex);
          CloneTo(cloned);
          // The getter asserts that a password is present, so the field is copied only when set;
          // otherwise the clone keeps null.

@@ -74,9 +74,12 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
 
       public void AddSimClone(SimCloneDo simClone, SimDbTransaction tran)
       {
-         // A fresh GUID always replaces any id the caller set, so the caller reads the new id from
-         // the object afterwards.
-         simClone.Id = Guid.NewGuid().ToString();
+         // An id already set by the caller is kept (the create task sets it in advance for its
+         // locks); otherwise a new one is written back to the caller's object.
+         if (string.IsNullOrEmpty(simClone.Id))
+         {
+            simClone.Id = Guid.NewGuid().ToString();
+         }
          SimDaoGeneric<SimCloneDo, string> dao = new SimDaoGeneric<SimCloneDo, string> (tran);
          dao.Add (simClone);
       }

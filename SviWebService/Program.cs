@@ -15,6 +15,10 @@ namespace EvteTo.Sim.WebService
          UnixSignal[] stopSignals = { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) };
 
          SimServer.Start();
+         // Mono 6.8's Environment.Exit hangs once two threads wait on one monitor (as the UFA and
+         // engine pools' idle threads do), so a panic's Exit would never end the process. The
+         // process-exit handlers run before that wait: end the process there with the exit code.
+         AppDomain.CurrentDomain.ProcessExit += delegate { Syscall._exit(Environment.ExitCode); };
          Console.WriteLine("SviWebService started.");
 
          UnixSignal.WaitAny(stopSignals);

@@ -185,6 +185,18 @@ namespace EvteToSim.Tests
       }
 
       [Fact]
+      public void SviConfigRemoveSviCloneRemovesACloneTheHostMade()
+      {
+         string dgId = mSvi.NewGroup(CloneCustomizationType.None);
+         Assert.Equal(1u, Done(mService.CreateSviClones(dgId, new[] { Spec("clone-removed", "CLONEREMOVED") })).SuccessfulClonesCount);
+         string output = SviConfigTests.Run("-operation=RemoveSviClone", "-VmName=clone-removed",
+            "-ServerUrl=https://127.0.0.1:19443/SviService", "-AdminUser=admin", "-AdminPassword=unchecked");
+         Assert.Contains("RemoveSviClone operation completed successfully.", output);
+         Assert.Equal(0, Environment.ExitCode);
+         Assert.Empty(Query(dgId));
+      }
+
+      [Fact]
       public void CreateWithEmptyVmNameIsInvalidParameter()
       {
          FaultException<InvalidParameterFault> fault = Assert.Throws<FaultException<InvalidParameterFault>>(

@@ -171,8 +171,8 @@ namespace EvteToSim.Tests
          try
          {
             host = Exes.StartHost(exe);
-            job(new ChannelFactory<ISviService>(binding, new EndpointAddress("https://127.0.0.1:19443/SviService/v2_0")).CreateChannel(),
-               new ChannelFactory<ISviServiceAdmin>(binding, new EndpointAddress("https://127.0.0.1:19443/SviServiceAdmin/v2_0")).CreateChannel());
+            job(new ChannelFactory<ISviService>(binding, new EndpointAddress("https://localhost:19443/SviService/v2_0")).CreateChannel(),
+               new ChannelFactory<ISviServiceAdmin>(binding, new EndpointAddress("https://localhost:19443/SviServiceAdmin/v2_0")).CreateChannel());
          }
          finally
          {

@@ -5,6 +5,7 @@
  * SviConfig.exe. The key containers are files (see cryptoapi.h).
  */
 #include "cryptoapi.h"
+#include <openssl/core_names.h>
 #include <fcntl.h>
 #include <unistd.h>
 
@@ -48,7 +49,21 @@ WINAPI BOOL CryptAcquireContextW(HCRYPTPROV *phProv, const WCHAR *pszContainer, 
 }
 
 /*
- * Makes an RSA key in the provider's container, replacing the key it held; the upper 16 bits of
+ * Whether the key's private exponent takes all of the modulus's bytes. Mono hands a certificate's
+ * key on to its TLS library with the exponent widened to the modulus's length, and that library
+ * refuses the needless leading zero this gives (the certificate then has no private key).
+ */
+static int full_length_exponent(EVP_PKEY *key)
+{
+   BIGNUM *d = NULL;
+   EVP_PKEY_get_bn_param(key, OSSL_PKEY_PARAM_RSA_D, &d);
+   int full = BN_num_bytes(d) == EVP_PKEY_get_size(key);
+   BN_free(d);
+   return full;
+}
+
+/*
+ * Makes an RSA key (one whose private exponent is of full length) in the provider's container, replacing the key it held; the upper 16 bits of
  * dwFlags give its length in bits (0: 1024). The key handle is the key itself.
  */
 WINAPI BOOL CryptGenKey(HCRYPTPROV hProv, uint32_t algid, uint32_t dwFlags, HCRYPTKEY *phKey)
@@ -59,6 +74,10 @@ WINAPI BOOL CryptGenKey(HCRYPTPROV hProv, uint32_t algid, uint32_t dwFlags, HCRY
       return fail(NTE_BAD_ALGID);
    unsigned bits = dwFlags >> 16 ? dwFlags >> 16 : DEFAULT_KEY_BITS;
    EVP_PKEY *key = EVP_RSA_gen(bits);
+   while (key != NULL && !full_length_exponent(key)) {
+      EVP_PKEY_free(key);
+      key = EVP_RSA_gen(bits);
+   }
    if (key == NULL)
       return fail(NTE_FAIL);
    FILE *f = fopen(((struct provider *)hProv)->path, "w");

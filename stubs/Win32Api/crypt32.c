@@ -167,14 +167,18 @@ static ASN1_TIME *to_asn1_time(const SYSTEMTIME *t)
    return time;
 }
 
-/* Base64 of a key parameter, padded with leading zeros to length bytes (0: as it is). */
-static void append_parameter(FILE *f, const char *tag, EVP_PKEY *key, const char *param, int length)
+/*
+ * Base64 of a key parameter, without leading zero bytes: Mono hands the key on to its TLS library
+ * as DER integers of these bytes, which that library refuses with a needless leading zero (the
+ * certificate then has no private key).
+ */
+static void append_parameter(FILE *f, const char *tag, EVP_PKEY *key, const char *param)
 {
    BIGNUM *bn = NULL;
    EVP_PKEY_get_bn_param(key, param, &bn);
-   int size = length ? length : BN_num_bytes(bn);
+   int size = BN_num_bytes(bn);
    unsigned char *bytes = malloc(size), *text = malloc(size * 4 / 3 + 4);
-   BN_bn2binpad(bn, bytes, size);
+   BN_bn2bin(bn, bytes);
    EVP_EncodeBlock(text, bytes, size);
    fprintf(f, "<%s>%s</%s>", tag, text, tag);
    free(bytes);
@@ -218,17 +222,16 @@ static BOOL write_mono_key_pair(const uint8_t *der, int length, const EVP_MD *md
    FILE *f = fopen(path, "w");
    if (f == NULL)
       return 0;
-   int n = EVP_PKEY_get_size(key), half = (n + 1) / 2;
    fprintf(f, "<KeyPair><Properties><Provider Type=\"1\" /><Container Name=\"%s\" /></Properties>"
               "<KeyValue Id=\"1\"><RSAKeyValue>", container);
-   append_parameter(f, "Modulus", key, OSSL_PKEY_PARAM_RSA_N, n);
-   append_parameter(f, "Exponent", key, OSSL_PKEY_PARAM_RSA_E, 0);
-   append_parameter(f, "P", key, OSSL_PKEY_PARAM_RSA_FACTOR1, half);
-   append_parameter(f, "Q", key, OSSL_PKEY_PARAM_RSA_FACTOR2, half);
-   append_parameter(f, "DP", key, OSSL_PKEY_PARAM_RSA_EXPONENT1, half);
-   append_parameter(f, "DQ", key, OSSL_PKEY_PARAM_RSA_EXPONENT2, half);
-   append_parameter(f, "InverseQ", key, OSSL_PKEY_PARAM_RSA_COEFFICIENT1, half);
-   append_parameter(f, "D", key, OSSL_PKEY_PARAM_RSA_D, n);
+   append_parameter(f, "Modulus", key, OSSL_PKEY_PARAM_RSA_N);
+   append_parameter(f, "Exponent", key, OSSL_PKEY_PARAM_RSA_E);
+   append_parameter(f, "P", key, OSSL_PKEY_PARAM_RSA_FACTOR1);
+   append_parameter(f, "Q", key, OSSL_PKEY_PARAM_RSA_FACTOR2);
+   append_parameter(f, "DP", key, OSSL_PKEY_PARAM_RSA_EXPONENT1);
+   append_parameter(f, "DQ", key, OSSL_PKEY_PARAM_RSA_EXPONENT2);
+   append_parameter(f, "InverseQ", key, OSSL_PKEY_PARAM_RSA_COEFFICIENT1);
+   append_parameter(f, "D", key, OSSL_PKEY_PARAM_RSA_D);
    fprintf(f, "</RSAKeyValue></KeyValue></KeyPair>");
    return fclose(f) == 0;
 }

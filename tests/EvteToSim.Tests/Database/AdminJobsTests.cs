@@ -29,15 +29,7 @@ namespace EvteToSim.Tests
             "-username=" + Environment.GetEnvironmentVariable("SVI_DB_USER"), "-password=" + Environment.GetEnvironmentVariable("SVI_DB_PASSWORD") };
          SviConfigTests.Run("-operation=DatabaseInit", db[0], db[1], db[2]);
          Assert.Equal(0, Environment.ExitCode);
-         Directory.CreateDirectory(mDir);
-         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Exes.HostExe)))
-         {
-            File.Copy(file, Path.Combine(mDir, Path.GetFileName(file)));
-         }
-         string exe = Path.Combine(mDir, Path.GetFileName(Exes.HostExe));
-         SviConfigTests.Run("-operation=SaveConfiguration", "-configpath=" + exe + ".config", db[0], db[1], db[2],
-            "-passwordchanged=true", "-tcpport=19443", "-keysize=2048");
-         File.WriteAllText(exe + ".config", File.ReadAllText(exe + ".config").Replace("UseDbPersistence=\"false\"", "UseDbPersistence=\"true\""));
+         string exe = Exes.CopyHostOnDatabase(mDir);
          try
          {
             mProcesses[0] = Exes.StartDirectory(3890, Path.Combine(mDir, "ldap"), VcStandInAndHost.AD_USER, VcStandInAndHost.VC_PASSWORD);

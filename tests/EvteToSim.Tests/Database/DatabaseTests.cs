@@ -118,20 +118,8 @@ namespace EvteToSim.Tests
          CertificateValidation.UseCustomCertificateValidation();
          Job("DatabaseInit");
 
-         // A copy of the built host whose config SaveConfiguration points at the database. The port and
-         // key size are given too: the registered operation keeps what an earlier run in this process set.
          string dir = Path.Combine(Path.GetTempPath(), "SviWebServiceDb-" + Guid.NewGuid().ToString("N"));
-         Directory.CreateDirectory(dir);
-         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Exes.HostExe)))
-         {
-            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-         }
-         string exe = Path.Combine(dir, Path.GetFileName(Exes.HostExe));
-         string config = exe + ".config";
-         SviConfigTests.Run("-operation=SaveConfiguration", "-configpath=" + config, "-dsnname=" + Env("SVI_DB_DSN"),
-            "-username=" + Env("SVI_DB_USER"), "-password=" + Env("SVI_DB_PASSWORD"), "-passwordchanged=true", "-tcpport=19443", "-keysize=2048");
-         Assert.Equal(0, Environment.ExitCode);
-         File.WriteAllText(config, File.ReadAllText(config).Replace("UseDbPersistence=\"false\"", "UseDbPersistence=\"true\""));
+         string exe = Exes.CopyHostOnDatabase(dir);
 
          BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
          ISviService service = new ChannelFactory<ISviService>(

@@ -153,16 +153,7 @@ namespace EvteToSim.Tests
          RSAKeyContainer.Initialize("SviKeyContainer", 2048);
          CertificateValidation.UseCustomCertificateValidation();
          string dir = Path.Combine(Path.GetTempPath(), "SviWebServiceDb-" + Guid.NewGuid().ToString("N"));
-         Directory.CreateDirectory(dir);
-         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Exes.HostExe)))
-         {
-            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-         }
-         string exe = Path.Combine(dir, Path.GetFileName(Exes.HostExe));
-         SviConfigTests.Run(new[] { "-operation=SaveConfiguration", "-configpath=" + exe + ".config", "-passwordchanged=true",
-            "-tcpport=19443", "-keysize=2048" }.Concat(Login).ToArray());
-         Assert.Equal(0, Environment.ExitCode);
-         File.WriteAllText(exe + ".config", File.ReadAllText(exe + ".config").Replace("UseDbPersistence=\"false\"", "UseDbPersistence=\"true\""));
+         string exe = Exes.CopyHostOnDatabase(dir);
 
          BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
          Process directory = Exes.StartDirectory(3890, Path.Combine(dir, "ldap"), VcStandInAndHost.AD_USER, VcStandInAndHost.VC_PASSWORD);

@@ -43,6 +43,28 @@ namespace EvteToSim.Tests
       }
 
       /// <summary>
+      /// Copies the built host into dir with its config pointed at the database .ci/run sets up
+      /// (SaveConfiguration with SVI_DB_DSN, SVI_DB_USER and SVI_DB_PASSWORD; the port and key size are
+      /// given too, as the registered operation keeps what an earlier run in this process set) and
+      /// UseDbPersistence on. Returns the copy's exe.
+      /// </summary>
+      public static string CopyHostOnDatabase(string dir)
+      {
+         Directory.CreateDirectory(dir);
+         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(HostExe)))
+         {
+            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+         }
+         string exe = Path.Combine(dir, Path.GetFileName(HostExe));
+         SviConfigTests.Run("-operation=SaveConfiguration", "-configpath=" + exe + ".config",
+            "-dsnname=" + Environment.GetEnvironmentVariable("SVI_DB_DSN"), "-username=" + Environment.GetEnvironmentVariable("SVI_DB_USER"),
+            "-password=" + Environment.GetEnvironmentVariable("SVI_DB_PASSWORD"), "-passwordchanged=true", "-tcpport=19443", "-keysize=2048");
+         Assert.Equal(0, Environment.ExitCode);
+         File.WriteAllText(exe + ".config", File.ReadAllText(exe + ".config").Replace("UseDbPersistence=\"false\"", "UseDbPersistence=\"true\""));
+         return exe;
+      }
+
+      /// <summary>
       /// Starts the VC stand-in on the port (on its inventory.xml, or the inventory file given) and
       /// waits for the line that gives its URL.
       /// </summary>

@@ -187,38 +187,13 @@ static void append_parameter(FILE *f, const char *tag, EVP_PKEY *key, const char
 }
 
 /*
- * Writes key into Mono's key store (of the machine or of the user) as the container named by
- * the certificate's hash in upper-case hex (md over the to-be-signed part of der), where Mono's
- * X509Store looks for a certificate's private key: file "[1][GUID][-1].xml", GUID made of the
- * MD5 of the name.
+ * Writes key into Mono's key store (of the machine or of the user) as the key of the certificate
+ * der, where Mono's X509Store looks for it (mono_key_pair_path).
  */
 static BOOL write_mono_key_pair(const uint8_t *der, int length, const EVP_MD *md, EVP_PKEY *key, BOOL machine)
 {
-   unsigned char hash[EVP_MAX_MD_SIZE], md5[16];
-   char container[2 * EVP_MAX_MD_SIZE + 1], dir[PATH_MAX], path[PATH_MAX + 64];
-   const uint8_t *tbs = der, *content;
-   long content_length;
-   int tag, class;
-   unsigned hash_length;
-   ASN1_get_object(&tbs, &content_length, &tag, &class, length);
-   content = tbs;
-   ASN1_get_object(&content, &content_length, &tag, &class, length - (tbs - der));
-   EVP_Digest(tbs, content - tbs + content_length, hash, &hash_length, md, NULL);
-   for (unsigned i = 0; i < hash_length; i++)
-      sprintf(container + 2 * i, "%02X", hash[i]);
-   EVP_Digest(container, 2 * hash_length, md5, NULL, EVP_md5(), NULL);
-   const char *config = getenv("XDG_CONFIG_HOME"), *home = getenv("HOME");
-   if (machine)
-      snprintf(dir, sizeof dir, "/usr/share/.mono/keypairs");
-   else if (config != NULL && *config)
-      snprintf(dir, sizeof dir, "%s/.mono/keypairs", config);
-   else
-      snprintf(dir, sizeof dir, "%s/.config/.mono/keypairs", home ? home : "");
-   make_dirs(dir, machine ? 0755 : 0700);
-   snprintf(path, sizeof path,
-            "%s/[1][%02x%02x%02x%02x-%02x%02x-%02x%02x-%02x%02x-%02x%02x%02x%02x%02x%02x][-1].xml", dir,
-            md5[3], md5[2], md5[1], md5[0], md5[5], md5[4], md5[7], md5[6], md5[8], md5[9], md5[10],
-            md5[11], md5[12], md5[13], md5[14], md5[15]);
+   char container[2 * EVP_MAX_MD_SIZE + 1], path[PATH_MAX];
+   mono_key_pair_path(der, length, md, machine, 1, container, path, sizeof path);
    FILE *f = fopen(path, "w");
    if (f == NULL)
       return 0;

@@ -6,8 +6,12 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
 using System.Text;
 using System.Text.RegularExpressions;
+using EvteTo.Sim.CommonLib.Crypto;
+using EvteTo.Sim.CommonLib.Security;
+using EvteTo.Sim.Service;
 using EvteTo.Sim.SimConfig;
 using Microsoft.Win32;
 using Xunit;
@@ -62,12 +66,17 @@ namespace EvteToSim.Tests
       }
 
       /// <summary>
-      /// Runs the action with InstallPath on a folder holding the built SviWebService.exe.config
-      /// with its port changed to the given one; the action gets the copy's path.
+      /// Runs the action with InstallPath on a folder holding a copy of the built host, its
+      /// SviWebService.exe.config with the port changed to the given one; the action gets the
+      /// config's path.
       /// </summary>
       private static void WithInstalledConfig(int port, Action<string> action)
       {
          var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+         foreach (var file in Directory.GetFiles(Path.GetDirectoryName(Exes.HostExe)))
+         {
+            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+         }
          var config = Path.Combine(dir, "SviWebService.exe.config");
          File.WriteAllText(config, File.ReadAllText(Exes.HostExe + ".config").Replace("localhost:19443/", "localhost:" + port + "/"));
          // Flushed: Mono writes its registry files for other processes only then.
@@ -147,9 +156,35 @@ namespace EvteToSim.Tests
             Assert.Contains("Exists=false", Query("0.0.0.0", oldPort));
             Assert.Contains("CertificateThumbprint=" + thumbprint, Query("0.0.0.0", newPort));
             Assert.Contains("TcpPort=" + newPort, SviConfigTests.Run("-operation=CollectData", "-configpath=" + config));
+            Assert.Equal(thumbprint, ServedThumbprint(config, newPort));
             Bind("0.0.0.0", newPort, null);
          });
          SviConfigTests.Run("-operation=DeleteCertificate", "-certificatethumbprint=" + thumbprint);
+      }
+
+      /// <summary>
+      /// Starts the installed host (the exe of the config), calls GetVersion over https on the port
+      /// and gives the thumbprint of the certificate the host served.
+      /// </summary>
+      private static string ServedThumbprint(string config, int port)
+      {
+         RSAKeyContainer.Initialize("SviKeyContainer", 2048);
+         CertificateValidation.UseCustomCertificateValidation();
+         var address = new Uri("https://localhost:" + port + "/SviService/v2_0");
+         using (var host = Exes.StartHost(Path.ChangeExtension(config, null)))
+         {
+            try
+            {
+               var service = new ChannelFactory<ISviService>(new BasicHttpBinding(BasicHttpSecurityMode.Transport),
+                  new EndpointAddress(address)).CreateChannel();
+               Assert.Equal("3.5", service.GetVersion());
+               return new X509Certificate2(ServicePointManager.FindServicePoint(address).Certificate).Thumbprint;
+            }
+            finally
+            {
+               Exes.Stop(host);
+            }
+         }
       }
 
       /// <summary>

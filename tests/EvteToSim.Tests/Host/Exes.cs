@@ -43,6 +43,19 @@ namespace EvteToSim.Tests
       }
 
       /// <summary>
+      /// Copies the built host into dir; returns the copy's exe.
+      /// </summary>
+      public static string CopyHost(string dir)
+      {
+         Directory.CreateDirectory(dir);
+         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(HostExe)))
+         {
+            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+         }
+         return Path.Combine(dir, Path.GetFileName(HostExe));
+      }
+
+      /// <summary>
       /// Copies the built host into dir with its config pointed at the database .ci/run sets up
       /// (SaveConfiguration with SVI_DB_DSN, SVI_DB_USER and SVI_DB_PASSWORD; the port and key size are
       /// given too, as the registered operation keeps what an earlier run in this process set) and
@@ -50,12 +63,7 @@ namespace EvteToSim.Tests
       /// </summary>
       public static string CopyHostOnDatabase(string dir)
       {
-         Directory.CreateDirectory(dir);
-         foreach (string file in Directory.GetFiles(Path.GetDirectoryName(HostExe)))
-         {
-            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-         }
-         string exe = Path.Combine(dir, Path.GetFileName(HostExe));
+         string exe = CopyHost(dir);
          SviConfigTests.Run("-operation=SaveConfiguration", "-configpath=" + exe + ".config",
             "-dsnname=" + Environment.GetEnvironmentVariable("SVI_DB_DSN"), "-username=" + Environment.GetEnvironmentVariable("SVI_DB_USER"),
             "-password=" + Environment.GetEnvironmentVariable("SVI_DB_PASSWORD"), "-passwordchanged=true", "-tcpport=19443", "-keysize=2048");

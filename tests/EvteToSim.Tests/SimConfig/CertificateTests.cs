@@ -72,13 +72,9 @@ namespace EvteToSim.Tests
       /// </summary>
       private static void WithInstalledConfig(int port, Action<string> action)
       {
-         var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
-         foreach (var file in Directory.GetFiles(Path.GetDirectoryName(Exes.HostExe)))
-         {
-            File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-         }
-         var config = Path.Combine(dir, "SviWebService.exe.config");
-         File.WriteAllText(config, File.ReadAllText(Exes.HostExe + ".config").Replace("localhost:19443/", "localhost:" + port + "/"));
+         var dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+         var config = Exes.CopyHost(dir) + ".config";
+         File.WriteAllText(config, File.ReadAllText(config).Replace("localhost:19443/", "localhost:" + port + "/"));
          // Flushed: Mono writes its registry files for other processes only then.
          using (var key = Registry.LocalMachine.CreateSubKey(INSTALL_KEY))
          {

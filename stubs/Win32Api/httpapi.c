@@ -243,9 +243,11 @@ static uint32_t install_listener_certificate(unsigned port, const char *store, c
    EVP_PKEY *key = NULL;
    X509 *cert = find_certificate(store, hash, hash_length);
    int length = cert != NULL ? i2d_X509(cert, &der) : 0;
-   if (length > 0 && OBJ_find_sigid_algs(X509_get_signature_nid(cert), &md_nid, &pkey_nid) &&
-       EVP_get_digestbynid(md_nid) != NULL) {
-      mono_key_pair_path(der, length, EVP_get_digestbynid(md_nid), 1, 0, container, path, sizeof path);
+   if (length > 0)
+      OBJ_find_sigid_algs(X509_get_signature_nid(cert), &md_nid, &pkey_nid);
+   const EVP_MD *md = EVP_get_digestbynid(md_nid);
+   if (md != NULL) {
+      mono_key_pair_path(der, length, md, 1, 0, container, path, sizeof path);
       key = read_mono_key_pair(path);
    }
    uint32_t result = key != NULL && X509_check_private_key(cert, key) ? NO_ERROR : ERROR_NO_SUCH_LOGON_SESSION;

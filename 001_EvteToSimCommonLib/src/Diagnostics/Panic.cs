@@ -363,8 +363,8 @@ namespace EvteTo.Sim.CommonLib.Diagnostics
             DateTime.Now.Second);
          string localFileName = string.Format("{0}_{1}.dmp", coreDumpPrefix, now);
          // With an empty folder path, Path.Combine yields the bare file name, so the dump is
-         // written to the current directory. A null path throws here, outside the try blocks.
-         string fileName = Path.Combine(CoreDumpFolderPath, localFileName);
+         // written to the current directory. A null path is treated as empty.
+         string fileName = Path.Combine(CoreDumpFolderPath ?? string.Empty, localFileName);
 
          try
          {

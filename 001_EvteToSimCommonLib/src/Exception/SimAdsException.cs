@@ -32,6 +32,7 @@ namespace EvteTo.Sim.CommonLib.Exception
         private const string COMPUTER_ACCOUNT_NAME_SERIALIZATION_NAME = "computerAccountName";
         private const string FQDN_SERIALIZATION_NAME = "fqdn";
         private const string USER_NAME_SERIALIZATION_NAME = "userName";
+        private const string ERROR_CODE_SERIALIZATION_NAME = "errorCode";
 
         /// <summary>
         /// All fields are readonly and set only in the constructors.
@@ -73,7 +74,7 @@ namespace EvteTo.Sim.CommonLib.Exception
         }
 
         /// <summary>
-        /// Set only by the main constructor.
+        /// Set only in the constructors.
         /// </summary>
         private readonly int mErrorCode;
         public int ErrorCode
@@ -116,6 +117,7 @@ namespace EvteTo.Sim.CommonLib.Exception
             info.AddValue(COMPUTER_ACCOUNT_NAME_SERIALIZATION_NAME, mComputerAccountName);
             info.AddValue(FQDN_SERIALIZATION_NAME, mFqdn);
             info.AddValue(USER_NAME_SERIALIZATION_NAME, mUserName);
+            info.AddValue(ERROR_CODE_SERIALIZATION_NAME, mErrorCode);
             base.GetObjectData(info, context);
         }
 
@@ -134,6 +136,7 @@ namespace EvteTo.Sim.CommonLib.Exception
             mComputerAccountName = info.GetString(COMPUTER_ACCOUNT_NAME_SERIALIZATION_NAME);
             mFqdn = info.GetString(FQDN_SERIALIZATION_NAME);
             mUserName = info.GetString(USER_NAME_SERIALIZATION_NAME);
+            mErrorCode = info.GetInt32(ERROR_CODE_SERIALIZATION_NAME);
         }
 
         public override string ToString()

@@ -501,16 +501,22 @@ namespace EvteTo.Sim.CommonLib.Exception
       protected SimVcSubsystemException(SerializationInfo info, StreamingContext context)
          : base(info, context)
       {
-         // The VcMoRef value is read unconditionally, but GetObjectData writes it only when VcMor
-         // is not null, so in that case GetValue throws.
+         // GetObjectData writes the VcMoRef value only when VcMor is not null, so it is read only
+         // when present.
          if (info != null)
          {
             mVcFaultName = info.GetString(VC_FAULT_NAME);
             EvteTo.Sim.CommonLib.VcSubsystem.VcOperationContext.VcOperation vcOperation =
                (EvteTo.Sim.CommonLib.VcSubsystem.VcOperationContext.VcOperation)info.GetValue(VC_OPERATION,
                typeof(EvteTo.Sim.CommonLib.VcSubsystem.VcOperationContext.VcOperation));
-            VimApi.ManagedObjectReference vcMor =
-               (VimApi.ManagedObjectReference)info.GetValue(VC_MOREF, typeof(VimApi.ManagedObjectReference));
+            VimApi.ManagedObjectReference vcMor = null;
+            foreach (SerializationEntry entry in info)
+            {
+               if (entry.Name == VC_MOREF)
+               {
+                  vcMor = (VimApi.ManagedObjectReference)entry.Value;
+               }
+            }
 
             mVcOperationContext = new EvteTo.Sim.CommonLib.VcSubsystem.VcOperationContext(vcOperation, vcMor);
          }

@@ -64,7 +64,8 @@ namespace EvteTo.Sim.CommonLib.Log
                     }
                 }
 
-                ServiceEndpoint callerServiceEndpoint = callerContext.Host.Description.Endpoints.Find(callerContext.IncomingMessageHeaders.To);
+                ServiceEndpoint callerServiceEndpoint = (callerContext.Host != null && callerContext.IncomingMessageHeaders != null)
+                    ? callerContext.Host.Description.Endpoints.Find(callerContext.IncomingMessageHeaders.To) : null;
                 if (callerContext.IncomingMessageHeaders != null &&
                     callerContext.IncomingMessageHeaders.Action != null &&
                     callerServiceEndpoint != null &&

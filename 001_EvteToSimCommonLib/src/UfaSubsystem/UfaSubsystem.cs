@@ -623,7 +623,7 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                 } else if (soapEx != null) {
                     // Only the first child of the SOAP detail is used. Its element name decides
                     // the reason.
-                    XmlNode ufaFaultNode = soapEx.Detail.FirstChild;
+                    XmlNode ufaFaultNode = soapEx.Detail != null ? soapEx.Detail.FirstChild : null;
                     if (ufaFaultNode != null) {
                         es = new SimUfaSubsystemException("UFA soap fault error.", e, ufaFaultNode.Name);
                         SimDiskCustomException dcException = es;
@@ -682,6 +682,9 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                             suggestRetry = true;
                         } catch (SimException ufaEx) {
                             mLog.Warning(ufaEx, "UFA error: fail to perform UFA service restart.");
+                            mMainThreadPool.Resume();
+                            mAuxThreadPoolFor41Hosts.Resume();
+                            mLog.Log("Resumed main and aux thread pools after the failed UFA service restart.");
                         }
                     } else {
                         suggestRetry = true;

@@ -2890,9 +2890,9 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                Assert.That(ex != null, "VcSubsystemException can be thrown for Vc errors.");
                // The first child element of the SOAP fault detail is named after the server fault.
                // That name is recorded on the thrown exception.
-               XmlNode exceptionDetail = ex.Detail.FirstChild;
+               XmlNode exceptionDetail = ex.Detail?.FirstChild;
                throw new SimVcSubsystemException(String.Format("{0} fault was thrown by the VC server: {1}.", 
-                  exceptionDetail.Name, mConfig.ServiceUrl), ex, exceptionDetail.Name,
+                  exceptionDetail?.Name, mConfig.ServiceUrl), ex, exceptionDetail?.Name,
                   vcOperationContext);
 
             case VcUtil.ProcessExceptionResult.ThrowSimVcInvalidCertificateException:

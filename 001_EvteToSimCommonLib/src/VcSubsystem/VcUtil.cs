@@ -248,19 +248,19 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
          //
          else if (e is System.Web.Services.Protocols.SoapException soapException)
          {
-            // Assumes a detail element with at least one child; a SoapException without detail
-            // would throw here, inside the classifier.
-            XmlNode faultStatus = soapException.Detail.FirstChild;
+            // A SoapException without detail, or with an empty detail, is classified as a
+            // generic fault below.
+            XmlNode faultStatus = soapException.Detail?.FirstChild;
 
             //
             // Check for specific errors that may occur and should be handled in another way.
             //
-            if (faultStatus.Name == VcUtil.NOT_AUTHENTICATED_SOAP_FAULT)
+            if (faultStatus?.Name == VcUtil.NOT_AUTHENTICATED_SOAP_FAULT)
             {
                mLog.Warning(soapException, "NotAuthenticatedFault soap exception is caught. Will try to reconnect.");
                result = ProcessExceptionResult.TryReconnect;
             }
-            else if (faultStatus.Name == VcUtil.REQUEST_CANCELED_FAULT)
+            else if (faultStatus?.Name == VcUtil.REQUEST_CANCELED_FAULT)
             {
                mLog.Debug(soapException, "RequestCanceledFault soap exception is caught.");
                // A cancelled request is reported as a plain subsystem failure, without a reconnect
@@ -269,7 +269,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             }
             else
             {
-               mLog.Warning(soapException, "{0} fault was thrown by the VC server.", faultStatus.Name);
+               mLog.Warning(soapException, "{0} fault was thrown by the VC server.", faultStatus?.Name);
                result = ProcessExceptionResult.ThrowSimVcSubsystemException;
             }
          }

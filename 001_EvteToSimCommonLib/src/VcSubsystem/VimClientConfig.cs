@@ -177,7 +177,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             // Leaves the password out, so configs differing only in password collide in hash but
             // still differ in Equals, which is consistent.
             return String.Format("{0}|{1}|{2}|{3}|{4}|{5}",
-               Id, ServiceUrl, EncryptedUsername,
+               Id, StringComparer.InvariantCultureIgnoreCase.GetHashCode(ServiceUrl), EncryptedUsername,
                ValidateCertificate,Timeout,CertificateThumbprint).GetHashCode();
         }
 

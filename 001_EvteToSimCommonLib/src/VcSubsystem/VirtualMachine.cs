@@ -183,7 +183,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             // The match uses Math.Abs, so a temporary controller keyed -20 is found by a device
             // whose controllerKey is 20 or -20. Callers rely on this to resolve devices that were
             // negated by GetMigrateSpec.
-            return Array.Find(devices, vDev => vDev is VirtualController cont && Math.Abs(cont.key) == key) as VirtualController;
+            return Array.Find(devices, vDev => vDev is VirtualController cont && (cont.key == key || Math.Abs(cont.key) == key)) as VirtualController;
         }
 
         /// <summary>
@@ -1337,11 +1337,11 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             else
             {
                 // When the controller does list device keys, the loop sets ret to false and stops
-                // at the first key not found among the current devices. It sets ret to true when a
-                // key is found.
+                // at the first key found among the current devices. It sets ret to true when a
+                // key is not found.
                 foreach (int deviceKey in controller.device)
                 {
-                    if (Array.Find(allDevices, dev => dev.key == deviceKey) == null)
+                    if (Array.Find(allDevices, dev => dev.key == deviceKey) != null)
                     {
                         ret = false;
                         break;
@@ -2015,9 +2015,10 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             vDevSpec.fileOperationSpecified = false;
 
             // A device with no controller, or with controller key 0, needs no controller remapping
-            // and is added as is. Note that vDevSpec.device is left unset on this path.
+            // and is added as is.
             if (!vDev.controllerKeySpecified || vDev.controllerKey == 0)
             {
+                vDevSpec.device = vDev;
                 return vDevSpec;
             }
 
@@ -2192,6 +2193,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             // They are currently being modelled as linked clones....
             foreach (VimApi.VirtualDisk parentVimVirtualDisk in GetVcDisks(parentDevices))
             {
+                backingInfo = null;
                 if (createDiskFile)
                 {
                     if (parentVimVirtualDisk.backing is VirtualDiskFlatVer2BackingInfo baseDiskBackingInfo)
@@ -2244,9 +2246,8 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                     }
                     else
                     {
-                        // This branch only logs. backingInfo keeps the value from the previous
-                        // loop iteration, so the null check below catches this case only when it
-                        // is the first disk.
+                        // This branch only logs. backingInfo stays null, so the null check below
+                        // catches this case.
                         string msg = parentVimVirtualDisk.backing == null
                                          ? $"Detected a parent disk with no backing."
                                          : $"Detected a non-flat base disk: {parentVimVirtualDisk.backing.GetType()} for reconfig. Not supported.";

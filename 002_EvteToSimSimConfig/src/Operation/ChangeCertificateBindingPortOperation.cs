@@ -211,6 +211,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 
          #region Bind the certificate to new port and unbind it from current port.
          bool newPortBound = false;
+         failed = true;
          try
          {
             // The new binding is made before the old one is removed, so a failure here leaves the

@@ -95,9 +95,12 @@ namespace EvteTo.Sim.SimConfig.Operation
 
          CloseConnection();
          OdbcState state = OdbcState.Unknown;
-         // The credentials are inserted unescaped, so a value containing ';' or '=' changes how
-         // the string is parsed.
-         string conn = string.Format("DSN={0};Uid={1};Pwd={2}", dsnName, username, password);
+         // The builder escapes each value, so a value containing ';' or '=' is kept as data.
+         OdbcConnectionStringBuilder builder = new OdbcConnectionStringBuilder();
+         builder["DSN"] = dsnName;
+         builder["Uid"] = username;
+         builder["Pwd"] = password;
+         string conn = builder.ConnectionString;
          // This copy replaces the password with asterisks so the exposed connection string never
          // carries the real one.
          mConnectionString = string.Format("DSN={0};Uid={1};Pwd={2}", dsnName, username, "****"); //////use to hide the password.. 

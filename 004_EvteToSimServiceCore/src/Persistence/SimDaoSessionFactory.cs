@@ -7,6 +7,7 @@ using NHibernate;
 using NHibernate.Cfg;
 using NHibernate.Dialect;
 using System;
+using System.Data.Odbc;
 using System.Reflection;
 using EvteTo.Sim.CommonLib.Crypto;
 using EvteTo.Sim.ServiceCore.Persistence.InMemory;
@@ -24,7 +25,6 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
 
       private readonly ISessionFactory mSessionFactory;
       private readonly Configuration mCfg;
-      private const string CONNECTION_STRING_FULL_FORMAT = "DSN={0};Uid={1};Pwd={2}";
 
       public static SimDaoSessionFactory Instance {
          get {
@@ -75,8 +75,8 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
                 userName.Equals("*", StringComparison.InvariantCulture)) {
                connectionString = string.Format("DSN={0}", dsnName);
             } else {
-               connectionString = string.Format(CONNECTION_STRING_FULL_FORMAT, dsnName, userName,
-                                                password);
+               // The builder escapes each value, so a value containing ';' or '=' is kept as data.
+               connectionString = new OdbcConnectionStringBuilder { ["DSN"] = dsnName, ["Uid"] = userName, ["Pwd"] = password }.ConnectionString;
             }
 
             // The password is never logged; only the DSN, user name and dialect appear.
@@ -129,10 +129,10 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
                // holding it stays local to this constructor.
                SafePasswordManager.ExecuteExternal(
                    (decryptedPassword) => {
-                      connectionString = string.Format(CONNECTION_STRING_FULL_FORMAT,
-                                                       ConfigSection.Settings.SimSettings.Database.DsnName,
-                                                       ConfigSection.Settings.SimSettings.Database.Username,
-                                                       decryptedPassword);
+                      connectionString = new OdbcConnectionStringBuilder {
+                         ["DSN"] = ConfigSection.Settings.SimSettings.Database.DsnName,
+                         ["Uid"] = ConfigSection.Settings.SimSettings.Database.Username,
+                         ["Pwd"] = decryptedPassword }.ConnectionString;
                    },
                    ConfigSection.Settings.SimSettings.Database.Password);
             }

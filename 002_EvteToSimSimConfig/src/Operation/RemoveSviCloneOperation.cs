@@ -176,9 +176,10 @@ namespace EvteTo.Sim.SimConfig.Operation
                      {
                         if (cloneProgress != null && cloneProgress.Fault != null)
                         {
-                           // A fault on a clone is only logged. The operation still returns
-                           // Success.
+                           // A fault on a clone is logged and the operation reports an
+                           // unexpected error.
                            mLog.Warning("The clone: {0} is removed with exception: {1}", cloneId, cloneProgress.Fault.ToString());
+                           retVal = ExitStatus.Unexpected;
                         }
                         else
                         {

@@ -61,6 +61,11 @@ namespace EvteTo.Sim.ServiceCore.Action
             mLog.Warning(e, "InvokeMethodAction: fail to execute method:{0} for task {1}.", mMethod.Method.Name, ParentTask.TaskId);
             SetResult(TaskStateDo.CompletionResult.Failed, e);
          }
+         catch (System.Exception e)
+         {
+            mLog.Warning(e, "InvokeMethodAction: fail to execute method:{0} for task {1}.", mMethod.Method.Name, ParentTask.TaskId);
+            SetResult(TaskStateDo.CompletionResult.Failed, new SimException(e.Message, e));
+         }
          WorkflowEngine.WorkflowEngine.Instance.NotifyTaskReady(ParentTask);
       }
 

@@ -25,6 +25,7 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
       /// Dispose closing the wrong number of them.
       /// </summary>
       private int mOpenedElements; // counter for the opened xml elements
+      private bool mOwnsWriter; // true when this builder created mWriter itself
 
       #endregion Fields
 
@@ -46,8 +47,9 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
       /// Path to output file.
       public XmlBuilder(string outputFile)
       {
-         // The writers this builder creates are also never flushed or closed by Dispose.
+         // The writers this builder creates are flushed and closed by Dispose.
          mWriter = XmlWriter.Create(outputFile);
+         mOwnsWriter = true;
       }
 
       ///
@@ -57,6 +59,7 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
       public XmlBuilder(StringBuilder output)
       {
          mWriter = XmlWriter.Create(output);
+         mOwnsWriter = true;
       }
 
 
@@ -67,6 +70,7 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
       public XmlBuilder(Stream outputStream)
       {
          mWriter = XmlWriter.Create(outputStream);
+         mOwnsWriter = true;
       }
 
       #endregion Constructors
@@ -75,7 +79,7 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
 
       ///
       /// This class implements IDisposable interface in order to close the elements left open.
-      /// IMPORTANT: This class works only with a particular case - writer should be big enough
+      /// IMPORTANT: With a writer passed in by the caller, this class works only with a particular case - writer should be big enough
       /// so it dumps all the data to the external target - file or string builder.
       ///
       public void Dispose()
@@ -88,13 +92,18 @@ namespace EvteTo.Sim.ServiceCore.BackupRestore
          {
             // Closes elements innermost first until the counter reaches zero, so a builder
             // disposed after an exception still yields well-formed nesting. It only writes end
-            // tags; it never flushes or closes mWriter, so the data reaches the target only if the
-            // writer has already passed it on or is flushed elsewhere.
+            // tags; a writer passed in by the caller is not flushed or closed here.
             while (mOpenedElements > 0)
             {
                mWriter.WriteEndElement();
                --mOpenedElements;
             }
+         }
+
+         // A writer created by this builder is flushed and closed here.
+         if (mOwnsWriter && mWriter != null)
+         {
+            mWriter.Close();
          }
       }
 

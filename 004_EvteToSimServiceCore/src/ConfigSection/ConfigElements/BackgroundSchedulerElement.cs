@@ -51,7 +51,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// <summary>
       /// Represents a timer scheduler timeUnit.
       /// </summary>
-      [ConfigurationProperty("SchedulerTimeUnit"), DefaultSettingValue("Seconds")]
+      [ConfigurationProperty("SchedulerTimeUnit", DefaultValue = Util.TimeUnit.Seconds), DefaultSettingValue("Seconds")]
       public Util.TimeUnit SchedulerTimeUnit
       {
          get

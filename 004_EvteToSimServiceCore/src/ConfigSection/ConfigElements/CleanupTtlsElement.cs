@@ -21,7 +21,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// <summary>
       /// Represents a request timeUnit.
       /// </summary>
-      [ConfigurationProperty("TtlTimeUnit"), DefaultSettingValue("Seconds")]
+      [ConfigurationProperty("TtlTimeUnit", DefaultValue = Util.TimeUnit.Seconds), DefaultSettingValue("Seconds")]
       public Util.TimeUnit TtlTimeUnit
       {
          get

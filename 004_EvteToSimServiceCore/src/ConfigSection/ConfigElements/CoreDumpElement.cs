@@ -14,7 +14,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// Represents whether a core dump is generated in the event of a Panic.Panic() in Release mode.
       /// Defaults to 'true'.
       /// </summary>
-      [ConfigurationProperty("CoreDumpOnPanic"), DefaultSettingValue("true")]
+      [ConfigurationProperty("CoreDumpOnPanic", DefaultValue = true), DefaultSettingValue("true")]
       public Boolean CoreDumpOnPanic
       {
          get { return (Boolean)base["CoreDumpOnPanic"]; }
@@ -34,7 +34,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// Represents one of the enum literals of the enum type 'Panic.PanicBreakLevel'.
       /// Defaults to 'PanicBreakLevel.IfDebuggerAttached'.
       /// </summary>
-      [ConfigurationProperty("PanicBreakLevel"), DefaultSettingValue("IfDebuggerAttached")]
+      [ConfigurationProperty("PanicBreakLevel", DefaultValue = Panic.PanicBreakLevel.IfDebuggerAttached), DefaultSettingValue("IfDebuggerAttached")]
       public Panic.PanicBreakLevel PanicBreakLevel
       {
          get { return (Panic.PanicBreakLevel)base["PanicBreakLevel"]; }

@@ -20,7 +20,7 @@ namespace EvteTo.Sim.ServiceCore.ConfigSection.ConfigElements
       /// <summary>
       /// Represents the size of the RSA crypto key.
       /// </summary>
-      [ConfigurationProperty("KeySize"), DefaultSettingValue("2048")]
+      [ConfigurationProperty("KeySize", DefaultValue = 2048), DefaultSettingValue("2048")]
       public Int32 KeySize
       {
          get { return (Int32)base["KeySize"]; }

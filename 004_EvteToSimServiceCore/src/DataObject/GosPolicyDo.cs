@@ -275,17 +275,16 @@ namespace EvteTo.Sim.ServiceCore.DataObject
         /// <returns>Hashcode of the object.</returns>
         public override Int32 GetHashCode()
         {
-            // Scalar fields first, then each environment pair in list order, each step as hash =
-            // 31*hash + h. For one field: 31*7 + h = 217 + h. Arithmetic wraps on overflow because
+            // Scalar fields first, each step as hash = 31*hash + h, then each environment pair's
+            // hash is added. For one field: 31*7 + h = 217 + h. Arithmetic wraps on overflow because
             // the project is not built with checked arithmetic.
             Int32 hash = 7;
             hash = HASH_PRIME * hash + GetStringHashCode(mAdConfigId);
             hash = HASH_PRIME * hash + GetStringHashCode(ContainerPath);
             hash = HASH_PRIME * hash + GetStringHashCode(PreSyncScriptPath);
             hash = HASH_PRIME * hash + GetStringHashCode(PostSyncScriptPath);
-            // The hash depends on list order, while Equals ignores order. Two policies that Equals
-            // treats as equal can therefore hash differently when their lists are in a different
-            // order.
+            // The pair hashes are summed, so the hash does not depend on list order, matching
+            // Equals, which ignores order.
             if (mEnvInitialized) 
             {
                 foreach (NameValueDo nv in mEnvironmentVariables) {
@@ -293,7 +292,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
                     {
                         // Name and value are joined as "name|value", so a pair hashes the same way
                         // as a single string.
-                        hash = HASH_PRIME * hash + GetStringHashCode(String.Format("{0}|{1}", nv.Name, nv.Value));
+                        hash += GetStringHashCode(String.Format("{0}|{1}", nv.Name, nv.Value));
                     }
                 }
             }

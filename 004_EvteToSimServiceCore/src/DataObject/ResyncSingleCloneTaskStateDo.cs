@@ -86,7 +86,8 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             ResyncSingleCloneTaskStateDo clonedMe = target as ResyncSingleCloneTaskStateDo;
             Assert.That(clonedMe != null, "TaskStateDo is of the wrong type");
 
-            // mParentMoId is not copied, so a cloned task starts with no parent MoId.
+            // mParentMoId is copied along with the other fields.
+            clonedMe.mParentMoId = this.mParentMoId;
             clonedMe.mEncryptedComputerAccountPassword = this.EncryptedComputerAccountPassword;
             clonedMe.mParentVm = this.ParentVirtualMachine;
         }

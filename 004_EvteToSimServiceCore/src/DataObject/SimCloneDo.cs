@@ -460,9 +460,9 @@ namespace EvteTo.Sim.ServiceCore.DataObject
             mDeploymentGroupId = simClone.DeploymentGroupId;
             mGoldenMasterVmMoId = simClone.GoldenMasterVmMoId;
             mGoldenMasterVmSnapshotMoId = simClone.GoldenMasterVmSnapshotMoId;
-            // Goes through the getter, so the reuse marker is dropped from the copied name and the
-            // copy reports ReuseComputerAccount as false.
-            mGuestComputerName = simClone.GuestComputerName;
+            // Copies the stored field, so the reuse marker is kept in the copied name and the
+            // copy reports the same ReuseComputerAccount value.
+            mGuestComputerName = simClone.mGuestComputerName;
             mId = simClone.Id;
             // LastSyncTime returns MinValue when unset, so an unset source time becomes MinValue
             // here rather than null.

@@ -241,7 +241,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
                   DateTime t = (DateTime) values[memberId];
                   // The date is written in a fixed pattern. For example, 5 March 2021 14:07:09
                   // becomes '03/05/2021 14:07:09'.
-                  sb.AppendFormat("'{0}'", t.ToString("MM/dd/yyyy HH:mm:ss"));
+                  sb.AppendFormat("'{0}'", t.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
                   }
                else
                   {

@@ -43,13 +43,13 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database.Oracle
             // With offset 0 only an upper bound is needed.
             bool theFirstCondition = offset > 0;
 
-            outputSql.Add("select * from ( ");
+            outputSql.Add(theFirstCondition ? "select * from ( select row_.*, rownum rownum_ from ( " : "select * from ( ");
             outputSql.Add(querySqlString);
             if (theFirstCondition)
             {
-                // Example: offset 10, limit 5 gives "rownum BETWEEN 10 AND 15"; both bounds are
+                // Example: offset 10, limit 5 gives "rownum_ BETWEEN 10 AND 15"; both bounds are
                 // inclusive.
-                outputSql.Add(") WHERE rownum BETWEEN ")
+                outputSql.Add(") row_ ) WHERE rownum_ BETWEEN ")
                     .Add(offset.ToString())
                     .Add(" AND ")
                     .Add((limit + offset).ToString());

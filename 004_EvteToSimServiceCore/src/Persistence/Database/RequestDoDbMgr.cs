@@ -174,10 +174,11 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
                     }
                     catch (SimDaoException e)
                     {
-                        //If there are TaskStates which has failure during DAO operation, it will not fail removal of
-                        // request and such requests will be retried later.
+                        //If there are TaskStates which has failure during DAO operation, the request is skipped without
+                        // stopping the cleanup of other requests and such requests will be retried later.
                         tran.Rollback();
                         mLog.Warning($"There was an error with message '{e.Message}' during cleaning of request with Id={requestDo.RequestId}");
+                        continue;
                     }
                 }
                 //Remove the request

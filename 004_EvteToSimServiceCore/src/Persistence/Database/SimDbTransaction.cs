@@ -103,8 +103,23 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
             // AttachDataObjectToSession then do nothing.
             if (useDbPersistence)
             {
-                mSession = SimDaoSessionFactory.Instance.OpenSession(interceptor);
-                Begin(isolationLevel);
+                try
+                {
+                    mSession = SimDaoSessionFactory.Instance.OpenSession(interceptor);
+                    Begin(isolationLevel);
+                }
+                catch
+                {
+                    if (mSession != null)
+                    {
+                        mSession.Dispose();
+                    }
+                    if (serialize)
+                    {
+                        mSyncEvt.Set();
+                    }
+                    throw;
+                }
                 // This flag is set only after Begin returns. If Begin throws, Dispose will not
                 // touch the session.
                 mUseDbPersistence = true;
@@ -338,6 +353,6 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
 
         private bool mIsDisposed;
 
-        private static bool mSerialize;
+        private bool mSerialize;
     }
 }

@@ -99,6 +99,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence
         //
         private DoMgrFactory(bool useDb)
         {
+            mUseDb = useDb;
             // All seven managers come from the same store, so objects are never split between the
             // database and memory.
             if (useDb)
@@ -191,10 +192,8 @@ namespace EvteTo.Sim.ServiceCore.Persistence
         public string GetDbSchemaVersion()
         {
             string version = null;
-            // This reads the settings again rather than using the store the factory was built
-            // with. A factory made by InitDbPersistence therefore reports the declared version
-            // whenever the setting is off.
-            if (SimSettings.DataPersistence.UseDbPersistence)
+            // This uses the store the factory was built with, not the current settings.
+            if (mUseDb)
             {
                 System.Collections.Generic.ICollection<SimDbVersionDo> versionDos = null;
                 using (SimDbReadOnlyTransaction trans = new SimDbReadOnlyTransaction())
@@ -232,6 +231,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence
         private readonly ITaskStateDoMgr mTaskStateDoMgr;
         private readonly IReplicaDoMgr mReplicaDoMgr;
         private readonly INameDoMgr mNameDoMgr;
+        private readonly bool mUseDb;
         #endregion member fields
     } // DoMgrFactory
 } // EvteTo.Sim.ServiceCore.Persistence

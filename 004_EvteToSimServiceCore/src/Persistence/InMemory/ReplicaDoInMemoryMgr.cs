@@ -241,8 +241,9 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
 
             lock(mContainer) {
                 CheckSerializedReplicaListInited();
-                // Only the in-memory container is updated here; the XML file is left unchanged.
+                // Both the in-memory container and the XML file are updated here.
                 mContainer.Update(clone.ReplicaId, clone);
+                mSerializedReplicas.Update(clone, true);
             }
         }
 
@@ -250,10 +251,10 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                            SimDbTransaction tran)
         {
             lock(mContainer) {
+                CheckSerializedReplicaListInited();
                 // RemoveSingleEntry throws for an unknown id, so the serialized list is never
                 // reached with a null replica.
                 ReplicaDo replica = mContainer.RemoveSingleEntry(replicaId);
-                CheckSerializedReplicaListInited();
                 mSerializedReplicas.Remove(replica, true);
             }
         }

@@ -76,6 +76,8 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
       /// <see cref="ISimCloneDoMgr.AddSimClone"/>
       public void AddSimClone(SimCloneDo simClone, SimDbTransaction tran)
       {
+         lock (mSync)
+         {
          // Names must be unique across all clones; both checks run before either set is changed,
          // so a duplicate leaves nothing half-added.
          if (mCloneNames.ContainsKey(simClone.VmName))
@@ -106,8 +108,6 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
 
          SimCloneDo internalClone = new SimCloneDo(simClone);
 
-         lock (mSync)
-         {
             mContainer.AddSingleEntry(internalClone.Id, internalClone, false);
 
             // The group index holds clone ids per deployment group; a list is created on the first
@@ -326,7 +326,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
          SimCloneDo[] results = new SimCloneDo[ids.Length];
 
          // Results are the stored objects, not copies, unlike GetById.
-         lock (mContainer)
+         lock (mSync)
          {
             for (int i = 0; i < ids.Length; ++i)
             {
@@ -453,12 +453,12 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                      }
                   }
 
-                  // A maxToReturn of -1 means all matches; otherwise startingIndex plus
+                  // A maxToReturn of -1 means all matches from startingIndex; otherwise startingIndex plus
                   // maxToReturn must lie within the matched count or CopyTo throws.
                   if (maxToReturn == -1)
                   {
-                     results = new SimCloneDo[simCloneFilteredIds.Count];
-                     maxToReturn = simCloneFilteredIds.Count;
+                     results = new SimCloneDo[simCloneFilteredIds.Count - startingIndex];
+                     maxToReturn = simCloneFilteredIds.Count - startingIndex;
                   }
                   else
                   {

@@ -180,7 +180,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
       public TaskStateDo[] EnumerateAll(SimDbTransaction tran)
          {
          TaskStateDo[] rawResult;
-         lock (mContainer)
+         lock (mSync)
             {
             // The container returns its own array of stored references, and each one is cloned
             // below.
@@ -292,7 +292,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                if (taskState is SingleCloneTaskStateDo &&
                   ((SingleCloneTaskStateDo) taskState).GetCloneId() == simCloneId)
                   {
-                  singleCloneTaskStates.Add((SingleCloneTaskStateDo) taskState);
+                  singleCloneTaskStates.Add((SingleCloneTaskStateDo) taskState.Clone());
                   }
                }
             }
@@ -321,7 +321,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                   // tasks that have no replica id.
                   if (String.Equals(createReplicaTaskState.ReplicaId, replicaId))
                      {
-                     createReplicaTaskStates.Add(createReplicaTaskState);
+                     createReplicaTaskStates.Add((CreateReplicaTaskStateDo) createReplicaTaskState.Clone());
                      }
                   }
                }
@@ -480,7 +480,14 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                // remain.
                if(task.Result == TaskStateDo.CompletionResult.Failed ||
                   task.Result == TaskStateDo.CompletionResult.Success)
+                  {
+                  mContainer.RemoveSingleEntry(task.TaskId);
                   tasks.Remove(task.TaskId);
+                  }
+               }
+            if (tasks.Count == 0)
+               {
+               mRequestToTaskStatesMap.Remove(GetRequestToTaskStatesMapKey(String.Empty));
                }
          }
          }

@@ -47,13 +47,13 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
 
       public static bool IsOracleDb {
          get {
-            return mIsOracleDb;
+            return mIsOracleDb || ((GetDbType() & SimDaoDbType.OracleDb) != 0);
          }
       }
 
       static SimDaoHelper() {
          // Evaluated once, the first time the class is touched; if the session factory is not yet
-         // initialized, Dialect is null and this stays false for the life of the process.
+         // initialized, Dialect is null and this stays false, so IsOracleDb also checks the type again.
          mIsOracleDb = ((GetDbType() & SimDaoDbType.OracleDb) != 0);
       }
 

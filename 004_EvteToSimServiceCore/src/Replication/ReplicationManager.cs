@@ -808,10 +808,14 @@ namespace EvteTo.Sim.ServiceCore.Replication
             // check if we are already creating a replica
             foreach (ReplicaDo tempReplica in CommonLib.Util.Util.FindAll(replicas, replicaDo => { return replicaDo.Creating; }))
             {
-                // The indexer throws KeyNotFoundException if a creating row has no task in the
-                // map. This covers, for example, rows left in the creating state from an earlier
+                // A creating row with no task in the map is skipped. This covers, for example,
+                // rows left in the creating state from an earlier
                 // process run, or ones that outlive their task's removal.
-                CreateReplicaTask createReplicaTask = mIncompleteReplicas[tempReplica.ReplicaId];
+                CreateReplicaTask createReplicaTask;
+                if (!mIncompleteReplicas.TryGetValue(tempReplica.ReplicaId, out createReplicaTask))
+                {
+                    continue;
+                }
                 string taskDatastoreMoId = createReplicaTask.DatastoreMoId;
                 string taskComputeResourceMoId = createReplicaTask.ComputerResourceMoId;
 

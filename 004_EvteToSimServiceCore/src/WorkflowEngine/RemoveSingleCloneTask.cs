@@ -383,7 +383,10 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
          }
          INameDoMgr nameMgr = DoMgrFactory.Instance.GetNameDoMgr();
          nameMgr.RemoveVmName(RemoveTaskState.SimClone.VmName);
-         nameMgr.RemoveComputerName(adConfig.Fqdn, RemoveTaskState.GuestComputerName);
+         if (adConfig != null)
+         {
+            nameMgr.RemoveComputerName(adConfig.Fqdn, RemoveTaskState.GuestComputerName);
+         }
 
          SimCloneDoMgr.PrepareSimCloneRemoval(mTaskState.SimClone);
 

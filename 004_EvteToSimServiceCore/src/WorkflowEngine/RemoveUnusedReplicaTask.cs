@@ -49,9 +49,9 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          // Write the resolved moid back onto the replica so Persist stores it; other tasks hold no
          // reference to this object and read it from the database.
          replica.ReplicaMoId = mReplicaVmMoId;
-         if(!string.IsNullOrEmpty(replica.SourceLcMoId)) {
-            // The source LC moid is resolved only when the record already has one; a record with
-            // only a UUID gets no source LC release or destroy.
+         if(!string.IsNullOrEmpty(replica.SourceLcMoId) || !string.IsNullOrEmpty(replica.SourceLcUuid)) {
+            // The source LC moid is resolved when the record has a moid or a UUID, so a record
+            // with only a UUID still gets the source LC release and destroy.
             mSourceLcVmMoId = GetVmMoId(replica.SourceLcUuid, replica.SourceLcMoId);
             replica.SourceLcMoId = mSourceLcVmMoId;
          }

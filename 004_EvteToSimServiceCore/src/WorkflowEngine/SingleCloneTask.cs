@@ -209,7 +209,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
          sddDirPath = null;
 
          // simCloneVm is not checked for null here. When it is null, GetCloneDisk returns null and
-         // the else branch logging reads from a null VM.
+         // the else branch logs the clone's VM MoId instead.
          VirtualMachine simCloneVm = VcSubsystem.GetVirtualMachine(simClone.SimCloneMoId);
          SimDisk vDisk = GetCloneDisk(simCloneVm, simClone, PDiskUsage.SystemDisposable,
                                       true, true); //!< use sparse
@@ -220,7 +220,8 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
             sddDirPath = GetSddDirectory(simCloneVm.VmDatastorePath);
             sddPath = sddDirPath + "/" + VcUtil.GetVirtualDiskFile(vDisk.DiskDsPath);
          } else {
-            mLog.Debug("Cannot find system disposable disk for vm: {0}", simCloneVm.VmDatastorePath);
+            mLog.Debug("Cannot find system disposable disk for vm: {0}",
+                       simCloneVm != null ? simCloneVm.VmDatastorePath : simClone.SimCloneMoId);
          }
       }
 
@@ -394,7 +395,9 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
             // Action's precondition was changed by pre-action, give up execution.
             if (!actionLink.CanExecuteAction()) {
                // The pre-action may change the state the precondition reads. The step is left
-               // unrun and the task is queued again, with the index unchanged.
+               // unrun, its parameter is dropped and the task is queued again; CompletePrevAction
+               // then counts the step as skipped.
+               mNextActionInParam = null;
                WorkflowEngine.Instance.NotifyTaskReady(this);
                return;
             }

@@ -284,6 +284,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                     }
                     catch
                     {
+                        mWfeInstance = null;
                         mLog.Warning("Could not get settings for WorkflowEngine.");
                         throw;
                     }
@@ -294,7 +295,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                     }
                     catch
                     {
-                        // The instance is cleared only when the threads fail to start, so a later
+                        // The instance is cleared when the threads fail to start, so a later
                         // Init builds a new one.
                         mWfeInstance = null;
                         mLog.Warning("Could not start WorkflowEngine.");

@@ -102,6 +102,49 @@ namespace EvteToSim.Tests
       }
 
       [Fact]
+      public void TaskStateCleanupDropsCompletedTasksWithoutRequestFromTheStore()
+      {
+         Init();
+         TaskStateDoInMemMgr mgr = TaskStateDoInMemMgr.Instance;
+         FakeTaskStateDo done = new FakeTaskStateDo(String.Empty);
+         done.Result = TaskStateDo.CompletionResult.Success;
+         mgr.Add(done, null);
+
+         mgr.CleanupAllCompletedTasksWithEmptyRequest();
+         Assert.Null(mgr.GetById(done.TaskId, null));
+      }
+
+      [Fact]
+      public void CloneStoreKeepsTheReuseMarkerAndReturnsTheRestFromAnIndex()
+      {
+         Init();
+         SimCloneDoInMemMgr mgr = SimCloneDoInMemMgr.Instance;
+         string dgId = Guid.NewGuid().ToString();
+         SimCloneDo[] clones = new SimCloneDo[3];
+         for (int i = 0; i < clones.Length; i++)
+         {
+            clones[i] = new SimCloneDo();
+            clones[i].DeploymentGroupId = dgId;
+            clones[i].VmName = "clone-" + Guid.NewGuid();
+            clones[i].GuestComputerName = "G" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            mgr.AddSimClone(clones[i], null);
+         }
+
+         // A clone that reuses an existing computer account keeps that flag once stored, so its
+         // removal leaves the account in the directory.
+         SimCloneDo reused = mgr.GetById(clones[0].Id, null);
+         reused.ReuseComputerAccount = true;
+         mgr.UpdateSimClone(reused, null);
+         Assert.True(mgr.GetById(clones[0].Id, null).ReuseComputerAccount);
+         Assert.Equal(clones[0].GuestComputerName, mgr.GetById(clones[0].Id, null).GuestComputerName);
+
+         // A maximum of -1 asks for every match from the starting index on.
+         SviCloneQueryFilterSpec filter = new SviCloneQueryFilterSpec
+            { EqualFields = new SviCloneQueryEqualityFields { DeploymentGroupId = dgId } };
+         Assert.Equal(2, mgr.QuerySimClones(filter, null, 1, -1, null).Length);
+      }
+
+      [Fact]
       public void SharedLocksCoexistButExcludeTheExclusiveLock()
       {
          Init();
@@ -162,6 +205,7 @@ namespace EvteToSim.Tests
 
          // The stored policy ignores the order, so a clone is not outdated by a reordering.
          Assert.Equal(new GosPolicyDo(Policy("a", "b")), new GosPolicyDo(Policy("b", "a")));
+         Assert.Equal(new GosPolicyDo(Policy("a", "b")).GetHashCode(), new GosPolicyDo(Policy("b", "a")).GetHashCode());
       }
 
       [Fact]

@@ -42,7 +42,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
       private const string ENVIRONMENT_BROWSER = "environmentBrowser";
       private const string LAYOUT_DOT_SNAPSHOT = "layout.snapshot";
       /// <summary>
-      /// Not referenced in this class; AddDisksMethod multiplies by the literal 1024 instead.
+      /// Kilobytes in a megabyte; AddDisksMethod multiplies the disk size by it to get KB.
       /// </summary>
       private const int KILOBYTES = 1024;
       #endregion Constants
@@ -2299,7 +2299,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
 
                // DiskSize is multiplied by 1024 to get KB, in long to avoid int overflow. For
                // example, 20480 gives 20971520 KB. Disks that already exist are sent with 0.
-               newDisk.capacityInKB = (!vd.AlreadyExists) ? (long)vd.DiskSize * 1024 : 0;
+               newDisk.capacityInKB = (!vd.AlreadyExists) ? (long)vd.DiskSize * KILOBYTES : 0;
 
                newDisk.deviceInfo = new Description();
                newDisk.deviceInfo.label = vd.DiskLabel;

@@ -231,7 +231,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem {
          // capacityInKB is divided by 1024 with integer division, so the size is rounded down to
          // whole megabytes, e.g. 10751 KB gives 10 MB. The result is not checked against the 10 MB
          // minimum here, so a small discovered disk makes DiskSize assert later.
-         mDiskSize = (ulong)(vcDisk.capacityInKB / 1024);
+         mDiskSize = (ulong)(vcDisk.capacityInKB / VcConstants.KILOBYTES);
          mIsSparse = isSparse;
          mDiskLabel = vcDisk.deviceInfo.label;
          mDiskSummary = vcDisk.deviceInfo.summary;

@@ -1516,7 +1516,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
 
                 // Disks that already exist are sent with capacity 0 and no create operation. New
                 // disks convert DiskSize to KB by multiplying by 1024, so 20 becomes 20480.
-                child.capacityInKB = (long)(disk.AlreadyExists ? 0UL : disk.DiskSize * 1024UL);
+                child.capacityInKB = (long)(disk.AlreadyExists ? 0UL : disk.DiskSize * VcConstants.KILOBYTES);
 
 
                 // Copy over group names

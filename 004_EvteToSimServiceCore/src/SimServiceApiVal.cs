@@ -1695,7 +1695,7 @@ namespace EvteTo.Sim.ServiceCore {
             }
 
             // Check if the property is set to 0 for VC4.0 with hardware version 7.
-            if (vcSubsystem as IVcSubsystemEx != null && !useApi40 && vm.VmConfigOptions.HardwareVersion >= 7) {
+            if (vcSubsystem as IVcSubsystemEx != null && !useApi40 && vm.VmConfigOptions.HardwareVersion >= VcConstants.HW_VERSION_IN_VC40) {
                 throw new CommonLibException.InvalidParameterException("Can't set the value of the property Use40API to 0 if VC is 4.0 and VM hardware version is 7 or above.", 
                     "CustomProperties[Use40API]", CommonLibException.InvalidParameterException.Reason.ValidationFailure);
             }

@@ -1198,7 +1198,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
         public bool CanAddController()
         {
             // Adding controllers is allowed only from hardware version 7 and up.
-            return VmConfigOptions.HardwareVersion >= 7;
+            return VmConfigOptions.HardwareVersion >= VcConstants.MIN_HARDWARE_VER_FOR_ADD_CONTROLLER;
         }
 
         public VirtualMachineConfigSpec ReconfigSpec

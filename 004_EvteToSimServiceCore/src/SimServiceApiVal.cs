@@ -599,10 +599,10 @@ namespace EvteTo.Sim.ServiceCore {
                     // must be between 1 and 1000.
                     if ((null != SimSettings.SeSparseDisk) && (false == SimSettings.SeSparseDisk.Enable)) {
                         mLog.Log("Clone: {0} specified in sesparse format will be created as redolog as sesparse if disabled.", cSpec[i].VmName);
-                    } else if ((cSpec[i].SeSparseDiskGrainSize == 0) || cSpec[i].SeSparseDiskGrainSize > 1000) {
+                    } else if ((cSpec[i].SeSparseDiskGrainSize == 0) || cSpec[i].SeSparseDiskGrainSize > VcConstants.MAX_SESPARSE_GRAIN_SIZE) {
                        // Grain size must not be 0 or greater than 1 MB.
                         throw new CommonLibException.InvalidParameterException(
-                            String.Format("Clone: {0} specified with an invalid grain size: zero or larger than {1} kb.", cSpec[i].VmName, 1000),
+                            String.Format("Clone: {0} specified with an invalid grain size: zero or larger than {1} kb.", cSpec[i].VmName, VcConstants.MAX_SESPARSE_GRAIN_SIZE),
                                           CommonLibException.InvalidParameterException.Reason.OutOfRange);
                     }
                 }

@@ -332,7 +332,7 @@ namespace EvteTo.Sim.CommonLib.UfaSubsystem
                 {
                     foundConflict = false;
                     // Use a default signature starting above 4000
-                    ps = 4000 + dcsCounter;
+                    ps = UfaSubsystem.DISK_SIGNATURE_BASE_VALUE + dcsCounter;
                     ++dcsCounter;
 
                     foreach (DiskCustomDiskInfo otherDisk in mDiskInfos)

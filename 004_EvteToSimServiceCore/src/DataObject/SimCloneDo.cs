@@ -587,7 +587,7 @@ namespace EvteTo.Sim.ServiceCore.DataObject
                                                                apiDiskInfo.DiskKey = diskInfo.DiskKey;
                                                                // Clears the lowest flag bit in the usage before the
                                                                // disk is sent.
-                                                               apiDiskInfo.DiskUsage = diskInfo.DiskUsage & ~(PDiskUsage)1;
+                                                               apiDiskInfo.DiskUsage = diskInfo.DiskUsage & ~PDiskUsage.SviInternalData;
                                                                return apiDiskInfo;
                                                            });
 

@@ -257,8 +257,7 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
                 objSpec.obj = MoType.RESOURCE_POOL.GetMoRef(resPoolMoId);
                 // Each pool's object spec shares the same traversal array, so the traversal runs
                 // starting from every pool.
-                SelectionSpec[] s = traverseSpecs;
-                objSpec.selectSet = (SelectionSpec[])s;
+                objSpec.selectSet = traverseSpecs;
                 return objSpec;
 
             }

@@ -282,9 +282,8 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
       /// This method will return the power status of a powered off VM.
       /// For running VMS caller needs to poll this method to check whether
       /// VM is powered off or not.
-      /// This method is being added to as part of PR#687426. As the VC call back
-      /// is failing for some reason, the implementation will change from callback
-      /// to polling on the VM PowerOff state.
+      /// As the VC call back is failing for some reason, the implementation will
+      /// change from callback to polling on the VM PowerOff state.
       /// </summary>
       /// <param name="vmMoId"></param>
       /// <returns>true if the VM is powered off succesfully.</returns>

@@ -359,9 +359,9 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
             string storage1 = match1.Groups["storage"].Value.Trim();
             // Only surrounding whitespace inside the slashes is dropped by the regex; the path
             // group itself is not trimmed further.
-            string path1 = match1.Groups["path"].Value; //keep whitespace for case #1365348
+            string path1 = match1.Groups["path"].Value; //keep whitespace
             string storage2 = match2.Groups["storage"].Value.Trim();
-            string path2 = match2.Groups["path"].Value; //keep whitespace for case #1365348
+            string path2 = match2.Groups["path"].Value; //keep whitespace
 
             // Comparison is case-insensitive with the invariant culture, so the ordinal note in
             // the remarks does not describe this call.

@@ -117,7 +117,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             }
          }
          //
-         // Bug 1070199 - Custom RIS PL will fail.
+         // Custom RIS PL will fail.
          // Issue: When a new clone is created, PL associates and clones the prebind and guest customization.
          // This prebind is then removed by the UndoWorkflow. ie this undo is not handled by PL.
          // During clone resync from source VM and the clone fails, this prebind information can be included in
@@ -138,7 +138,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             mTaskState.TotalShares += task.TotalShares;
 
             //
-            // Bug 1148578 - InventoryService & PowerLibrary thinks a clone being created is deleted.
+            // InventoryService & PowerLibrary thinks a clone being created is deleted.
             // task completion is requested when the actual destroy task of a clone being created is
             // complete. For the destroy task the result has to success (to have the FUT executed), but
             // it is possible that the clone was not destroyed if all the destroy action failed.

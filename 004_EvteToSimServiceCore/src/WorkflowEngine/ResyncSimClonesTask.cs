@@ -156,7 +156,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine {
             // will make things more complicated, because of the current architecture
             // of data objects and DoMgr. To avoid complicated code structure and
             // also there will not be more than 4 DB queries here, we simply do some
-            // simple SQLs here to do the filtering (Bug 599630).
+            // simple SQLs here to do the filtering.
 
             IDictionary<string, ReplicaDo> replicaIdToDo = SimDaoHelper.SimClonesToDoMap<ReplicaDo>
                                                               (

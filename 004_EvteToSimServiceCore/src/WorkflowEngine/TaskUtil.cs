@@ -286,7 +286,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
         /// CreateCloneActionSnapshot and CreateCloneActionSnapshot40. 
         /// All these actions may enable CBRC for clone VM and clone replica disks.
         ///   
-        /// Due to VC bug 1108161, it may fail with NOT_SUPPORTED_ON_THIS_OBJECT error when CBRC is enabled,
+        /// Due to a VC bug, it may fail with NOT_SUPPORTED_ON_THIS_OBJECT error when CBRC is enabled,
         /// although it succeeds to enable CBRC.  In this case, the tasks for clone creation should not
         /// throw exception. Instead, return some new the warning fault and allow the task to continue.
         /// </summary>

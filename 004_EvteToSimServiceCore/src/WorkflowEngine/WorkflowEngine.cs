@@ -506,7 +506,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 }
             }
             // The businfo may be null if it is local task.
-            // Bug 30285: Not taking the readyqueue lock in this method requires moving
+            // Not taking the readyqueue lock in this method requires moving
             // of this call outside the lock(mBusyList) section.
             DecreaseBusyTaskCounter(srvEndPoint);
             lock (mPostActionQueue)
@@ -1081,7 +1081,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
 
                     mLog.Debug("Execute task \"{0}\".", task.TaskId);
                     // (Optimization Hack) Set the request-id (if valid) in the thread-local-storage
-                    // This is to avoid passing it around multiple methods in the call-stack [Bug 26179]
+                    // This is to avoid passing it around multiple methods in the call-stack
                     Thread.SetData(Thread.GetNamedDataSlot("RequestId"), task.RequestId);
                     task.ExecuteNextAction();
                     Thread.SetData(Thread.GetNamedDataSlot("RequestId"), "");
@@ -1204,7 +1204,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                     }
                 }
 
-                // BUG 59807: The wakeup value is erronously set to some date in the past if
+                // The wakeup value is erronously set to some date in the past if
                 // the schedule interval goes out of range. Our fix is to reset schedule interval
                 // to the right values. Again, this is defensive error handling fix. Ideally,
                 // this code block should never be reached.

@@ -459,7 +459,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
       /// Cleanups all tasks that have their request id set to string.empty
       /// This function is really used in fixing the tasks data object that has been affected
       /// due to the inconsitency in request id. In some places our code uses string.empty and in other
-      /// places it uses null this causes issues when we query based on request id. (bug#443496)
+      /// places it uses null this causes issues when we query based on request id.
       /// </summary>
       public void CleanupAllCompletedTasksWithEmptyRequest()
          {

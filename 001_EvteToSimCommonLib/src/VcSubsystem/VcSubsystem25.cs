@@ -826,14 +826,14 @@ namespace EvteTo.Sim.CommonLib.VcSubsystem
          // only when the clone task runs.
          ManagedObjectReference ssMoRef = MoType.SNAPSHOT.GetMoRef(ssMoId);
          CreateLinkedCloneMethod cloneOp = new CreateLinkedCloneMethod(this, vmName, ssMoRef, dsPath);
-         IVcMethodCall<ManagedObjectReference> luce =
+         IVcMethodCall<ManagedObjectReference> linkedClone =
                      new VcExceptionHandler<ManagedObjectReference>(this, cloneOp,
                      new VcOperationContext(VcOperationContext.VcOperation.CreateLinkedClone25, ssMoRef));
 
          // The final true asks the tracker to deliver the task result, the new VM reference, to
          // the callback.
-         IVcMethodCall<ManagedObjectReference> lcv = new AsynchronousVcMethod(this, luce, true, callBack);
-         lcv.Invoke();
+         IVcMethodCall<ManagedObjectReference> linkedCloneCall = new AsynchronousVcMethod(this, linkedClone, true, callBack);
+         linkedCloneCall.Invoke();
       }
 
 

@@ -45,45 +45,45 @@ namespace EvteTo.Sim.SimConfig.Operation
 
 		internal static IntPtr GetSocketAddressPtr(IPAddress ipAddress, ushort port)
 		{
-			byte[] ARR = ipAddress.GetAddressBytes();
+			byte[] addressBytes = ipAddress.GetAddressBytes();
 			IntPtr socketAddressPtr;
 			if (ipAddress.AddressFamily == AddressFamily.InterNetwork)
 			{
-				Win32Imports.SOCKADDR structAddressPtr = default(Win32Imports.SOCKADDR);
-				structAddressPtr.sa_family = 2;
-				structAddressPtr.sa_port_01 = (byte)((int)(port >> 8) & 255);
-				structAddressPtr.sa_port_02 = (byte)((int)port & 255);
-				structAddressPtr.sa_data_01 = ARR[0];
-				structAddressPtr.sa_data_02 = ARR[1];
-				structAddressPtr.sa_data_03 = ARR[2];
-				structAddressPtr.sa_data_04 = ARR[3];
+				Win32Imports.SOCKADDR socketAddress = default(Win32Imports.SOCKADDR);
+				socketAddress.sa_family = 2;
+				socketAddress.sa_port_01 = (byte)((int)(port >> 8) & 255);
+				socketAddress.sa_port_02 = (byte)((int)port & 255);
+				socketAddress.sa_data_01 = addressBytes[0];
+				socketAddress.sa_data_02 = addressBytes[1];
+				socketAddress.sa_data_03 = addressBytes[2];
+				socketAddress.sa_data_04 = addressBytes[3];
 				socketAddressPtr = Marshal.AllocHGlobal(Win32Imports.SIZEOF_SOCKADDR_IN);
-				Marshal.StructureToPtr(structAddressPtr, socketAddressPtr, false);
+				Marshal.StructureToPtr(socketAddress, socketAddressPtr, false);
 			}
 			else if (ipAddress.AddressFamily == AddressFamily.InterNetworkV6)
 			{
-				Win32Imports.SOCKADDR_IN6 structAddressPtr2 = default(Win32Imports.SOCKADDR_IN6);
-				structAddressPtr2.sin6_family = 23;
-				structAddressPtr2.sin6_port_01 = (byte)((int)(port >> 8) & 255);
-				structAddressPtr2.sin6_port_02 = (byte)((int)port & 255);
-				structAddressPtr2.sin6_addr_01 = ARR[0];
-				structAddressPtr2.sin6_addr_02 = ARR[1];
-				structAddressPtr2.sin6_addr_03 = ARR[2];
-				structAddressPtr2.sin6_addr_04 = ARR[3];
-				structAddressPtr2.sin6_addr_05 = ARR[4];
-				structAddressPtr2.sin6_addr_06 = ARR[5];
-				structAddressPtr2.sin6_addr_07 = ARR[6];
-				structAddressPtr2.sin6_addr_08 = ARR[7];
-				structAddressPtr2.sin6_addr_09 = ARR[8];
-				structAddressPtr2.sin6_addr_10 = ARR[9];
-				structAddressPtr2.sin6_addr_11 = ARR[10];
-				structAddressPtr2.sin6_addr_12 = ARR[11];
-				structAddressPtr2.sin6_addr_13 = ARR[12];
-				structAddressPtr2.sin6_addr_14 = ARR[13];
-				structAddressPtr2.sin6_addr_15 = ARR[14];
-				structAddressPtr2.sin6_addr_16 = ARR[15];
+				Win32Imports.SOCKADDR_IN6 socketAddressIn6 = default(Win32Imports.SOCKADDR_IN6);
+				socketAddressIn6.sin6_family = 23;
+				socketAddressIn6.sin6_port_01 = (byte)((int)(port >> 8) & 255);
+				socketAddressIn6.sin6_port_02 = (byte)((int)port & 255);
+				socketAddressIn6.sin6_addr_01 = addressBytes[0];
+				socketAddressIn6.sin6_addr_02 = addressBytes[1];
+				socketAddressIn6.sin6_addr_03 = addressBytes[2];
+				socketAddressIn6.sin6_addr_04 = addressBytes[3];
+				socketAddressIn6.sin6_addr_05 = addressBytes[4];
+				socketAddressIn6.sin6_addr_06 = addressBytes[5];
+				socketAddressIn6.sin6_addr_07 = addressBytes[6];
+				socketAddressIn6.sin6_addr_08 = addressBytes[7];
+				socketAddressIn6.sin6_addr_09 = addressBytes[8];
+				socketAddressIn6.sin6_addr_10 = addressBytes[9];
+				socketAddressIn6.sin6_addr_11 = addressBytes[10];
+				socketAddressIn6.sin6_addr_12 = addressBytes[11];
+				socketAddressIn6.sin6_addr_13 = addressBytes[12];
+				socketAddressIn6.sin6_addr_14 = addressBytes[13];
+				socketAddressIn6.sin6_addr_15 = addressBytes[14];
+				socketAddressIn6.sin6_addr_16 = addressBytes[15];
 				socketAddressPtr = Marshal.AllocHGlobal(Win32Imports.SIZEOF_SOCKADDR_IN6);
-				Marshal.StructureToPtr(structAddressPtr2, socketAddressPtr, false);
+				Marshal.StructureToPtr(socketAddressIn6, socketAddressPtr, false);
 			}
 			else
 			{
@@ -103,9 +103,9 @@ namespace EvteTo.Sim.SimConfig.Operation
 		    }
 		    try
 		    {
-		        string text = sviInstallPath + "\\SviWebService.exe.config";
+		        string configFilePath = sviInstallPath + "\\SviWebService.exe.config";
 		        XmlDocument configXmlDoc = new XmlDocument();
-		        configXmlDoc.Load(text);
+		        configXmlDoc.Load(configFilePath);
 		        XmlNode endpointNode = configXmlDoc.SelectSingleNode("//system.serviceModel/services/service/endpoint/@address");
 		        if (endpointNode != null)
 		        {
@@ -145,15 +145,15 @@ namespace EvteTo.Sim.SimConfig.Operation
 			user = null;
 			password = null;
 			string dsn = null;
-			string text = OperationHelper.GetSVIInstallPath();
-			if (string.IsNullOrEmpty(text))
+			string sviInstallPath = OperationHelper.GetSVIInstallPath();
+			if (string.IsNullOrEmpty(sviInstallPath))
 			{
 				return dsn;
 			}
 			try
 			{
 				XmlDocument configXmlDoc = new XmlDocument();
-				configXmlDoc.Load(text + "\\SviWebService.exe.config");
+				configXmlDoc.Load(sviInstallPath + "\\SviWebService.exe.config");
 				XmlNode dbNode = configXmlDoc.SelectSingleNode("//*[local-name()='SviConfigSection']/*[local-name()='Database']");
 				if (dbNode != null)
 				{
@@ -176,16 +176,16 @@ namespace EvteTo.Sim.SimConfig.Operation
 		{
 		    OperationHelper.mLog.Log("Retrieving SviService url v2_0 from SVI configuration file.");
 		    string sviUrlV20 = null;
-		    string text = OperationHelper.GetSVIInstallPath();
-		    if (string.IsNullOrEmpty(text))
+		    string sviInstallPath = OperationHelper.GetSVIInstallPath();
+		    if (string.IsNullOrEmpty(sviInstallPath))
 		    {
 		        return sviUrlV20;
 		    }
 		    try
 		    {
-		        string text2 = text + "\\SviWebService.exe.config";
+		        string configFilePath = sviInstallPath + "\\SviWebService.exe.config";
 		        XmlDocument configXmlDoc = new XmlDocument();
-		        configXmlDoc.Load(text2);
+		        configXmlDoc.Load(configFilePath);
 		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes("//system.serviceModel/services/service/endpoint/@address");
 		        if (xmlNodeList != null)
 		        {
@@ -225,17 +225,17 @@ namespace EvteTo.Sim.SimConfig.Operation
 		    {
 		        newPort
 		    });
-		    string text = OperationHelper.GetSVIInstallPath();
-		    if (string.IsNullOrEmpty(text))
+		    string sviInstallPath = OperationHelper.GetSVIInstallPath();
+		    if (string.IsNullOrEmpty(sviInstallPath))
 		    {
 		        OperationHelper.mLog.Warning("Fail to update port to View Composer configuration file.");
 		        throw new Win32Exception(2);
 		    }
 		    try
 		    {
-		        string text2 = text + "\\SviWebService.exe.config";
+		        string configFilePath = sviInstallPath + "\\SviWebService.exe.config";
 		        XmlDocument configXmlDoc = new XmlDocument();
-		        configXmlDoc.Load(text2);
+		        configXmlDoc.Load(configFilePath);
 		        int port = 0;
 		        XmlNode portNode = configXmlDoc.SelectSingleNode("//system.serviceModel/services/service/endpoint/@address");
 		        if (portNode != null)
@@ -255,7 +255,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        {
 		            OperationHelper.mLog.Warning("Can't get port from View Composer config file: {0}", new object[]
 		            {
-		                text2
+		                configFilePath
 		            });
 		            OperationHelper.mLog.Warning("Fail to update port to View Composer configuration file.");
 		            throw new Win32Exception(2);
@@ -274,7 +274,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		                }
 		            }
 		        }
-		        configXmlDoc.Save(text2);
+		        configXmlDoc.Save(configFilePath);
 		    }
 		    catch (Exception ex)
 		    {
@@ -590,11 +590,11 @@ namespace EvteTo.Sim.SimConfig.Operation
 			}
 			if (matchedVcConfigEntries.Count > 0)
 			{
-				foreach (VcConfigEntryDo entry2 in matchedVcConfigEntries)
+				foreach (VcConfigEntryDo entry in matchedVcConfigEntries)
 				{
-					if (entry2.ValidateCertificate)
+					if (entry.ValidateCertificate)
 					{
-						certificateCheckVcConfigEntries.Add(entry2);
+						certificateCheckVcConfigEntries.Add(entry);
 					}
 				}
 			}
@@ -631,8 +631,8 @@ namespace EvteTo.Sim.SimConfig.Operation
 				output.Progress(message);
 				OperationHelper.mLog.Log(message, new object[0]);
 				VcConfigEntryDo entry = (VcConfigEntryDo)matchedVcConfigEntries[0];
-				VimClientConfig vcClientConfig2 = new VimClientConfig(entry.Id, vcUrl, vcEncryptedUserName, vcEncryptedPassword, false, null);
-				vcSubsystem = OperationHelper.ConnectToVcWithVimConfig(output, vcClientConfig2, out status);
+				VimClientConfig vcClientConfig = new VimClientConfig(entry.Id, vcUrl, vcEncryptedUserName, vcEncryptedPassword, false, null);
+				vcSubsystem = OperationHelper.ConnectToVcWithVimConfig(output, vcClientConfig, out status);
 				if (status != ExitStatus.Success)
 				{
 					output.ExitStatus((int)status, string.Empty);
@@ -644,16 +644,16 @@ namespace EvteTo.Sim.SimConfig.Operation
 				output.Progress(message);
 				OperationHelper.mLog.Log(message, new object[0]);
 				status = ExitStatus.Unexpected;
-				foreach (VcConfigEntryDo entry3 in certificateCheckVcConfigEntries)
+				foreach (VcConfigEntryDo entry in certificateCheckVcConfigEntries)
 				{
 					message = "Connecting to VC with VC config entry id: {0}";
-					output.Progress(string.Format(message, entry3.Id));
+					output.Progress(string.Format(message, entry.Id));
 					OperationHelper.mLog.Log(message, new object[]
 					{
-						entry3.Id
+						entry.Id
 					});
-					VimClientConfig vcClientConfig3 = new VimClientConfig(entry3.Id, vcUrl, vcEncryptedUserName, vcEncryptedPassword, entry3.ValidateCertificate, entry3.CertificateThumbprint);
-					vcSubsystem = OperationHelper.ConnectToVcWithVimConfig(output, vcClientConfig3, out status);
+					VimClientConfig vcClientConfig = new VimClientConfig(entry.Id, vcUrl, vcEncryptedUserName, vcEncryptedPassword, entry.ValidateCertificate, entry.CertificateThumbprint);
+					vcSubsystem = OperationHelper.ConnectToVcWithVimConfig(output, vcClientConfig, out status);
 					if (status == ExitStatus.Success)
 					{
 						break;

@@ -51,8 +51,8 @@ namespace EvteTo.Sim.SimConfig.Operation
 			{
 				Win32Imports.SOCKADDR socketAddress = default(Win32Imports.SOCKADDR);
 				socketAddress.sa_family = 2;
-				socketAddress.sa_port_01 = (byte)((int)(port >> 8) & 255);
-				socketAddress.sa_port_02 = (byte)((int)port & 255);
+				socketAddress.sa_port_01 = (byte)((port >> 8) & 255);
+				socketAddress.sa_port_02 = (byte)(port & 255);
 				socketAddress.sa_data_01 = addressBytes[0];
 				socketAddress.sa_data_02 = addressBytes[1];
 				socketAddress.sa_data_03 = addressBytes[2];
@@ -64,8 +64,8 @@ namespace EvteTo.Sim.SimConfig.Operation
 			{
 				Win32Imports.SOCKADDR_IN6 socketAddressIn6 = default(Win32Imports.SOCKADDR_IN6);
 				socketAddressIn6.sin6_family = 23;
-				socketAddressIn6.sin6_port_01 = (byte)((int)(port >> 8) & 255);
-				socketAddressIn6.sin6_port_02 = (byte)((int)port & 255);
+				socketAddressIn6.sin6_port_01 = (byte)((port >> 8) & 255);
+				socketAddressIn6.sin6_port_02 = (byte)(port & 255);
 				socketAddressIn6.sin6_addr_01 = addressBytes[0];
 				socketAddressIn6.sin6_addr_02 = addressBytes[1];
 				socketAddressIn6.sin6_addr_03 = addressBytes[2];
@@ -189,9 +189,8 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes("//system.serviceModel/services/service/endpoint/@address");
 		        if (xmlNodeList != null)
 		        {
-		            foreach (object obj in xmlNodeList)
+		            foreach (XmlNode endpointNode in xmlNodeList)
 		            {
-		                XmlNode endpointNode = (XmlNode)obj;
 		                string endpointAddress = endpointNode.Value;
 		                if (endpointAddress.EndsWith("SviService/v2_0"))
 		                {
@@ -263,14 +262,12 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes("//system.serviceModel/services/service/endpoint/@address");
 		        if (xmlNodeList != null)
 		        {
-		            foreach (object obj in xmlNodeList)
+		            foreach (XmlNode endpointNode in xmlNodeList)
 		            {
-		                XmlNode endpointNode = (XmlNode)obj;
 		                string endpointAddress = endpointNode.Value;
 		                if (!string.IsNullOrEmpty(endpointAddress))
 		                {
-		                    string text3 = endpointAddress.Replace(port.ToString(), newPort.ToString());
-		                    endpointNode.Value = text3;
+		                    endpointNode.Value = endpointAddress.Replace(port.ToString(), newPort.ToString());
 		                }
 		            }
 		        }
@@ -367,7 +364,6 @@ namespace EvteTo.Sim.SimConfig.Operation
 		    IntPtr outputBuffer = IntPtr.Zero;
 		    IntPtr ipPortPointer = IntPtr.Zero;
 		    bool foundCertificate = false;
-		    bool result;
 		    try
 		    {
 		        int outputSize;
@@ -406,14 +402,13 @@ namespace EvteTo.Sim.SimConfig.Operation
 		            });
 		            throw new Win32Exception(errorCode);
 		        }
-		        result = foundCertificate;
 		    }
 		    finally
 		    {
 		        OperationHelper.FreeHGlobal(ipPortPointer);
 		        OperationHelper.FreeHGlobal(outputBuffer);
 		    }
-		    return result;
+		    return foundCertificate;
 		}
 
 		internal static bool IsPortAvailable(IPAddress ipAddress, ushort port)
@@ -426,7 +421,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 			Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 			try
 			{
-				socket.Bind(new IPEndPoint(ipAddress, (int)port));
+				socket.Bind(new IPEndPoint(ipAddress, port));
 				isAvailable = true;
 				OperationHelper.mLog.Log("Port: {0} is available for use.", new object[]
 				{
@@ -464,9 +459,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		                Console.SetCursorPosition(Console.CursorLeft - 1, Console.CursorTop);
 		                Console.Write(" ");
 		                Console.SetCursorPosition(Console.CursorLeft - 1, Console.CursorTop);
-		                StringBuilder stringBuilder = password;
-		                int length = stringBuilder.Length;
-		                stringBuilder.Length = length - 1;
+		                password.Length--;
 		            }
 		        }
 		        else
@@ -577,11 +570,10 @@ namespace EvteTo.Sim.SimConfig.Operation
 			OperationHelper.mLog.Log(message, new object[0]);
 			ArrayList matchedVcConfigEntries = new ArrayList();
 			ArrayList certificateCheckVcConfigEntries = new ArrayList();
-			VcConfigEntryDo[] array = vcConfigEntries;
 			int i = 0;
-			while (i < array.Length)
+			while (i < vcConfigEntries.Length)
 			{
-				VcConfigEntryDo entry = array[i];
+				VcConfigEntryDo entry = vcConfigEntries[i];
 				if (string.Compare(entry.ServiceEndPoint, vcUrl, true) == 0 && SafePasswordManager.AreCredentialsEqual(vcEncryptedUserName, entry.EncryptedUserName) && SafePasswordManager.AreCredentialsEqual(vcEncryptedPassword, entry.EncryptedPassword))
 				{
 					matchedVcConfigEntries.Add(entry);
@@ -685,9 +677,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 							Console.SetCursorPosition(Console.CursorLeft - 1, Console.CursorTop);
 							Console.Write(" ");
 							Console.SetCursorPosition(Console.CursorLeft - 1, Console.CursorTop);
-							StringBuilder stringBuilder = input;
-							int length = stringBuilder.Length;
-							stringBuilder.Length = length - 1;
+							input.Length--;
 						}
 					}
 					else if (char.IsDigit(key.KeyChar) && input.Length < 5)

@@ -32,7 +32,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 			Win32Imports.HTTPAPI_VERSION version = default(Win32Imports.HTTPAPI_VERSION);
 			version.HttpApiMajorVersion = 1;
 			version.HttpApiMinorVersion = 0;
-			int errorCode = Win32Imports.HttpInitialize(version, 2U, IntPtr.Zero);
+			int errorCode = Win32Imports.HttpInitialize(version, Http.HTTP_INITIALIZE_CONFIG, IntPtr.Zero);
 			if (errorCode != 0)
 			{
 				OperationHelper.mLog.Log("Error code {0}", new object[]
@@ -228,7 +228,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		    if (string.IsNullOrEmpty(sviInstallPath))
 		    {
 		        OperationHelper.mLog.Warning("Fail to update port to View Composer configuration file.");
-		        throw new Win32Exception(2);
+		        throw new Win32Exception(NativeInterop.Http.Win32.ERROR_FILE_NOT_FOUND);
 		    }
 		    try
 		    {
@@ -257,7 +257,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		                configFilePath
 		            });
 		            OperationHelper.mLog.Warning("Fail to update port to View Composer configuration file.");
-		            throw new Win32Exception(2);
+		            throw new Win32Exception(NativeInterop.Http.Win32.ERROR_FILE_NOT_FOUND);
 		        }
 		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes("//system.serviceModel/services/service/endpoint/@address");
 		        if (xmlNodeList != null)
@@ -372,8 +372,8 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        query.KeyDesc = default(Win32Imports.HTTP_SERVICE_CONFIG_SSL_KEY);
 		        query.KeyDesc.pIpPort = (ipPortPointer = OperationHelper.GetSocketAddressPtr(ipAddress, port));
 		        query.Token = 0U;
-		        outputBuffer = Marshal.AllocHGlobal(2048);
-		        int outputBufferSize = 2048;
+		        outputBuffer = Marshal.AllocHGlobal(QUERY_BUFFER_SIZE);
+		        int outputBufferSize = QUERY_BUFFER_SIZE;
 		        int errorCode = Win32Imports.HttpQueryServiceConfiguration(IntPtr.Zero, Win32Imports.HTTP_SERVICE_CONFIG_ID.HttpServiceConfigSSLCertInfo, ref query, Marshal.SizeOf(query), outputBuffer, outputBufferSize, out outputSize, IntPtr.Zero);
 		        if (errorCode == 0)
 		        {
@@ -385,7 +385,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		            certificateThumbprint = OperationHelper.GetHexStringFromBytes(thumbprintByteArray);
 		            foundCertificate = true;
 		        }
-		        else if (errorCode == 2)
+		        else if (errorCode == NativeInterop.Http.Win32.ERROR_FILE_NOT_FOUND)
 		        {
 		            certificateThumbprint = string.Empty;
 		            OperationHelper.mLog.Log("Retrieved empty certificate for port: {0}", new object[]
@@ -509,46 +509,46 @@ namespace EvteTo.Sim.SimConfig.Operation
 			switch (resultState)
 			{
 			case OdbcManager.OdbcState.InvalidDsnName:
-				output.ExitStatus(1, "Invalid DSN name.");
+				output.ExitStatus((int)ExitStatus.DsnNotFound, "Invalid DSN name.");
 				return;
 			case OdbcManager.OdbcState.InvalidCredentials:
-				output.ExitStatus(2, "Invalid Credentials.");
+				output.ExitStatus((int)ExitStatus.InvalidCredentials, "Invalid Credentials.");
 				return;
 			case OdbcManager.OdbcState.Unknown:
-				output.ExitStatus(4, "Unexpected problem arisen.");
+				output.ExitStatus((int)ExitStatus.Unexpected, "Unexpected problem arisen.");
 				return;
 			case OdbcManager.OdbcState.BadDatabaseDriver:
-				output.ExitStatus(3, "Unsupported driver for the provided database.");
+				output.ExitStatus((int)ExitStatus.UnsupportedDriver, "Unsupported driver for the provided database.");
 				return;
 			case OdbcManager.OdbcState.InvalidDbSchemaVersion:
-				output.ExitStatus(14, "Invalid database schema version.");
+				output.ExitStatus((int)ExitStatus.InvalidDbSchemaVersion, "Invalid database schema version.");
 				return;
 			case OdbcManager.OdbcState.DatabaseUpgradeFailed:
-				output.ExitStatus(17, "Some data failed to upgrade.");
+				output.ExitStatus((int)ExitStatus.DatabaseUpgradeFailed, "Some data failed to upgrade.");
 				return;
 			case OdbcManager.OdbcState.ConnectionFailed:
-				output.ExitStatus(18, "Unable to connect to database server.");
+				output.ExitStatus((int)ExitStatus.DbConnectionFailed, "Unable to connect to database server.");
 				return;
 			case OdbcManager.OdbcState.OperationFailed:
-				output.ExitStatus(26, "There are some errors during the operation.");
+				output.ExitStatus((int)ExitStatus.OperationFailed, "There are some errors during the operation.");
 				return;
 			case OdbcManager.OdbcState.FolderNotFound:
-				output.ExitStatus(27, "The folder is not found in VC inventory.");
+				output.ExitStatus((int)ExitStatus.FolderNotFound, "The folder is not found in VC inventory.");
 				return;
 			case OdbcManager.OdbcState.FailedToUnprotectEntity:
-				output.ExitStatus(13, "Failed to unprotect VM.");
+				output.ExitStatus((int)ExitStatus.ReleaseFailed, "Failed to unprotect VM.");
 				return;
 			case OdbcManager.OdbcState.FailedToCreateFolder:
-				output.ExitStatus(28, "Failed to create a folder in VC.");
+				output.ExitStatus((int)ExitStatus.FailedToCreateFolder, "Failed to create a folder in VC.");
 				return;
 			case OdbcManager.OdbcState.FailedToMoveIntoFolder:
-				output.ExitStatus(29, "Failed to move VM into a VC folder.");
+				output.ExitStatus((int)ExitStatus.FailedToMoveIntoFolder, "Failed to move VM into a VC folder.");
 				return;
 			case OdbcManager.OdbcState.FailedToOpenOutputFile:
-				output.ExitStatus(24, "failed to open output file to write.");
+				output.ExitStatus((int)ExitStatus.FailedToOpenOutputFile, "failed to open output file to write.");
 				return;
 			default:
-				output.ExitStatus(4, "Unexpected problem arisen.");
+				output.ExitStatus((int)ExitStatus.Unexpected, "Unexpected problem arisen.");
 				return;
 			}
 		}
@@ -680,7 +680,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 							input.Length--;
 						}
 					}
-					else if (char.IsDigit(key.KeyChar) && input.Length < 5)
+					else if (char.IsDigit(key.KeyChar) && input.Length < MAX_DIGITS_FOR_NUM)
 					{
 						Console.Write(key.KeyChar);
 						input.Append(key.KeyChar);

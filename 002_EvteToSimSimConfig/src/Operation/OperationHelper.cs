@@ -106,13 +106,13 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        string configFilePath = sviInstallPath + "\\SviWebService.exe.config";
 		        XmlDocument configXmlDoc = new XmlDocument();
 		        configXmlDoc.Load(configFilePath);
-		        XmlNode endpointNode = configXmlDoc.SelectSingleNode("//system.serviceModel/services/service/endpoint/@address");
+		        XmlNode endpointNode = configXmlDoc.SelectSingleNode(ENDPOINT_ADDRESS_ATTR_XPATH);
 		        if (endpointNode != null)
 		        {
 		            string endpointAddress = endpointNode.Value;
-		            if (endpointAddress.StartsWith("https://localhost:"))
+		            if (endpointAddress.StartsWith(SERVICE_PREFIX))
 		            {
-		                string portService = endpointAddress.Substring("https://localhost:".Length);
+		                string portService = endpointAddress.Substring(SERVICE_PREFIX.Length);
 		                int index = portService.IndexOf("/");
 		                if (index > 0)
 		                {
@@ -154,12 +154,12 @@ namespace EvteTo.Sim.SimConfig.Operation
 			{
 				XmlDocument configXmlDoc = new XmlDocument();
 				configXmlDoc.Load(sviInstallPath + "\\SviWebService.exe.config");
-				XmlNode dbNode = configXmlDoc.SelectSingleNode("//*[local-name()='SviConfigSection']/*[local-name()='Database']");
+				XmlNode dbNode = configXmlDoc.SelectSingleNode(DATABASE_ELE_XPATH);
 				if (dbNode != null)
 				{
-					XmlNode dsnNode = dbNode.Attributes.GetNamedItem("DsnName");
-					XmlNode userNode = dbNode.Attributes.GetNamedItem("Username");
-					XmlNode passwordNode = dbNode.Attributes.GetNamedItem("Password");
+					XmlNode dsnNode = dbNode.Attributes.GetNamedItem(DSN_NAME_ATTR);
+					XmlNode userNode = dbNode.Attributes.GetNamedItem(DB_USER_NAME_ATTR);
+					XmlNode passwordNode = dbNode.Attributes.GetNamedItem(DB_PASSWORD_ATTR);
 					dsn = ((dsnNode != null) ? dsnNode.Value : null);
 					user = ((userNode != null) ? userNode.Value : null);
 					password = ((passwordNode != null) ? passwordNode.Value : null);
@@ -186,13 +186,13 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        string configFilePath = sviInstallPath + "\\SviWebService.exe.config";
 		        XmlDocument configXmlDoc = new XmlDocument();
 		        configXmlDoc.Load(configFilePath);
-		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes("//system.serviceModel/services/service/endpoint/@address");
+		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes(ENDPOINT_ADDRESS_ATTR_XPATH);
 		        if (xmlNodeList != null)
 		        {
 		            foreach (XmlNode endpointNode in xmlNodeList)
 		            {
 		                string endpointAddress = endpointNode.Value;
-		                if (endpointAddress.EndsWith("SviService/v2_0"))
+		                if (endpointAddress.EndsWith(SVISERVICE_V20_URL_POSTFIX))
 		                {
 		                    sviUrlV20 = endpointAddress;
 		                    break;
@@ -236,13 +236,13 @@ namespace EvteTo.Sim.SimConfig.Operation
 		        XmlDocument configXmlDoc = new XmlDocument();
 		        configXmlDoc.Load(configFilePath);
 		        int port = 0;
-		        XmlNode portNode = configXmlDoc.SelectSingleNode("//system.serviceModel/services/service/endpoint/@address");
+		        XmlNode portNode = configXmlDoc.SelectSingleNode(ENDPOINT_ADDRESS_ATTR_XPATH);
 		        if (portNode != null)
 		        {
 		            string address = portNode.Value;
-		            if (address.StartsWith("https://localhost:"))
+		            if (address.StartsWith(SERVICE_PREFIX))
 		            {
-		                string portService = address.Substring("https://localhost:".Length);
+		                string portService = address.Substring(SERVICE_PREFIX.Length);
 		                int index = portService.IndexOf("/");
 		                if (index > 0)
 		                {
@@ -259,7 +259,7 @@ namespace EvteTo.Sim.SimConfig.Operation
 		            OperationHelper.mLog.Warning("Fail to update port to View Composer configuration file.");
 		            throw new Win32Exception(NativeInterop.Http.Win32.ERROR_FILE_NOT_FOUND);
 		        }
-		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes("//system.serviceModel/services/service/endpoint/@address");
+		        XmlNodeList xmlNodeList = configXmlDoc.SelectNodes(ENDPOINT_ADDRESS_ATTR_XPATH);
 		        if (xmlNodeList != null)
 		        {
 		            foreach (XmlNode endpointNode in xmlNodeList)
@@ -765,13 +765,13 @@ namespace EvteTo.Sim.SimConfig.Operation
 			}
 			if (key != null)
 			{
-				sviInstallPath = (string)key.GetValue("InstallPath");
+				sviInstallPath = (string)key.GetValue(SVI_INSTALLPATH_REGISTRY_KEY);
 			}
 			if (string.IsNullOrEmpty(sviInstallPath))
 			{
 				OperationHelper.mLog.Warning("Can't find registry key value {0} in {1}.", new object[]
 				{
-					"InstallPath",
+					SVI_INSTALLPATH_REGISTRY_KEY,
 					regValueName
 				});
 			}

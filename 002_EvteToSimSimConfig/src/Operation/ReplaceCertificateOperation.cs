@@ -123,7 +123,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                     {
                         // Error 2 during unbind means no binding record exists. It is treated as
                         // no bound certificate, so the old certificate is not deleted either.
-                        if (ex is Win32Exception && ((Win32Exception)ex).NativeErrorCode == 2)
+                        if (ex is Win32Exception && ((Win32Exception)ex).NativeErrorCode == NativeInterop.Http.Win32.ERROR_FILE_NOT_FOUND)
                         {
                             isBoundCertFound = false;
                             mLog.Log("There is no binding record for the port {0}.", mPort);
@@ -162,7 +162,7 @@ namespace EvteTo.Sim.SimConfig.Operation
             {
                 mLog.Warning(ex, "Failed to replace certificate.");
                 // Error 183 from the bind is reported as CertificateAlreadyBound.
-                if ((ex is Win32Exception) && (((Win32Exception)ex).NativeErrorCode == 183))
+                if ((ex is Win32Exception) && (((Win32Exception)ex).NativeErrorCode == NativeInterop.Http.Win32.ERROR_ALREADY_EXISTS))
                 {
                     output.ExitStatus((int)ExitStatus.CertificateAlreadyBound , SimResourceManager.CertificateAlreadyBound);
                 }

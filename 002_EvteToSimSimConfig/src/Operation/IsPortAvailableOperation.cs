@@ -72,14 +72,14 @@ namespace EvteTo.Sim.SimConfig.Operation
             // The value is written as lowercase "true" or "false" so callers parsing the output
             // get a stable spelling.
             output.Result("PortAvailable", result.ToString().ToLowerInvariant());
-            output.ExitStatus(0, "IsPortAvailable operation completed successfully.");
+            output.ExitStatus((int)ExitStatus.Success, "IsPortAvailable operation completed successfully.");
          }
          catch (Exception ex)
          {
             mLog.Warning(ex.ToString());
             // Exit status 4 signals that the check itself failed, which is distinct from the port
             // simply being unavailable.
-            output.ExitStatus(4, ex.Message);
+            output.ExitStatus((int)ExitStatus.Unexpected, ex.Message);
          }
       }
       #endregion IOperation members

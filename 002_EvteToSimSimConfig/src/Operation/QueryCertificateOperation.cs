@@ -75,7 +75,7 @@ namespace EvteTo.Sim.SimConfig.Operation
          if (certFound) {
             output.Result("CertificateThumbprint", mCertificateThumbprint); 
          }
-         output.ExitStatus(0, "QueryCertificate operation completed successfully.");
+         output.ExitStatus((int)ExitStatus.Success, "QueryCertificate operation completed successfully.");
       }
 
       public string Usage

@@ -134,7 +134,7 @@ namespace EvteTo.Sim.SimConfig.Operation
             if (windowsAuthentication) {
                output.Result("RemoteServer", remoteServer.ToString().ToLowerInvariant());
             }
-            output.ExitStatus(0, "Querying DSN successfully");
+            output.ExitStatus((int)ExitStatus.Success, "Querying DSN successfully");
          }
       }
 

@@ -65,7 +65,7 @@ namespace EvteTo.Sim.SimConfig.Operation
             if (httpInitialized) {
                // Must match the config-mode flag used at initialization, or the initialization is
                // never released.
-               Win32Imports.HttpTerminate((uint)Win32Imports.HTTP_INITIALIZE.HTTP_INITIALIZE_CONFIG, IntPtr.Zero);
+               Win32Imports.HttpTerminate(Http.HTTP_INITIALIZE_CONFIG, IntPtr.Zero);
             }
          }
 

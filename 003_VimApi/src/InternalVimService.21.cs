@@ -21,10 +21,8 @@ namespace VimApi {
             // Invoke uses this string to find this method's SOAP attributes, so it must equal the
             // method name exactly. The Begin and Async forms below carry no attributes of their
             // own and reuse the same string to borrow this metadata.
-            string y = "RefreshDatastoreStorageInfo";
-            object[] e = new object[1];
-            e[0] = _this;
-            Invoke(y, e);
+            this.Invoke("RefreshDatastoreStorageInfo", new object[] {
+                        _this});
         }
         
         /// <summary>
@@ -32,10 +30,8 @@ namespace VimApi {
         /// unchanged on the IAsyncResult.
         /// </summary>
         public System.IAsyncResult BeginRefreshDatastoreStorageInfo(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
-            string y = "RefreshDatastoreStorageInfo";
-            object[] e = new object[1];
-            e[0] = _this;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("RefreshDatastoreStorageInfo", new object[] {
+                        _this}, callback, asyncState);
         }
         
         /// <summary>
@@ -44,7 +40,7 @@ namespace VimApi {
         /// thrown.
         /// </summary>
         public void EndRefreshDatastoreStorageInfo(System.IAsyncResult asyncResult) {
-            EndInvoke(asyncResult);
+            this.EndInvoke(asyncResult);
         }
         
         /// <summary>
@@ -66,50 +62,43 @@ namespace VimApi {
             if ((this.RefreshDatastoreStorageInfoOperationCompleted == null)) {
                 this.RefreshDatastoreStorageInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRefreshDatastoreStorageInfoOperationCompleted);
             }
-            string y = "RefreshDatastoreStorageInfo";
-            object[] e = new object[1];
-            e[0] = _this;
-            InvokeAsync(y, e, this.RefreshDatastoreStorageInfoOperationCompleted, userState);
+            this.InvokeAsync("RefreshDatastoreStorageInfo", new object[] {
+                        _this}, this.RefreshDatastoreStorageInfoOperationCompleted, userState);
         }
         
         /// <summary>
         /// Runs once the async call has finished, and arg is always an InvokeCompletedEventArgs.
-        /// When RefreshDatastoreStorageInfoCompleted is null the outcome is dropped, including any error in e.Error, so nothing
+        /// When RefreshDatastoreStorageInfoCompleted is null the outcome is dropped, including any error in invokeArgs.Error, so nothing
         /// reports a failure. Void operations build plain AsyncCompletedEventArgs because there is
         /// no result to carry.
         /// </summary>
         private void OnRefreshDatastoreStorageInfoOperationCompleted(object arg) {
             if ((this.RefreshDatastoreStorageInfoCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RefreshDatastoreStorageInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RefreshDatastoreStorageInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// mountPathDatastoreMapping is written flat, as one mountPathDatastoreMapping element per
         /// array item with no enclosing element, so an empty array sends none. The reply's
-        /// returnval element arrives as e[0].
+        /// returnval element arrives as results[0].
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public ManagedObjectReference UpdateVirtualMachineFiles_Task(ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute("mountPathDatastoreMapping")] DatastoreMountPathDatastorePair[] mountPathDatastoreMapping) {
-            string @as = "UpdateVirtualMachineFiles_Task";
-            object[] e;
-            object[] x = new object[2];
-            x[0] = _this;
-            x[1] = mountPathDatastoreMapping;
-            e = Invoke(@as, x);
+            object[] results = this.Invoke("UpdateVirtualMachineFiles_Task", new object[] {
+                        _this,
+                        mountPathDatastoreMapping});
             // With the Wrapped style the return value is always first in the result array. This
-            // operation has no out parameters, so only e[0] is read.
-            return ((ManagedObjectReference)(e[0]));
+            // operation has no out parameters, so only results[0] is read.
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public System.IAsyncResult BeginUpdateVirtualMachineFiles_Task(ManagedObjectReference _this, DatastoreMountPathDatastorePair[] mountPathDatastoreMapping, System.AsyncCallback callback, object asyncState) {
-            string y = "UpdateVirtualMachineFiles_Task";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = mountPathDatastoreMapping;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("UpdateVirtualMachineFiles_Task", new object[] {
+                        _this,
+                        mountPathDatastoreMapping}, callback, asyncState);
         }
         
         /// <summary>
@@ -117,8 +106,8 @@ namespace VimApi {
         /// from BeginUpdateVirtualMachineFiles_Task, not from another Begin method.
         /// </summary>
         public ManagedObjectReference EndUpdateVirtualMachineFiles_Task(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public void UpdateVirtualMachineFiles_TaskAsync(ManagedObjectReference _this, DatastoreMountPathDatastorePair[] mountPathDatastoreMapping) {
@@ -129,39 +118,33 @@ namespace VimApi {
             if ((this.UpdateVirtualMachineFiles_TaskOperationCompleted == null)) {
                 this.UpdateVirtualMachineFiles_TaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateVirtualMachineFiles_TaskOperationCompleted);
             }
-            string y = "UpdateVirtualMachineFiles_Task";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = mountPathDatastoreMapping;
-            InvokeAsync(y, e, this.UpdateVirtualMachineFiles_TaskOperationCompleted, userState);
+            this.InvokeAsync("UpdateVirtualMachineFiles_Task", new object[] {
+                        _this,
+                        mountPathDatastoreMapping}, this.UpdateVirtualMachineFiles_TaskOperationCompleted, userState);
         }
         
         private void OnUpdateVirtualMachineFiles_TaskOperationCompleted(object arg) {
             if ((this.UpdateVirtualMachineFiles_TaskCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Unlike the void operations, the raw e.Results array travels with the event args
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // Unlike the void operations, the raw invokeArgs.Results array travels with the event args
                 // so the result can be read from them.
-                this.UpdateVirtualMachineFiles_TaskCompleted(this, new UpdateVirtualMachineFiles_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateVirtualMachineFiles_TaskCompleted(this, new UpdateVirtualMachineFiles_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RenameDatastore(ManagedObjectReference _this, string newName) {
-            string y = "RenameDatastore";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = newName;
             // The array order, _this then newName, must match the parameter order of
             // RenameDatastore.
-            Invoke(y, e);
+            this.Invoke("RenameDatastore", new object[] {
+                        _this,
+                        newName});
         }
         
         public System.IAsyncResult BeginRenameDatastore(ManagedObjectReference _this, string newName, System.AsyncCallback callback, object asyncState) {
-            string y = "RenameDatastore";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = newName;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("RenameDatastore", new object[] {
+                        _this,
+                        newName}, callback, asyncState);
         }
         
         /// <summary>
@@ -169,7 +152,7 @@ namespace VimApi {
         /// BeginRenameDatastore.
         /// </summary>
         public void EndRenameDatastore(System.IAsyncResult asyncResult) {
-            EndInvoke(asyncResult);
+            this.EndInvoke(asyncResult);
         }
         
         public void RenameDatastoreAsync(ManagedObjectReference _this, string newName) {
@@ -180,34 +163,28 @@ namespace VimApi {
             if ((this.RenameDatastoreOperationCompleted == null)) {
                 this.RenameDatastoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRenameDatastoreOperationCompleted);
             }
-            string y = "RenameDatastore";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = newName;
-            InvokeAsync(y, e, this.RenameDatastoreOperationCompleted, userState);
+            this.InvokeAsync("RenameDatastore", new object[] {
+                        _this,
+                        newName}, this.RenameDatastoreOperationCompleted, userState);
         }
         
         private void OnRenameDatastoreOperationCompleted(object arg) {
             if ((this.RenameDatastoreCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RenameDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RenameDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DestroyDatastore(ManagedObjectReference _this) {
-            string y = "DestroyDatastore";
-            object[] e = new object[1];
-            e[0] = _this;
             // The result array is ignored because DestroyDatastore declares no return value.
-            Invoke(y, e);
+            this.Invoke("DestroyDatastore", new object[] {
+                        _this});
         }
         
         public System.IAsyncResult BeginDestroyDatastore(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
-            string y = "DestroyDatastore";
-            object[] e = new object[1];
-            e[0] = _this;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("DestroyDatastore", new object[] {
+                        _this}, callback, asyncState);
         }
         
         /// <summary>
@@ -215,7 +192,7 @@ namespace VimApi {
         /// shows up.
         /// </summary>
         public void EndDestroyDatastore(System.IAsyncResult asyncResult) {
-            EndInvoke(asyncResult);
+            this.EndInvoke(asyncResult);
         }
         
         public void DestroyDatastoreAsync(ManagedObjectReference _this) {
@@ -227,16 +204,14 @@ namespace VimApi {
             if ((this.DestroyDatastoreOperationCompleted == null)) {
                 this.DestroyDatastoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDestroyDatastoreOperationCompleted);
             }
-            string y = "DestroyDatastore";
-            object[] e = new object[1];
-            e[0] = _this;
-            InvokeAsync(y, e, this.DestroyDatastoreOperationCompleted, userState);
+            this.InvokeAsync("DestroyDatastore", new object[] {
+                        _this}, this.DestroyDatastoreOperationCompleted, userState);
         }
         
         private void OnDestroyDatastoreOperationCompleted(object arg) {
             if ((this.DestroyDatastoreCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DestroyDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DestroyDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,29 +222,24 @@ namespace VimApi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public ManagedObjectReference ReplaceEmbeddedFilePaths_Task(ManagedObjectReference _this, [System.Xml.Serialization.XmlElementAttribute("mountPathMapping")] KeyValue[] mountPathMapping) {
-            string @as = "ReplaceEmbeddedFilePaths_Task";
-            object[] e;
-            object[] x = new object[2];
-            x[0] = _this;
-            x[1] = mountPathMapping;
-            e = Invoke(@as, x);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.Invoke("ReplaceEmbeddedFilePaths_Task", new object[] {
+                        _this,
+                        mountPathMapping});
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public System.IAsyncResult BeginReplaceEmbeddedFilePaths_Task(ManagedObjectReference _this, KeyValue[] mountPathMapping, System.AsyncCallback callback, object asyncState) {
-            string y = "ReplaceEmbeddedFilePaths_Task";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = mountPathMapping;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("ReplaceEmbeddedFilePaths_Task", new object[] {
+                        _this,
+                        mountPathMapping}, callback, asyncState);
         }
         
         /// <summary>
-        /// The reference is e[0]. Faults surface here.
+        /// The reference is results[0]. Faults surface here.
         /// </summary>
         public ManagedObjectReference EndReplaceEmbeddedFilePaths_Task(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public void ReplaceEmbeddedFilePaths_TaskAsync(ManagedObjectReference _this, KeyValue[] mountPathMapping) {
@@ -280,17 +250,15 @@ namespace VimApi {
             if ((this.ReplaceEmbeddedFilePaths_TaskOperationCompleted == null)) {
                 this.ReplaceEmbeddedFilePaths_TaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OnReplaceEmbeddedFilePaths_TaskOperationCompleted);
             }
-            string y = "ReplaceEmbeddedFilePaths_Task";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = mountPathMapping;
-            InvokeAsync(y, e, this.ReplaceEmbeddedFilePaths_TaskOperationCompleted, userState);
+            this.InvokeAsync("ReplaceEmbeddedFilePaths_Task", new object[] {
+                        _this,
+                        mountPathMapping}, this.ReplaceEmbeddedFilePaths_TaskOperationCompleted, userState);
         }
         
         private void OnReplaceEmbeddedFilePaths_TaskOperationCompleted(object arg) {
             if ((this.ReplaceEmbeddedFilePaths_TaskCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReplaceEmbeddedFilePaths_TaskCompleted(this, new ReplaceEmbeddedFilePaths_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ReplaceEmbeddedFilePaths_TaskCompleted(this, new ReplaceEmbeddedFilePaths_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,27 +269,22 @@ namespace VimApi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public StoragePlacementResult DatastoreEnterMaintenanceMode(ManagedObjectReference _this) {
-            string @as = "DatastoreEnterMaintenanceMode";
-            object[] e;
-            object[] x = new object[1];
-            x[0] = _this;
-            e = Invoke(@as, x);
-            return ((StoragePlacementResult)(e[0]));
+            object[] results = this.Invoke("DatastoreEnterMaintenanceMode", new object[] {
+                        _this});
+            return ((StoragePlacementResult)(results[0]));
         }
         
         public System.IAsyncResult BeginDatastoreEnterMaintenanceMode(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
-            string y = "DatastoreEnterMaintenanceMode";
-            object[] e = new object[1];
-            e[0] = _this;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("DatastoreEnterMaintenanceMode", new object[] {
+                        _this}, callback, asyncState);
         }
         
         /// <summary>
-        /// The placement result is e[0]. Faults surface here.
+        /// The placement result is results[0]. Faults surface here.
         /// </summary>
         public StoragePlacementResult EndDatastoreEnterMaintenanceMode(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((StoragePlacementResult)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((StoragePlacementResult)(results[0]));
         }
         
         public void DatastoreEnterMaintenanceModeAsync(ManagedObjectReference _this) {
@@ -332,35 +295,28 @@ namespace VimApi {
             if ((this.DatastoreEnterMaintenanceModeOperationCompleted == null)) {
                 this.DatastoreEnterMaintenanceModeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDatastoreEnterMaintenanceModeOperationCompleted);
             }
-            string y = "DatastoreEnterMaintenanceMode";
-            object[] e = new object[1];
-            e[0] = _this;
-            InvokeAsync(y, e, this.DatastoreEnterMaintenanceModeOperationCompleted, userState);
+            this.InvokeAsync("DatastoreEnterMaintenanceMode", new object[] {
+                        _this}, this.DatastoreEnterMaintenanceModeOperationCompleted, userState);
         }
         
         private void OnDatastoreEnterMaintenanceModeOperationCompleted(object arg) {
             if ((this.DatastoreEnterMaintenanceModeCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DatastoreEnterMaintenanceModeCompleted(this, new DatastoreEnterMaintenanceModeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DatastoreEnterMaintenanceModeCompleted(this, new DatastoreEnterMaintenanceModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public ManagedObjectReference DatastoreExitMaintenanceMode_Task(ManagedObjectReference _this) {
-            string @as = "DatastoreExitMaintenanceMode_Task";
-            object[] e;
-            object[] x = new object[1];
-            x[0] = _this;
-            e = Invoke(@as, x);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.Invoke("DatastoreExitMaintenanceMode_Task", new object[] {
+                        _this});
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public System.IAsyncResult BeginDatastoreExitMaintenanceMode_Task(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
-            string y = "DatastoreExitMaintenanceMode_Task";
-            object[] e = new object[1];
-            e[0] = _this;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("DatastoreExitMaintenanceMode_Task", new object[] {
+                        _this}, callback, asyncState);
         }
         
         /// <summary>
@@ -368,8 +324,8 @@ namespace VimApi {
         /// Begin call.
         /// </summary>
         public ManagedObjectReference EndDatastoreExitMaintenanceMode_Task(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public void DatastoreExitMaintenanceMode_TaskAsync(ManagedObjectReference _this) {
@@ -380,36 +336,29 @@ namespace VimApi {
             if ((this.DatastoreExitMaintenanceMode_TaskOperationCompleted == null)) {
                 this.DatastoreExitMaintenanceMode_TaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDatastoreExitMaintenanceMode_TaskOperationCompleted);
             }
-            string y = "DatastoreExitMaintenanceMode_Task";
-            object[] e = new object[1];
-            e[0] = _this;
-            InvokeAsync(y, e, this.DatastoreExitMaintenanceMode_TaskOperationCompleted, userState);
+            this.InvokeAsync("DatastoreExitMaintenanceMode_Task", new object[] {
+                        _this}, this.DatastoreExitMaintenanceMode_TaskOperationCompleted, userState);
         }
         
         private void OnDatastoreExitMaintenanceMode_TaskOperationCompleted(object arg) {
             if ((this.DatastoreExitMaintenanceMode_TaskCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DatastoreExitMaintenanceMode_TaskCompleted(this, new DatastoreExitMaintenanceMode_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DatastoreExitMaintenanceMode_TaskCompleted(this, new DatastoreExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public bool IsDatastoreNativeCloneCapable(ManagedObjectReference _this) {
-            string @as = "IsDatastoreNativeCloneCapable";
-            object[] e;
-            object[] x = new object[1];
-            x[0] = _this;
-            e = Invoke(@as, x);
-            // e[0] holds a boxed bool, and this cast unboxes it.
-            return ((bool)(e[0]));
+            object[] results = this.Invoke("IsDatastoreNativeCloneCapable", new object[] {
+                        _this});
+            // results[0] holds a boxed bool, and this cast unboxes it.
+            return ((bool)(results[0]));
         }
         
         public System.IAsyncResult BeginIsDatastoreNativeCloneCapable(ManagedObjectReference _this, System.AsyncCallback callback, object asyncState) {
-            string y = "IsDatastoreNativeCloneCapable";
-            object[] e = new object[1];
-            e[0] = _this;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("IsDatastoreNativeCloneCapable", new object[] {
+                        _this}, callback, asyncState);
         }
         
         /// <summary>
@@ -417,8 +366,8 @@ namespace VimApi {
         /// return type.
         /// </summary>
         public bool EndIsDatastoreNativeCloneCapable(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((bool)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
         }
         
         public void IsDatastoreNativeCloneCapableAsync(ManagedObjectReference _this) {
@@ -429,16 +378,14 @@ namespace VimApi {
             if ((this.IsDatastoreNativeCloneCapableOperationCompleted == null)) {
                 this.IsDatastoreNativeCloneCapableOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsDatastoreNativeCloneCapableOperationCompleted);
             }
-            string y = "IsDatastoreNativeCloneCapable";
-            object[] e = new object[1];
-            e[0] = _this;
-            InvokeAsync(y, e, this.IsDatastoreNativeCloneCapableOperationCompleted, userState);
+            this.InvokeAsync("IsDatastoreNativeCloneCapable", new object[] {
+                        _this}, this.IsDatastoreNativeCloneCapableOperationCompleted, userState);
         }
         
         private void OnIsDatastoreNativeCloneCapableOperationCompleted(object arg) {
             if ((this.IsDatastoreNativeCloneCapableCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsDatastoreNativeCloneCapableCompleted(this, new IsDatastoreNativeCloneCapableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsDatastoreNativeCloneCapableCompleted(this, new IsDatastoreNativeCloneCapableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,29 +396,24 @@ namespace VimApi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public ManagedObjectReference DatastoreCleanupLocks_Task(ManagedObjectReference _this, string subDir) {
-            string @as = "DatastoreCleanupLocks_Task";
-            object[] e;
-            object[] x = new object[2];
-            x[0] = _this;
-            x[1] = subDir;
-            e = Invoke(@as, x);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.Invoke("DatastoreCleanupLocks_Task", new object[] {
+                        _this,
+                        subDir});
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public System.IAsyncResult BeginDatastoreCleanupLocks_Task(ManagedObjectReference _this, string subDir, System.AsyncCallback callback, object asyncState) {
-            string y = "DatastoreCleanupLocks_Task";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = subDir;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("DatastoreCleanupLocks_Task", new object[] {
+                        _this,
+                        subDir}, callback, asyncState);
         }
         
         /// <summary>
-        /// The reference comes from e[0], as in the synchronous form.
+        /// The reference comes from results[0], as in the synchronous form.
         /// </summary>
         public ManagedObjectReference EndDatastoreCleanupLocks_Task(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((ManagedObjectReference)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((ManagedObjectReference)(results[0]));
         }
         
         public void DatastoreCleanupLocks_TaskAsync(ManagedObjectReference _this, string subDir) {
@@ -482,17 +424,15 @@ namespace VimApi {
             if ((this.DatastoreCleanupLocks_TaskOperationCompleted == null)) {
                 this.DatastoreCleanupLocks_TaskOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDatastoreCleanupLocks_TaskOperationCompleted);
             }
-            string y = "DatastoreCleanupLocks_Task";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = subDir;
-            InvokeAsync(y, e, this.DatastoreCleanupLocks_TaskOperationCompleted, userState);
+            this.InvokeAsync("DatastoreCleanupLocks_Task", new object[] {
+                        _this,
+                        subDir}, this.DatastoreCleanupLocks_TaskOperationCompleted, userState);
         }
         
         private void OnDatastoreCleanupLocks_TaskOperationCompleted(object arg) {
             if ((this.DatastoreCleanupLocks_TaskCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DatastoreCleanupLocks_TaskCompleted(this, new DatastoreCleanupLocks_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DatastoreCleanupLocks_TaskCompleted(this, new DatastoreCleanupLocks_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,33 +443,28 @@ namespace VimApi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public string CreateDirectory(ManagedObjectReference _this, ManagedObjectReference datastore, string displayName, string policy) {
-            string @as = "CreateDirectory";
-            object[] e;
-            object[] x = new object[4];
-            x[0] = _this;
-            x[1] = datastore;
-            x[2] = displayName;
-            x[3] = policy;
-            e = Invoke(@as, x);
-            return ((string)(e[0]));
+            object[] results = this.Invoke("CreateDirectory", new object[] {
+                        _this,
+                        datastore,
+                        displayName,
+                        policy});
+            return ((string)(results[0]));
         }
         
         public System.IAsyncResult BeginCreateDirectory(ManagedObjectReference _this, ManagedObjectReference datastore, string displayName, string policy, System.AsyncCallback callback, object asyncState) {
-            string y = "CreateDirectory";
-            object[] e = new object[4];
-            e[0] = _this;
-            e[1] = datastore;
-            e[2] = displayName;
-            e[3] = policy;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("CreateDirectory", new object[] {
+                        _this,
+                        datastore,
+                        displayName,
+                        policy}, callback, asyncState);
         }
         
         /// <summary>
-        /// The reply's string is e[0], returned unchanged.
+        /// The reply's string is results[0], returned unchanged.
         /// </summary>
         public string EndCreateDirectory(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((string)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
         }
         
         public void CreateDirectoryAsync(ManagedObjectReference _this, ManagedObjectReference datastore, string displayName, string policy) {
@@ -540,19 +475,17 @@ namespace VimApi {
             if ((this.CreateDirectoryOperationCompleted == null)) {
                 this.CreateDirectoryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateDirectoryOperationCompleted);
             }
-            string y = "CreateDirectory";
-            object[] e = new object[4];
-            e[0] = _this;
-            e[1] = datastore;
-            e[2] = displayName;
-            e[3] = policy;
-            InvokeAsync(y, e, this.CreateDirectoryOperationCompleted, userState);
+            this.InvokeAsync("CreateDirectory", new object[] {
+                        _this,
+                        datastore,
+                        displayName,
+                        policy}, this.CreateDirectoryOperationCompleted, userState);
         }
         
         private void OnCreateDirectoryOperationCompleted(object arg) {
             if ((this.CreateDirectoryCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateDirectoryCompleted(this, new CreateDirectoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateDirectoryCompleted(this, new CreateDirectoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,29 +496,25 @@ namespace VimApi {
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDirectory(ManagedObjectReference _this, ManagedObjectReference datacenter, string datastorePath) {
-            string y = "DeleteDirectory";
-            object[] e = new object[3];
-            e[0] = _this;
-            e[1] = datacenter;
-            e[2] = datastorePath;
             // Order here is _this, datacenter, then datastorePath, matching the signature.
-            Invoke(y, e);
+            this.Invoke("DeleteDirectory", new object[] {
+                        _this,
+                        datacenter,
+                        datastorePath});
         }
         
         public System.IAsyncResult BeginDeleteDirectory(ManagedObjectReference _this, ManagedObjectReference datacenter, string datastorePath, System.AsyncCallback callback, object asyncState) {
-            string y = "DeleteDirectory";
-            object[] e = new object[3];
-            e[0] = _this;
-            e[1] = datacenter;
-            e[2] = datastorePath;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("DeleteDirectory", new object[] {
+                        _this,
+                        datacenter,
+                        datastorePath}, callback, asyncState);
         }
         
         /// <summary>
         /// Same rule: a failed delete surfaces only when this End is called.
         /// </summary>
         public void EndDeleteDirectory(System.IAsyncResult asyncResult) {
-            EndInvoke(asyncResult);
+            this.EndInvoke(asyncResult);
         }
         
         public void DeleteDirectoryAsync(ManagedObjectReference _this, ManagedObjectReference datacenter, string datastorePath) {
@@ -596,18 +525,16 @@ namespace VimApi {
             if ((this.DeleteDirectoryOperationCompleted == null)) {
                 this.DeleteDirectoryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteDirectoryOperationCompleted);
             }
-            string y = "DeleteDirectory";
-            object[] e = new object[3];
-            e[0] = _this;
-            e[1] = datacenter;
-            e[2] = datastorePath;
-            InvokeAsync(y, e, this.DeleteDirectoryOperationCompleted, userState);
+            this.InvokeAsync("DeleteDirectory", new object[] {
+                        _this,
+                        datacenter,
+                        datastorePath}, this.DeleteDirectoryOperationCompleted, userState);
         }
         
         private void OnDeleteDirectoryOperationCompleted(object arg) {
             if ((this.DeleteDirectoryCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteDirectoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteDirectoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -618,31 +545,26 @@ namespace VimApi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public DiagnosticManagerLogDescriptor[] QueryDescriptions(ManagedObjectReference _this, ManagedObjectReference host) {
-            string @as = "QueryDescriptions";
-            object[] e;
-            object[] x = new object[2];
-            x[0] = _this;
-            x[1] = host;
-            e = Invoke(@as, x);
+            object[] results = this.Invoke("QueryDescriptions", new object[] {
+                        _this,
+                        host});
             // The cast must match the declared array type exactly. An array of another element
             // type fails here, since array casts are not converted element by element.
-            return ((DiagnosticManagerLogDescriptor[])(e[0]));
+            return ((DiagnosticManagerLogDescriptor[])(results[0]));
         }
         
         public System.IAsyncResult BeginQueryDescriptions(ManagedObjectReference _this, ManagedObjectReference host, System.AsyncCallback callback, object asyncState) {
-            string y = "QueryDescriptions";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = host;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("QueryDescriptions", new object[] {
+                        _this,
+                        host}, callback, asyncState);
         }
         
         /// <summary>
-        /// The array is e[0]. Faults surface here.
+        /// The array is results[0]. Faults surface here.
         /// </summary>
         public DiagnosticManagerLogDescriptor[] EndQueryDescriptions(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((DiagnosticManagerLogDescriptor[])(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((DiagnosticManagerLogDescriptor[])(results[0]));
         }
         
         public void QueryDescriptionsAsync(ManagedObjectReference _this, ManagedObjectReference host) {
@@ -653,17 +575,15 @@ namespace VimApi {
             if ((this.QueryDescriptionsOperationCompleted == null)) {
                 this.QueryDescriptionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnQueryDescriptionsOperationCompleted);
             }
-            string y = "QueryDescriptions";
-            object[] e = new object[2];
-            e[0] = _this;
-            e[1] = host;
-            InvokeAsync(y, e, this.QueryDescriptionsOperationCompleted, userState);
+            this.InvokeAsync("QueryDescriptions", new object[] {
+                        _this,
+                        host}, this.QueryDescriptionsOperationCompleted, userState);
         }
         
         private void OnQueryDescriptionsOperationCompleted(object arg) {
             if ((this.QueryDescriptionsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryDescriptionsCompleted(this, new QueryDescriptionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QueryDescriptionsCompleted(this, new QueryDescriptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -677,42 +597,37 @@ namespace VimApi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:internalvim25/6.0", RequestNamespace="urn:internalvim25", ResponseNamespace="urn:internalvim25", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public DiagnosticManagerLogHeader BrowseDiagnosticLog(ManagedObjectReference _this, ManagedObjectReference host, string key, int start, [System.Xml.Serialization.XmlIgnoreAttribute()] bool startSpecified, int lines, [System.Xml.Serialization.XmlIgnoreAttribute()] bool linesSpecified) {
-            string @as = "BrowseDiagnosticLog";
-            object[] e;
-            object[] x = new object[7];
-            x[0] = _this;
-            x[1] = host;
-            x[2] = key;
             // Invoke matches this array to the method's parameters by position, not by name. Each
             // value must sit directly before its flag, in declaration order, and seven parameters
             // need exactly seven slots.
-            x[3] = start;
-            x[4] = startSpecified;
-            x[5] = lines;
-            x[6] = linesSpecified;
-            e = Invoke(@as, x);
-            return ((DiagnosticManagerLogHeader)(e[0]));
+            object[] results = this.Invoke("BrowseDiagnosticLog", new object[] {
+                        _this,
+                        host,
+                        key,
+                        start,
+                        startSpecified,
+                        lines,
+                        linesSpecified});
+            return ((DiagnosticManagerLogHeader)(results[0]));
         }
         
         public System.IAsyncResult BeginBrowseDiagnosticLog(ManagedObjectReference _this, ManagedObjectReference host, string key, int start, bool startSpecified, int lines, bool linesSpecified, System.AsyncCallback callback, object asyncState) {
-            string y = "BrowseDiagnosticLog";
-            object[] e = new object[7];
-            e[0] = _this;
-            e[1] = host;
-            e[2] = key;
-            e[3] = start;
-            e[4] = startSpecified;
-            e[5] = lines;
-            e[6] = linesSpecified;
-            return BeginInvoke(y, e, callback, asyncState);
+            return this.BeginInvoke("BrowseDiagnosticLog", new object[] {
+                        _this,
+                        host,
+                        key,
+                        start,
+                        startSpecified,
+                        lines,
+                        linesSpecified}, callback, asyncState);
         }
         
         /// <summary>
-        /// The header object is e[0]. Faults are thrown here, not by the Begin method.
+        /// The header object is results[0]. Faults are thrown here, not by the Begin method.
         /// </summary>
         public DiagnosticManagerLogHeader EndBrowseDiagnosticLog(System.IAsyncResult asyncResult) {
-            object[] e = EndInvoke(asyncResult);
-            return ((DiagnosticManagerLogHeader)(e[0]));
+            object[] results = this.EndInvoke(asyncResult);
+            return ((DiagnosticManagerLogHeader)(results[0]));
         }
         
         /// <summary>

@@ -1,8 +1,8 @@
 // Stand-in for the UFA service (EvteTo Universal File Access, evteto-ufad: the local Windows service that
 // opens a VM's virtual disks over the host's NFC channel and lets the caller partition, format, mount
 // and write them), for running the project's disk customization on this machine.
-// A small SOAP listener on 127.0.0.1 that answers the operations 001's UfaSubsystem and its work items
-// call through 005's proxy (Telnetra.ZendaRia, document/literal wrapped, urn:telnetra), doing the work
+// A small SOAP listener on 127.0.0.1 that answers the operations CommonLib's UfaSubsystem and its work items
+// call through Telnetra's proxy (Telnetra.ZendaRia, document/literal wrapped, urn:telnetra), doing the work
 // in its own store (Store.cs). Start: mono UfaServer.exe PORT; it serves https://localhost:PORT/ with
 // the port certificate in ~/.config/.mono/httplistener/PORT.cer/.pvk (install.sh makes it).
 using System;

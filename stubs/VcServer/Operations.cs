@@ -1,5 +1,5 @@
 // Stand-in for the VC server (VirtualCenter), for running the project's VC-bound jobs on this machine.
-// The operations the project's code calls (see 001's VcSubsystem*, VimClientConnection and
+// The operations the project's code calls (see CommonLib's VcSubsystem*, VimClientConnection and
 // PropertyCollectorUpdateTracker), answered from and applied to the inventory. Long operations return a
 // Task whose info.state goes from running to success or error.
 using System;

@@ -1,6 +1,6 @@
 /*
  * Stand-in for Windows' CryptoAPI (advapi32.dll key containers, crypt32.dll certificates) on this
- * machine, for SviConfig's GenerateCertificate (see 002_EvteToSimSimConfig/src/Operation/
+ * machine, for SviConfig's GenerateCertificate (see EvteToSimSimConfig/src/Operation/
  * Win32Imports.cs and CertUtils.cs). Shared by advapi32.c and crypt32.c: the Win32 types as
  * Win32Imports marshals them (64-bit), the error codes, and the key container files.
  *

@@ -12,7 +12,7 @@ namespace EvteToSim.Tests
 {
    /// <summary>
    /// Starts SviWebService.exe as the README does (its config: https on localhost:19443, in-memory
-   /// store) and calls it through 004's contracts. Needs the port's certificate that .ci/run binds.
+   /// store) and calls it through ServiceCore's contracts. Needs the port's certificate that .ci/run binds.
    /// </summary>
    public class SviWebServiceTests
    {

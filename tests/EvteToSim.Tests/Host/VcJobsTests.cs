@@ -78,7 +78,7 @@ namespace EvteToSim.Tests
    }
 
    /// <summary>
-   /// The service's VC-bound jobs, called through 004's contracts on the host, against the VC stand-in.
+   /// The service's VC-bound jobs, called through ServiceCore's contracts on the host, against the VC stand-in.
    /// </summary>
    public class VcJobsTests : IClassFixture<VcStandInAndHost>
    {

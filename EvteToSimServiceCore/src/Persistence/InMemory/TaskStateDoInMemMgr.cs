@@ -481,13 +481,9 @@ namespace EvteTo.Sim.ServiceCore.Persistence.InMemory
                if(task.Result == TaskStateDo.CompletionResult.Failed ||
                   task.Result == TaskStateDo.CompletionResult.Success)
                   {
-                  mContainer.RemoveSingleEntry(task.TaskId);
-                  tasks.Remove(task.TaskId);
+                  // Remove also drops the per-request table once it is empty.
+                  Remove(task.TaskId, null);
                   }
-               }
-            if (tasks.Count == 0)
-               {
-               mRequestToTaskStatesMap.Remove(GetRequestToTaskStatesMapKey(String.Empty));
                }
          }
          }

@@ -26,6 +26,11 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
       private readonly ISessionFactory mSessionFactory;
       private readonly Configuration mCfg;
 
+      // The builder escapes each value, so a value containing ';' or '=' is kept as data.
+      private static string FullConnectionString(string dsnName, string userName, string password) {
+         return new OdbcConnectionStringBuilder { ["DSN"] = dsnName, ["Uid"] = userName, ["Pwd"] = password }.ConnectionString;
+      }
+
       public static SimDaoSessionFactory Instance {
          get {
             Assert.That(mFactory != null, "Call init before calling this method.");
@@ -75,8 +80,7 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
                 userName.Equals("*", StringComparison.InvariantCulture)) {
                connectionString = string.Format("DSN={0}", dsnName);
             } else {
-               // The builder escapes each value, so a value containing ';' or '=' is kept as data.
-               connectionString = new OdbcConnectionStringBuilder { ["DSN"] = dsnName, ["Uid"] = userName, ["Pwd"] = password }.ConnectionString;
+               connectionString = FullConnectionString(dsnName, userName, password);
             }
 
             // The password is never logged; only the DSN, user name and dialect appear.
@@ -129,10 +133,9 @@ namespace EvteTo.Sim.ServiceCore.Persistence {
                // holding it stays local to this constructor.
                SafePasswordManager.ExecuteExternal(
                    (decryptedPassword) => {
-                      connectionString = new OdbcConnectionStringBuilder {
-                         ["DSN"] = ConfigSection.Settings.SimSettings.Database.DsnName,
-                         ["Uid"] = ConfigSection.Settings.SimSettings.Database.Username,
-                         ["Pwd"] = decryptedPassword }.ConnectionString;
+                      connectionString = FullConnectionString(ConfigSection.Settings.SimSettings.Database.DsnName,
+                                                              ConfigSection.Settings.SimSettings.Database.Username,
+                                                              decryptedPassword);
                    },
                    ConfigSection.Settings.SimSettings.Database.Password);
             }

@@ -137,7 +137,11 @@ namespace EvteTo.Sim.SimConfig.Operation
                     }
                 }
 
-                // Delete the currently bound certificate
+                // Bind the new selected certificate
+                OperationHelper.BindOrUnbindCertificate(mIPAddress, mPort, thumbprint, DEFAULT_CERTIFICATE_STORE_NAME, false);
+                output.Progress(SimResourceManager.BindCertificatToPort);
+
+                // Delete the previously bound certificate
                 if (isBoundCertFound && mDelete)
                 {
                     if (CertUtils.DeleteCertificate(StoreLocation.LocalMachine, boundCertThumbprint))
@@ -151,10 +155,6 @@ namespace EvteTo.Sim.SimConfig.Operation
                         output.Progress(SimResourceManager.CertificateFailedToBeDeleted + " " + SimResourceManager.ErrorWillBeIgnored);
                     }
                 }
-
-                // Bind the new selected certificate
-                OperationHelper.BindOrUnbindCertificate(mIPAddress, mPort, thumbprint, DEFAULT_CERTIFICATE_STORE_NAME, false);
-                output.Progress(SimResourceManager.BindCertificatToPort);
 
                 output.ExitStatus((int)ExitStatus.Success, string.Format(SimResourceManager.Success, OPERATION_NAME));
             }

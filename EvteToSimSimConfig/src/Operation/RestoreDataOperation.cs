@@ -115,7 +115,7 @@ namespace EvteTo.Sim.SimConfig.Operation
                         mEventLog.Warning(SimResourceManager.BackupFileNotFound, mBackupPath);
                         mOutput.ExitStatus((int)ExitStatus.InvalidBackup, "Backup file not found");
                      } else {
-                        using (FileStream backupFile = new FileStream(mBackupPath, FileMode.Open)) {
+                        using (FileStream backupFile = new FileStream(mBackupPath, FileMode.Open, FileAccess.Read)) {
                            RestoreManager restoreManager = new RestoreManager(
                               mDsnName, mUserName, mPassword, dialect, backupFile, GetProgress);
                            // Validation runs before DatabaseInit, so an unusable backup fails

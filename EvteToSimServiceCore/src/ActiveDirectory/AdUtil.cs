@@ -80,11 +80,12 @@ namespace EvteTo.Sim.ServiceCore.ActiveDirectory
       }
 
       /// <summary>
-      /// Generates a random password for a computer account.
+      /// Generates a random password for a computer account; it holds no ';' or '=', as the guest
+      /// policy carries it unencoded (GuestAgent.BuildPolicyString).
       /// </summary>
       public static string GenerateMachineDomainPwd()
       {
-         const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789!#$%*+-=?";
+         const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789!#$%*+-?";
          byte[] random = new byte[MACHINE_PASSWORD_LENGTH];
          using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
          {

@@ -103,7 +103,8 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
          object rc;
 
          if (hbType.IsCollectionType) {
-            rc = GetEmptyButInitializedAssociation(hbType);
+            // As on the entity, a collection type other than generic list or map keeps its value.
+            rc = GetEmptyButInitializedAssociation(hbType) ?? value;
          }
          else if (hbType.IsComponentType) {
             var componentType = (ComponentType)hbType;
@@ -139,6 +140,10 @@ namespace EvteTo.Sim.ServiceCore.Persistence.Database
       /// </summary>
       void DisableAssociationLoadingInComponent(object component, ComponentType componentType)
       {
+         // A component whose columns are all null is loaded as null and has nothing to replace.
+         if (component == null) {
+            return;
+         }
          var session = mSession as SessionImpl;
          var value = componentType.GetPropertyValues(component, session);
          var newValue = new object[value.Length];

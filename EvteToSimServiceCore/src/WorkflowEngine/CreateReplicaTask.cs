@@ -553,9 +553,8 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                     return;
                 }
             }
-            // A late caller always gets Success and no fault, even if the task actually failed or
-            // was canceled.
-            callback.Invoke(mReplicaDo, TaskStateDo.CompletionResult.Success, null);
+            // A late caller gets the final result and fault, as the queued callbacks do.
+            callback.Invoke(mReplicaDo, Result, FaultObject);
         }
 
         public abstract bool IsCompatibleWithVcApiLevel(

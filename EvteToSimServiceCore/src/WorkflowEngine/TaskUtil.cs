@@ -364,7 +364,7 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
                 if (replica == null)
                 {
                     mLog.Warning("Snapshot for replica with MOID {0} not found",
-                                  replica.ReplicaMoId);
+                                  replicaVm.VmMoId);
                 }
             }
 
@@ -407,9 +407,8 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             {
                 changedAnything = true;
                 needToTagReplica = true;
-                // Moving the VM also resets the snapshot MoId to the first snapshot, so this
-                // relies on a non-empty snapshot list. Otherwise the index throws before the check
-                // below.
+                // Moving the VM also resets the snapshot MoId to the first snapshot, when the VM
+                // has one; an empty snapshot list is left to the check below.
                 UpdateReplicaMoId(replica, replicaVm);
             }
 
@@ -454,9 +453,11 @@ namespace EvteTo.Sim.ServiceCore.WorkflowEngine
             IList<SnapshotTree> snapshots = replicaVm.VmSnapshots;
 
             replica.ReplicaMoId = replicaVm.VmMoId;
-            // The first snapshot in the list is taken as the replica snapshot. An empty list would
-            // throw here.
-            replica.ReplicaSsMoId = snapshots[0].MoId;
+            // The first snapshot in the list is taken as the replica snapshot.
+            if (!EvteTo.Sim.CommonLib.Util.Util.IsNullOrEmpty(snapshots))
+            {
+                replica.ReplicaSsMoId = snapshots[0].MoId;
+            }
         }
 
     }

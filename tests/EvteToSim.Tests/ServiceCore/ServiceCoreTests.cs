@@ -1,10 +1,13 @@
 using System;
+using EvteTo.Sim.CommonLib.VcSubsystem;
 using EvteTo.Sim.Fault;
 using EvteTo.Sim.Service;
 using EvteTo.Sim.ServiceCore.DataObject;
 using EvteTo.Sim.ServiceCore.Exception;
 using EvteTo.Sim.ServiceCore.LockManager;
 using EvteTo.Sim.ServiceCore.Persistence.InMemory;
+using EvteTo.Sim.ServiceCore.WorkflowEngine;
+using VimApi;
 using Xunit;
 
 namespace EvteToSim.Tests
@@ -224,6 +227,36 @@ namespace EvteToSim.Tests
          DeploymentGroup otherNoPolicy = Group();
          otherNoPolicy.GuestPolicy = null;
          Assert.Equal(noPolicy, otherNoPolicy);
+      }
+   }
+
+   public class ReplicaMoIdTests
+   {
+      /// <summary>
+      /// A replica VM that VC gives under a new MoId and with no snapshot left is no usable replica:
+      /// the patch gives null and stores nothing.
+      /// </summary>
+      [Fact]
+      public void MovedReplicaVmWithoutSnapshotsGivesNoReplica()
+      {
+         var content = new ObjectContent
+         {
+            obj = new ManagedObjectReference { type = "VirtualMachine", Value = "vm-moved" },
+            propSet = new[]
+            {
+               new DynamicProperty { name = "config", val = new VirtualMachineConfigInfo
+               {
+                  files = new VirtualMachineFileInfo { vmPathName = "[ds] replica/replica.vmx" },
+                  hardware = new VirtualHardware { device = new VirtualDevice[0] }
+               } },
+               new DynamicProperty { name = "layout.configFile", val = new[] { "replica.vmsd" } }
+            }
+         };
+         var replicaVm = new VirtualMachine(content, "vm-moved", "https://vc.example", "user");
+         replicaVm.SetVmMoIdChanged();
+         var replica = new ReplicaDo("vc", "golden-uuid", DateTime.UtcNow, null, null);
+         bool needToTagReplica;
+         Assert.Null(TaskUtil.PatchReplicaMoIds(replica, replicaVm, null, out needToTagReplica));
       }
    }
 }

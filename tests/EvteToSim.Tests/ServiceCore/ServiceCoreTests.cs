@@ -234,7 +234,7 @@ namespace EvteToSim.Tests
    {
       /// <summary>
       /// A replica VM that VC gives under a new MoId and with no snapshot left is no usable replica:
-      /// the patch gives null and stores nothing.
+      /// the patch gives null instead of throwing.
       /// </summary>
       [Fact]
       public void MovedReplicaVmWithoutSnapshotsGivesNoReplica()
